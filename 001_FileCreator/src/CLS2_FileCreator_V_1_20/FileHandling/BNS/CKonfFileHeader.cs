@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+
+namespace FileCreator.FileHandling.BNS
+{
+    class CKonfFileHeader
+    {
+        public static byte[] Prä = new byte[]   { 0x02, Convert.ToByte('D'), Convert.ToByte('A') };  //Prä: STX + DA
+        public static byte EOSET = 0x09;
+        public static byte EOL = 0x0A;
+        public static byte EMPTY_MASK = 0x80;
+
+        public static byte Dateityp = (byte)(EMPTY_MASK | 1);   //Konfigurationsdatei
+
+        public List<byte> aL;
+
+        public CKonfFileHeader()
+        {
+            Init();
+        }
+
+        public void Init()
+        {
+            aL = new List<byte>();
+            aL.AddRange(Prä);
+            aL.Add(Dateityp);
+            aL.Add(EOSET);
+            aL.Add(EOL);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace FileCreator.Parameter.BNS
+{
+    class ParaLeuchte
+    {
+        public ParaLeuchte()
+        {
+        }
+    }
+}

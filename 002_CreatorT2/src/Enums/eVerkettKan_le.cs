@@ -1,0 +1,10 @@
+namespace CreatorT2
+{
+    #region Enums /// <summary> Aufzählung für Verkettung Kanäle
+    public enum eVerkettKanäle
+    {
+        OFF,
+        ON
+    }
+    #endregion
+}
