@@ -39,7 +39,7 @@ namespace FileCreator
         // liest die Versionsnummer aus der version.txt im Ressourcen-Ordner aus; Rückgabe einen String
         private string GetVersionsString()
         {
-            string name = "CreatorT2.version.txt";
+            string name = "FileCreator.version.txt";
             string strFile = "";
             string str = "";
 

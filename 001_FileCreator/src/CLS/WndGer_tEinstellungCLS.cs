@@ -78,6 +78,7 @@ namespace FileCreator
         public CheckBox cBoxMittwoch;
         public CheckBox cBoxDienstag;
         public CheckBox CBoxSelbezo;
+        public CheckBox CBoxInoweb { get { return CBoxSelbezo; } }   // INOWEB angemeldet (Adresse 0)
         private Label lblErklärung;
         private Label lblNachlaufzeitLng_min;
         public GroupBox grpBoxProgrKontakt1;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace FileCreator {
@@ -18,6 +19,13 @@ namespace FileCreator {
             InitializeComponent();                                          // Initialisierung der GUI
 
             fillTextBox(data);                                              // Initialisierung der TextBox mit dem übergebenen Log
+        }
+
+        // Konstruktor für die zeilenweise heruntergeladene Logdatei
+        public Wnd_Logdatei(List<string> log)
+        {
+            InitializeComponent();
+            tBoxLog.Lines = log.ToArray();
         }
 
         //+++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
@@ -47,7 +55,7 @@ namespace FileCreator {
         // Schließe Logform
         private void Wnd_Logdatei_FormClosed(object sender, FormClosedEventArgs e)
         {
-            closer();                                                       // notifiziere Hauptfenster
+            closer?.Invoke();                                               // notifiziere Hauptfenster
         }
 
         //+++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++

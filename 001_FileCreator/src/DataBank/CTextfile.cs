@@ -2,7 +2,6 @@ namespace FileCreator.CLS
 {
     using System.Text;
     using System.Windows.Forms;
-    using ctrl_LngDictionary;
     using FileCreator.Sprache;
     using static FileCreator.GlobalVar;
 

@@ -9,7 +9,8 @@ namespace FileCreator
 		CLS,		CPS,			CPS_US,		
 		ELS,		NEA_Strang = 8,
 		CPS220_48_1 = 10, BNS, CPS220_48_1_US, CLS2Sk, ICU_NEA, DER, CPS_FUSION,
-		KEIN_TYP_SELECTED = 100 
+		KEIN_TYP_SELECTED = 100,
+		CLS_2sk_ = CLS2Sk, CPS64 = CPS220_64, CPS48_1 = CPS220_48_1	// Namen, unter denen der Selector (003) die Anlagen führt
 					
 	};
 
@@ -44,7 +45,8 @@ namespace FileCreator
 
 		UNDEF								= 0,
 		Standard,
-		TFT
+		TFT,
+		CDV48_1_ext = TFT	// Name im Selector (003)
 	
 	};
 

@@ -9,6 +9,9 @@ namespace FileCreator
 	{
 	public static class EingabePrüfung // für TextBoxen etc.
 		{
+		// Rückgabewerte von IsPathFileNameOk()
+		public enum TestRueckgabe { IO_IsOk = 0, NIO_Name8_3 = 1, NIO_Extension = 2, NIO_Leerzeichen = 3, NIO_Umlaute = 4, NIO_DosZeichen = 5 }
+
 		// Global Variables:
 		static byte ASCII_FULLSTOP  = 0x2E; // .
 		static byte ASCII_COLON     = 0x3A; // : 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FileCreator.FileHandling.SK_Play;
 
 
 namespace FileCreator.FileHandling.CPS64

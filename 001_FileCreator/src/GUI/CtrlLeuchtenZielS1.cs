@@ -1,4 +1,3 @@
-using FileCreator.Daten;
 using FileCreator.Sprache;
 using System;
 using System.Text.RegularExpressions;

@@ -4,7 +4,6 @@ using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 
-using FileCreator.FileHandling.SK_Play;
 
 namespace FileCreator.KonfigLineEncoder.CLS
 {

@@ -1,4 +1,3 @@
-using FileCreator.Design;
 using FileCreator.Sprache;
 using System;
 using System.IO;

@@ -2,7 +2,6 @@ namespace FileCreator
 {
 	using System;
 	using System.Windows.Forms;
-	using dotNetCommon;
 	using static GlobalVar;
 	public static class CAnlagenSpezifisch
 	{
@@ -12,18 +11,18 @@ namespace FileCreator
 			WndCPS64Einst.MdiParent = WndMain;
 			WndCPS64Konf = new WndGerätKonfig();
 			WndCPS64Konf.MdiParent = WndMain;
-			WndDPÜ = new WndDPÜ();
-			WndDPÜ.MdiParent = WndMain;
-			WndLSA3 = new WndLSA3();
-			WndLSA3.MdiParent = WndMain;
-			WndLSA8 = new WndLSA8();
-			WndLSA8.MdiParent = WndMain;
-			WndRIF = new WndRIF();
-			WndRIF.MdiParent = WndMain;
-			WndSLÜ = new WndSLÜ();
-			WndSLÜ.MdiParent = WndMain;
-			WndTLS = new WndTLS();
-			WndTLS.MdiParent = WndMain;
+			GlobalVar.WndDPÜ = new WndDPÜ();
+			GlobalVar.WndDPÜ.MdiParent = WndMain;
+			GlobalVar.WndLSA3 = new WndLSA3();
+			GlobalVar.WndLSA3.MdiParent = WndMain;
+			GlobalVar.WndLSA8 = new WndLSA8();
+			GlobalVar.WndLSA8.MdiParent = WndMain;
+			GlobalVar.WndRIF = new WndRIF();
+			GlobalVar.WndRIF.MdiParent = WndMain;
+			GlobalVar.WndSLÜ = new WndSLÜ();
+			GlobalVar.WndSLÜ.MdiParent = WndMain;
+			GlobalVar.WndTLS = new WndTLS();
+			GlobalVar.WndTLS.MdiParent = WndMain;
 			for (int i = 1; i <= 32; i++)
 			{
 				WndPlatz[i - 1] = new WndPlatzAndSk(i);
@@ -42,30 +41,30 @@ namespace FileCreator
 
 		private static void CPS220_48_1(bool bWndfortschritt, string Überschrift)
 		{
-			WndDPÜ = new WndDPÜ();
-			WndDPÜ.MdiParent = WndMain;
-			WndLSA3 = new WndLSA3();
-			WndLSA3.MdiParent = WndMain;
-			WndLSA8 = new WndLSA8();
-			WndLSA8.MdiParent = WndMain;
-			WndRIF = new WndRIF();
-			WndRIF.MdiParent = WndMain;
-			WndSLÜ = new WndSLÜ();
-			WndSLÜ.MdiParent = WndMain;
+			GlobalVar.WndDPÜ = new WndDPÜ();
+			GlobalVar.WndDPÜ.MdiParent = WndMain;
+			GlobalVar.WndLSA3 = new WndLSA3();
+			GlobalVar.WndLSA3.MdiParent = WndMain;
+			GlobalVar.WndLSA8 = new WndLSA8();
+			GlobalVar.WndLSA8.MdiParent = WndMain;
+			GlobalVar.WndRIF = new WndRIF();
+			GlobalVar.WndRIF.MdiParent = WndMain;
+			GlobalVar.WndSLÜ = new WndSLÜ();
+			GlobalVar.WndSLÜ.MdiParent = WndMain;
 		}
 
 		private static void CPS220_48_1TFT(bool bWndfortschritt, string Überschrift)
 		{
-			WndDPÜ = new WndDPÜ();
-			WndDPÜ.MdiParent = WndMain;
-			WndLSA3 = new WndLSA3();
-			WndLSA3.MdiParent = WndMain;
-			WndLSA8 = new WndLSA8();
-			WndLSA8.MdiParent = WndMain;
-			WndRIF = new WndRIF();
-			WndRIF.MdiParent = WndMain;
-			WndSLÜ = new WndSLÜ();
-			WndSLÜ.MdiParent = WndMain;
+			GlobalVar.WndDPÜ = new WndDPÜ();
+			GlobalVar.WndDPÜ.MdiParent = WndMain;
+			GlobalVar.WndLSA3 = new WndLSA3();
+			GlobalVar.WndLSA3.MdiParent = WndMain;
+			GlobalVar.WndLSA8 = new WndLSA8();
+			GlobalVar.WndLSA8.MdiParent = WndMain;
+			GlobalVar.WndRIF = new WndRIF();
+			GlobalVar.WndRIF.MdiParent = WndMain;
+			GlobalVar.WndSLÜ = new WndSLÜ();
+			GlobalVar.WndSLÜ.MdiParent = WndMain;
 		}
 
 		private static void CPS220_US()
@@ -128,8 +127,8 @@ namespace FileCreator
 
 		private static void BNS(bool bWndfortschritt, string Überschrift)
 		{
-			WndPlatzBNS = new WndPlatzBNS();
-			WndPlatzBNS.MdiParent = WndMain;
+			GlobalVar.WndPlatzBNS = new WndPlatzBNS();
+			GlobalVar.WndPlatzBNS.MdiParent = WndMain;
 			WndBNSEinst = new WndGerätEinstellungBNS();
 			WndBNSEinst.MdiParent = WndMain;
 			WndLeuchteBNS_Str1 = new WndLeuchtenBNSStr1();
@@ -159,12 +158,12 @@ namespace FileCreator
 						WndLeuchte[idxWndPlatz, idxWndLeuchte].Close();
 					}
 				}
-				WndDPÜ.Close();
-				WndLSA3.Close();
-				WndLSA8.Close();
-				WndRIF.Close();
-				WndSLÜ.Close();
-				WndTLS.Close();
+				GlobalVar.WndDPÜ.Close();
+				GlobalVar.WndLSA3.Close();
+				GlobalVar.WndLSA8.Close();
+				GlobalVar.WndRIF.Close();
+				GlobalVar.WndSLÜ.Close();
+				GlobalVar.WndTLS.Close();
 			}
 			if (eAktuellerAnlagentyp == eAnlage.CLS)
 			{
@@ -193,7 +192,7 @@ namespace FileCreator
 			if (eAktuellerAnlagentyp == eAnlage.BNS)
 			{
 				WndBNSEinst.Close();
-				WndPlatzBNS.Close();
+				GlobalVar.WndPlatzBNS.Close();
 				WndLeuchteBNS_Str1.Close();
 				WndLeuchteBNS_Str2.Close();
 			}
@@ -300,9 +299,9 @@ namespace FileCreator
 					WndMain.btnGerätStromkreis.Show();
 					break;
 				case eAnlage.BNS:
-					WndPlatzBNS.Location = new System.Drawing.Point(90, 80);
-					WndPlatzBNS.StartPosition = FormStartPosition.Manual;
-					WndPlatzBNS.Show();
+					GlobalVar.WndPlatzBNS.Location = new System.Drawing.Point(90, 80);
+					GlobalVar.WndPlatzBNS.StartPosition = FormStartPosition.Manual;
+					GlobalVar.WndPlatzBNS.Show();
 					WndBNSEinst.Location = new System.Drawing.Point(150, 5);
 					WndBNSEinst.StartPosition = FormStartPosition.Manual;
 					WndBNSEinst.Show();

@@ -2,7 +2,6 @@ namespace FileCreator
 {
 	using System;
 	using System.Windows.Forms;
-	using dotNetCommon;
 	using static GlobalVar;
 	public static class CException
 	{

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using FileCreator.FileHandling.CPS64;
-using FileCreator.GlobalStct.CPS64.GlobalStct;
+using static FileCreator.GlobalStct.CPS64.GlobalStct;
 
 namespace FileCreator
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using FileCreator.Sprache;
-using FileCreator.lib.FileOps;
 using System.Text.RegularExpressions;
 
 namespace FileCreator

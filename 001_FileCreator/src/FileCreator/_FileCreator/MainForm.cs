@@ -99,6 +99,12 @@ namespace FileCreator
             /// Öffnen über Öffnen-Dialog
             /// </summary>
             DateiOpenDialog,
+
+            /// <summary>
+            /// Namen im Selector (003): kein = Normal, CPS64 = Start mit Konfig-Datei
+            /// </summary>
+            kein = Normal,
+            CPS64 = KonfigDateiDoppelclick,
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ using FileCreator.FileHandling.CLS;
 
 namespace FileCreator
 {
-    using FileCreator.CLS.GlobalVar;
     class CFileHandlerCLS
     {
         public CFileHandlerCLS()

@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using FileCreator.FileHandling.CLS;
 using FileCreator.KonfigLineEncoder.CLS;
-using FileCreator.CLS.GlobalVar;
 
 namespace FileCreator
 {
@@ -59,7 +58,7 @@ namespace FileCreator
                         break;
                     case eLineTyp.LineSk:
                         arru8LeuchtenBelegung = CLineSkEncoder.GetLeuchtenbelegungTelES(ArrayOfLines[Lineindex],
-                                                                                        out arru8LeuchtenBelegungGültig);
+                                                                                        ref arru8LeuchtenBelegungGültig);
                         SkNr = CLineSkEncoder.GetSkNrAusLine(ArrayOfLines[Lineindex]);
                         CLineSkEncoder.Encoder(ArrayOfLines[Lineindex], 1);
                         break;

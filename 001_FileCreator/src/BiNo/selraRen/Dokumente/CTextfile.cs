@@ -1,5 +1,4 @@
 using FileCreator.BNS;
-using FileCreator.Enumeration;
 using System;
 using System.IO;
 using System.Linq;

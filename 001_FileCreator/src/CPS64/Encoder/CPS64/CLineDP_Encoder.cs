@@ -1,5 +1,3 @@
-using FileCreator.Enumeration;
-using FileCreator.KonfigLineDecoder;
 using System;
 using System.IO;
 using System.Text;

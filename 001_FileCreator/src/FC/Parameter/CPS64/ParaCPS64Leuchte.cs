@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using FileCreator.ParameterTyp;
 
 namespace FileCreator.Parameter.CPS64
 {

@@ -25,8 +25,8 @@ namespace FileCreator.KonfigLineEncoder.CPS64
                 byte gerät = Convert.ToByte(SetVerknüpfung[3] & DATEN_MASK);
                 byte kanal = Convert.ToByte(SetVerknüpfung[4] & DATEN_MASK);
 
-                bool Bit5 = CPS64.BitFunktion.bit5(kanal);
-                bool Bit4 = CPS64.BitFunktion.bit4(kanal);
+                bool Bit5 = BitFunktion.bit5(kanal);
+                bool Bit4 = BitFunktion.bit4(kanal);
                 kanal = Convert.ToByte(kanal & 0x0F);
 
                 int m_VerknGerät_Index = 0;
@@ -143,8 +143,8 @@ namespace FileCreator.KonfigLineEncoder.CPS64
                 byte verknüpfungsart = Convert.ToByte(SetVerknüpfung[2] & DATEN_MASK);
                 byte gerät = Convert.ToByte(SetVerknüpfung[3] & DATEN_MASK);
                 byte kanal = Convert.ToByte(SetVerknüpfung[4] & DATEN_MASK);
-                bool Bit5 = CPS64.BitFunktion.bit5(kanal);
-                bool Bit4 = CPS64.BitFunktion.bit4(kanal);
+                bool Bit5 = BitFunktion.bit5(kanal);
+                bool Bit4 = BitFunktion.bit4(kanal);
                 kanal = Convert.ToByte(kanal & 0x0F);
 
                 int m_VerknGerät_Index = 0;
@@ -261,8 +261,8 @@ namespace FileCreator.KonfigLineEncoder.CPS64
                 byte verknüpfungsart = Convert.ToByte(SetVerknüpfung[2] & DATEN_MASK);
                 byte gerät = Convert.ToByte(SetVerknüpfung[3] & DATEN_MASK);
                 byte kanal = Convert.ToByte(SetVerknüpfung[4] & DATEN_MASK);
-                bool Bit5 = CPS64.BitFunktion.bit5(kanal);
-                bool Bit4 = CPS64.BitFunktion.bit4(kanal);
+                bool Bit5 = BitFunktion.bit5(kanal);
+                bool Bit4 = BitFunktion.bit4(kanal);
                 kanal = Convert.ToByte(kanal & 0x0F);
 
                 int m_VerknGerät_Index =0;
@@ -396,7 +396,7 @@ namespace FileCreator.KonfigLineEncoder.CPS64
             switch (SkNr)
             {
                 case 1:
-                    if (CPS64.BitFunktion.bit0(data[2]))
+                    if (BitFunktion.bit0(data[2]))
                     {
                         GlobalVar.WndPlatz[PlatzNr - 1].cBoxAktivSk1.Checked = true;
                     }
@@ -406,7 +406,7 @@ namespace FileCreator.KonfigLineEncoder.CPS64
                     }
                     break;
                 case 2:
-                    if (CPS64.BitFunktion.bit0(data[2]))
+                    if (BitFunktion.bit0(data[2]))
                     {
                         GlobalVar.WndPlatz[PlatzNr - 1].cBoxAktivSk2.Checked  = true;
                     }
@@ -416,7 +416,7 @@ namespace FileCreator.KonfigLineEncoder.CPS64
                     }
                     break;
                 case 3:
-                    if (CPS64.BitFunktion.bit0(data[2]))
+                    if (BitFunktion.bit0(data[2]))
                     {
                         GlobalVar.WndPlatz[PlatzNr - 1].cBoxAktivSk3.Checked  = true;
                     }
@@ -426,7 +426,7 @@ namespace FileCreator.KonfigLineEncoder.CPS64
                     }
                     break;
                 case 4:
-                    if (CPS64.BitFunktion.bit0(data[2]))
+                    if (BitFunktion.bit0(data[2]))
                     {
                         GlobalVar.WndPlatz[PlatzNr - 1].cBoxAktivSk4.Checked  = true;
                     }

@@ -1,0 +1,118 @@
+using System;
+using System.Text;
+using System.Collections.Generic;
+
+namespace FileCreator.FileHandling.CPS64
+{
+    internal class CLineLSA3
+    {
+        public static byte
+        EOL = 0x0A,
+        EOSET = 0x09,
+        EMPTY_MASK = 0x80,
+        NULLBYTE = 0x00,
+        ASCII_NULL = (byte)'0';
+
+
+        public static byte[]
+        PräKennungLsa3 = { Convert.ToByte('K'), Convert.ToByte('D') },
+        PräAktiv = { Convert.ToByte('A'), Convert.ToByte('D') },
+        PräIbNr = { Convert.ToByte('B'), Convert.ToByte('D') },
+        PräZielort = { Convert.ToByte('Z'), Convert.ToByte('D') };
+
+
+        public List<byte> aL = new List<byte>();
+        public int Lsa3Nr;
+
+        private List<byte[]> ReihenfolgeSets = new List<byte[]>();
+
+        public byte[]
+        arSetKennungLsa3 = {Convert.ToByte(PräKennungLsa3[0]), Convert.ToByte(PräKennungLsa3[1]), ASCII_NULL, ASCII_NULL, EOSET},
+        arSetAktiv = { Convert.ToByte(PräAktiv[0]), Convert.ToByte(PräAktiv[1]), EMPTY_MASK, EOSET },
+        arSetIbNr = { Convert.ToByte(PräIbNr[0]), Convert.ToByte(PräIbNr[1]), EMPTY_MASK, EOSET },
+        arSetZielort = { Convert.ToByte(PräZielort[0]), Convert.ToByte(PräZielort[1]), EOSET };
+
+        public CLineLSA3(int Lsa3Nr)
+        {
+            this.Lsa3Nr = Lsa3Nr;
+            InitReihenfolgeSets();
+            Init();
+        }
+
+        public void InitReihenfolgeSets()
+        {
+            ReihenfolgeSets.Add(PräKennungLsa3);
+            ReihenfolgeSets.Add(PräAktiv);
+            ReihenfolgeSets.Add(PräIbNr);
+            ReihenfolgeSets.Add(PräZielort);
+        }
+
+        public void Init()
+        {
+            if (this.Lsa3Nr < 10)
+                arSetKennungLsa3[3] = (byte)Lsa3Nr.ToString()[0];
+            else
+            {
+                arSetKennungLsa3[2] = (byte)Lsa3Nr.ToString()[0];
+                arSetKennungLsa3[3] = (byte)Lsa3Nr.ToString()[1];
+            }
+            aL.AddRange(arSetKennungLsa3);
+            aL.Add(EOL);
+        }
+        private bool ExistsPräIn_aL(byte[] Prä, out int nIndexIn_aL)
+        {
+            for (int i = 0; i < aL.Count - 1; i++)
+            {
+                if (aL[i] == Prä[0] && aL[i + 1] == Prä[1] && (i == 0 || aL[i - 1] == EOSET))
+                {
+                    nIndexIn_aL = i;
+                    return true;
+                }
+            }
+            nIndexIn_aL = 0;
+            return false;
+        }
+        private int GetEinfügeIndexInSet(byte[] Prä)
+        {
+            int Index;
+
+            // hinter dem Set einfügen, das in der Reihenfolge davor steht
+            for (int i = ReihenfolgeSets.IndexOf(Prä); i >= 0; i--)
+            {
+                if (ExistsPräIn_aL(ReihenfolgeSets[i], out Index))
+                {
+                    int j = Index;
+                    while (aL[++j] != EOSET) ;
+                    return j + 1;
+                }
+            }
+            return 0;
+        }
+
+        public void WrAktiv(byte Aktiv)
+        {
+            byte[] arSetAktivLocked = new byte[arSetAktiv.Length];
+            arSetAktiv.CopyTo(arSetAktivLocked, 0);
+            arSetAktivLocked[2] |= Aktiv;
+            aL.InsertRange(GetEinfügeIndexInSet(PräAktiv), arSetAktivLocked);
+        }
+        public void WrIbNr(byte IbNr)
+        {
+            byte[] arSetIbNrLocked = new byte[arSetIbNr.Length];
+            arSetIbNr.CopyTo(arSetIbNrLocked, 0);
+            arSetIbNrLocked[2] |= IbNr;
+            aL.InsertRange(GetEinfügeIndexInSet(PräIbNr), arSetIbNrLocked);
+        }
+        public void WrZielort(string strZielort)
+        {
+            byte[] ZielortArray = Encoding.Default.GetBytes(strZielort);
+            byte[] arSetZielortLocked = new byte[arSetZielort.Length + ZielortArray.Length];
+            arSetZielort.CopyTo(arSetZielortLocked, 0);
+            ZielortArray.CopyTo(arSetZielortLocked, 2);
+
+            // Abschließendes set end byte kopieren
+            arSetZielortLocked[arSetZielortLocked.Length - 1] = arSetZielort[arSetZielort.Length - 1];
+            aL.InsertRange(GetEinfügeIndexInSet(PräZielort), arSetZielortLocked);
+        }
+    }
+}
