@@ -1,6 +1,4 @@
 using CreatorT2.Util;
-using CreatorWeb.EdgePLC;
-using CreatorWeb.NCU;
 using System.Windows.Forms;
 
 namespace CreatorT2

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using TypeDictionary;
+using static CreatorT2.TypeDictionary;
 
 namespace CreatorT2
 {

@@ -3,7 +3,7 @@ namespace CreatorT2
     #region Enums /// <summary> Aufzählung für alle Sprachen
     public enum eSprache
     {
-        Deutsch, 
+        Deutsch = 1,   // Werte wie im L-Set der Konfigurationsdatei (1 = Deutsch ... 13 = Portugiesisch)
         Englisch,
         Französisch,
         Italienisch,

@@ -2,7 +2,7 @@ using CreatorT2.Komp.DialogControls;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TypeDictionary;
+using static CreatorT2.TypeDictionary;
 
 namespace CreatorT2.Belnorex
 {

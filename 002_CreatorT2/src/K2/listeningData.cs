@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRAVOLIX.Zielanzeigen.Typen;
 
 namespace CreatorT2
 {

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Windows.Forms;
-using TypeDictionary;
-using CreatorT2.OutputData.Luminaires;
-using CreatorT2.NSK;
+using static CreatorT2.TypeDictionary;
 
 namespace CreatorT2
 {

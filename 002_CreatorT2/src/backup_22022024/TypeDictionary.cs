@@ -123,7 +123,9 @@ namespace CreatorT2
             SLUE = 6,
             LSAInternCLS = 7,
             TLS5 = 8,
-            EMPTY = 0
+            EMPTY = 0,
+            TLS1 = TLS,
+            NONE = EMPTY
         }
 
         public enum ERifContactOption
@@ -180,9 +182,11 @@ namespace CreatorT2
         public enum EControllerType
         {
             TFT = 1,
+            Uniprog = Standard,     // vor Standard, damit ToString() "Standard" liefert
             Standard = 2,
             TFT_ARM_FREESCALE = 3,
-            Hutschiene = 4
+            Hutschiene = 4,
+            ICU = 5
         }
 
         public enum ESwitchOnOff
@@ -804,6 +808,7 @@ namespace CreatorT2
             L_230VDERTFT,
             L_24VEINK,
             L_230VEINK,
+            L_ledTV,
             L_Empty = 127
         }
 
@@ -819,7 +824,12 @@ namespace CreatorT2
             Cap_10Ah,
             Cap_20Ah,
             Cap_20AhPower,
-            Cap_40AhPower
+            Cap_40AhPower,
+            BC10,
+            BC20,
+            BC30,
+            BC40,
+            BC50
         }
 
         public enum EBatteryDuration
@@ -923,7 +933,32 @@ namespace CreatorT2
             NEA_Fusion = 19,
             MTB_TFT = 20,
             CPSMIX = 99,
-            UNDEF = 100
+            UNDEF = 100,
+            CPS48plus = CPS48_US,
+            UnbekanntesGeraet = UNDEF,
+            CPS32_1 = 201,
+            CPS40_1_US = 202,
+            BNF_Device = 203,
+            CPS3i = 204,
+            Controller = 205,
+            // Namen des Startfensters (Selector.WndStartUp)
+            CPS220_64 = CPS64,
+            CPS220_64_ext = CPS64_US,
+            CPS220_48 = CPS48,
+            CPS220_48_1 = CPS48_1,
+            CPS220_48_1_ext = CPS48_1_US,
+            NEA_Metering_SEP = 206,
+            DER = CPSDER,
+            CPS_ZB_Fusion = CPS_Fusion,
+            CPS_ZB = 207,
+            NEA_METERING_TFT = NEA_Fusion,
+            TFT_MTB = MTB_TFT,
+            CPS_MIX = CPSMIX,
+            CLS_FUSION = CLS_Fusion,
+            CLS_2sk = CLS2SK,
+            CLS = CLS4SK,
+            BNS_MTB = BNS,
+            Unknown = UNDEF
         }
 
         public enum EIB
@@ -1010,6 +1045,14 @@ namespace CreatorT2
             INOWEB = 23,
             NEA_300BAUD = 30,
             NEA_1200BAUD = 31,
+            ABT1T_8x_XY_RT2 = 50,
+            ABT2T_8x_XY_RT2 = 51,
+            ABT3T_8x_XY_RT2 = 52,
+            ABT4T_8x_XY_RT2 = 53,
+            ABT1T_8x_XY_12mm_RT2 = 54,
+            ABT2T_8x_XY_12mm_RT2 = 55,
+            ABT3T_8x_XY_12mm_RT2 = 56,
+            ABT4T_8x_XY_12mm_RT2 = 57,
             Belegt = 255
         }
 

@@ -1,7 +1,5 @@
 using CreatorT2.Controller;
-using CreatorT2.Belnorex.Komponenten;
 using CreatorT2.Properties;
-using CreatorT2.Setting;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using CreatorT2.Controller;
 using CreatorT2.Properties;
-using static CreatorT2.Komp.TypeDictionary;
+using static CreatorT2.TypeDictionary;
 
 namespace CreatorT2.Komp
 {
@@ -471,9 +471,9 @@ namespace CreatorT2.Komp
                 state = ETransferState.UPLOADING_IN_PROGRESS;
                 SetImageToUploadCell(index, state);
 
-                var dataList = dev.GetConfigByteList();
+                var dataList = dev.GetConfigByteList(false);
                 byte[] myData = dataList.ToArray();
-                bool transferStatus = await client.UploadCLSFileAsDataAsync(dev.IPAdress, myData);
+                bool transferStatus = await client.UploadCLSFileAsDataAsync(dev.IPAdress, myData, CancellationToken.None);
                 state = transferStatus ? ETransferState.UPLOAD_SUCCESSFUL : ETransferState.UPLOAD_FAILED;
                 SetImageToUploadCell(index, state);
 
@@ -499,14 +499,14 @@ namespace CreatorT2.Komp
 
                 var devConf = configurationsToUpload[i];
                 var index = i;
-                Console.WriteLine(i + ": " + devConf.IPAdress + " / " + devConf.GetConfigByteList().Count);
+                Console.WriteLine(i + ": " + devConf.IPAdress + " / " + devConf.GetConfigByteList(false).Count);
                 if (transferMode == ETransferMode.PARALLEL)
                 {
-                    Thread thread = new Thread(() => uploadObjectList[index].SendFtpDatei_GP(devConf.FilePath, "ftpimp.cfg", devConf.GetConfigByteList().ToArray()));
+                    Thread thread = new Thread(() => uploadObjectList[index].SendFtpDatei_GP(devConf.FilePath, "ftpimp.cfg", devConf.GetConfigByteList(false).ToArray()));
                     thread.Start();
                 }
                 else
-                    uploadObjectList[index].SendFtpDatei_GP(devConf.FilePath, "ftpimp.cfg", devConf.GetConfigByteList().ToArray());
+                    uploadObjectList[index].SendFtpDatei_GP(devConf.FilePath, "ftpimp.cfg", devConf.GetConfigByteList(false).ToArray());
             }
         }
 
@@ -514,7 +514,7 @@ namespace CreatorT2.Komp
         {
             selectedUploadObject.ResetTransferState();
             DeviceConfig devConf = configurationsToUpload[selectedRow];
-            Thread thread = new Thread(() => selectedUploadObject.SendFtpDatei_GP(devConf.FilePath, "ftpimp.cfg", devConf.GetConfigByteList().ToArray()));
+            Thread thread = new Thread(() => selectedUploadObject.SendFtpDatei_GP(devConf.FilePath, "ftpimp.cfg", devConf.GetConfigByteList(false).ToArray()));
             thread.Start();
         }
 

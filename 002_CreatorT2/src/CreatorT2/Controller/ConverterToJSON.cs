@@ -1,5 +1,4 @@
 using CreatorT2.Data;
-using CreatorT2.Utility;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Schema;
 using Newtonsoft.Json.Schema.Generation;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using CreatorT2;
-using CreatorT2.Utility;
 
 namespace CreatorT2.Controller
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using TypeDictionary;
+using static CreatorT2.TypeDictionary;
 
 namespace CreatorT2
 {

@@ -1,19 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Infrastructure.SubD;
 using System.Windows.Forms;
 using System.Net;
 
-using CLinePrinter;
 
-using TypeDictionary;
+using static CreatorT2.TypeDictionary;
 
 namespace CreatorT2
 {
     public class CLineGerät
     {
         public List<byte> aL = new List<byte>();
+        public enum eLineTyp { Gerät = 0 }   // Wert des 9G-Sets (Steuerteil) in der NEA-Gerätezeile
         //
         // Reghistriertes Telegramm am Ende, invers InsertRange
         //

@@ -1,5 +1,4 @@
 using CreatorT2.Komp.KonfKomps;
-using TalmebexUtils;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -23,6 +23,10 @@ namespace CreatorT2
 		public static byte ASCII_NULL = 0x30;
 		public int SkNr = new int();			//einfach nur zur Info, was der Channel key ist
 		private int KSnumberCount = 3; //2= Kanalnummer mit 2 Stellen, 3= Kanalnummer mit 3 Stellen
+		// NEA-Teilnehmer: Typ der Line (Werte wie TP-Set des Platzes), Schaltungsart (SS-Set) und Überwachung (US-Set)
+		public enum eTyp { ICUI = 0x15, ICU = 0x1E, BMZ = 0x1F }
+		public enum eDauerlicht { DL = 3, gDL = 4, BL = 5 }
+		public enum eMonitoring { NONMON = 0 }
 		
 
 		public byte[] arSetKennungSk3 = { System.Convert.ToByte(PräKennungSk[0]), System.Convert.ToByte(PräKennungSk[1]), ASCII_NULL, ASCII_NULL, ASCII_NULL, EOSET };

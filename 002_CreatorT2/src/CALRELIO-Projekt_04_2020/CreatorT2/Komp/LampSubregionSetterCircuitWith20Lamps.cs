@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 
 using CreatorT2.Belnorex;
-using CreatorT2.Segm;
-using Leuchtenverwaltung;
 
 namespace CreatorT2.Komp
 {

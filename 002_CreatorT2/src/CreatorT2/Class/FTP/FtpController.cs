@@ -10,6 +10,7 @@ using System.Net.Security;
 using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using System.Collections.Generic;
+using Wnd_Logdatei = FileCreator.Wnd_Logdatei;
 
 namespace CreatorT2.Controller
 {

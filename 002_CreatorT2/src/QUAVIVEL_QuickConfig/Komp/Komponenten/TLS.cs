@@ -1,7 +1,7 @@
 using CreatorT2.Komp;
 using System;
 using System.Windows.Forms;
-using TypeDictionary = CreatorT2.Komp.TypeDictionary;
+using TypeDictionary = CreatorT2.TypeDictionary;
 
 namespace CreatorT2.Komp
 {

@@ -1,4 +1,3 @@
-using CreatorT2.Datenspeicher;
 using CreatorT2.Properties;
 using System;
 using System.Drawing;

@@ -343,6 +343,7 @@ namespace CreatorT2.Belnorex
         {
             //processPlaceChange wird für ReInitPlaceList() benötigt
             ComboBox cBox = sender as ComboBox;
+            if (cBox.SelectedItem == null) return;
             if (cBox.SelectedItem.ToString() == "" || cBox.SelectedItem.ToString() == CTexte.AnlKonfig_CBox_TypenSk[0, lang] ||
                 cBox.SelectedItem.ToString() == CTexte.AnlKonfig_CBox_TypenSk[9, lang])
                 btnPlaceSelect.Visible = false;
