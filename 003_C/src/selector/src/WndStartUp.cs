@@ -4,8 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Registry;
-using ConfigCreator;
 using Selector.Forms;
 using CreatorT2;
 using CreatorT2.Controller;
