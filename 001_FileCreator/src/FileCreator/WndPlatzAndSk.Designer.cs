@@ -203,8 +203,8 @@ namespace FileCreator
             tBoxZielortSk.TextChanged += new System.EventHandler(this.tBox_TextChanged);
             NeuesControl<Label>(pnlSkNr, "lblSchaltungsartSk" + n, 380, 9, 80, 15, "Schaltungsart");
             comBoxSchaltungsartSk = NeueComboBox(pnlSkNr, "comBoxSchaltungsartSk" + n, 462, 5, 110, new object[0]);
-            NeuesControl<Label>(pnlSkNr, "lblÜberwSk" + n, 580, 9, 75, 15, "Überwachung");
-            comBoxÜberwSk = NeueComboBox(pnlSkNr, "comBoxÜberwSk" + n, 657, 5, 125, new object[0]);
+            NeuesControl<Label>(pnlSkNr, "lblÜberwSk" + n, 578, 9, 82, 15, "Überwachung");
+            comBoxÜberwSk = NeueComboBox(pnlSkNr, "comBoxÜberwSk" + n, 661, 5, 121, new object[0]);
 
             Panel pnlStromabweichung = NeuesControl<Panel>(pnlSkNr, "pnlStromabweichungSk" + n, 786, 3, 95, 26);
             numUpdownStrAbwSk = NeuesControl<NumericUpDown>(pnlStromabweichung, "numUpdownStrAbwSk" + n, 2, 2, 50, 20);

@@ -175,11 +175,11 @@ namespace FileCreator
             }
 
             lblSchalteingangL = NeuesControl<Label>(pnlLeuchte, "lblSchalteingangL" + n, 4, 51, 110, 15, "Schaltungseingang");
-            comBoxSchalteingang1L = NeuesControl<ComboBox>(pnlLeuchte, "comBoxSchalteingang1L" + n, 118, 48, 110, 21);
-            comBoxSchalteingang2L = NeuesControl<ComboBox>(pnlLeuchte, "comBoxSchalteingang2L" + n, 232, 48, 110, 21);
-            lblInvertL = NeuesControl<Label>(pnlLeuchte, "lblInvertL" + n, 346, 51, 34, 15, "Invert");
-            comBoxInv1L = NeuesControl<ComboBox>(pnlLeuchte, "comBoxInv1L" + n, 380, 48, 40, 21);
-            comBoxInv2L = NeuesControl<ComboBox>(pnlLeuchte, "comBoxInv2L" + n, 421, 48, 40, 21);
+            comBoxSchalteingang1L = NeuesControl<ComboBox>(pnlLeuchte, "comBoxSchalteingang1L" + n, 118, 48, 104, 21);
+            comBoxSchalteingang2L = NeuesControl<ComboBox>(pnlLeuchte, "comBoxSchalteingang2L" + n, 226, 48, 104, 21);
+            lblInvertL = NeuesControl<Label>(pnlLeuchte, "lblInvertL" + n, 334, 51, 38, 15, "Invert");
+            comBoxInv1L = NeuesControl<ComboBox>(pnlLeuchte, "comBoxInv1L" + n, 372, 48, 42, 21);
+            comBoxInv2L = NeuesControl<ComboBox>(pnlLeuchte, "comBoxInv2L" + n, 416, 48, 42, 21);
             foreach (ComboBox comBox in new ComboBox[] { comBoxSchalteingang1L, comBoxSchalteingang2L, comBoxInv1L, comBoxInv2L })
             {
                 comBox.DropDownStyle = ComboBoxStyle.DropDownList;

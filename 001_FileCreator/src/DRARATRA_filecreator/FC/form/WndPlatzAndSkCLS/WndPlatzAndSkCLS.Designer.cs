@@ -84,6 +84,7 @@ namespace FileCreator
             cBoxAktivSk = NeuesControl<CheckBox>(pnlSkNr, "cBoxAktivSk" + SkNr.ToString(), 157, 9, 60, 17, "aktiv");
             cBoxAktivSk.UseVisualStyleBackColor = true;
             lblZielortSk = NeuesControl<Label>(pnlSkNr, "lblZielortSk" + SkNr.ToString(), 265, 10, 60, 13, "Zielort");
+            lblZielortSk.AutoSize = true;
             tBoxZielortSk = NeuesControl<TextBox>(pnlSkNr, "tBoxZielortSk" + SkNr.ToString(), 329, 6, 207, 20);
             tBoxZielortSk.MaxLength = 20;
             tBoxZielortSk.TextChanged += new System.EventHandler(this.tBox_TextChanged);
