@@ -478,12 +478,12 @@ namespace FileCreator
                         CUtilSearchFkt.SucheControl(GlobalVar.WndLeuchteCLS[SkNr - 1], "tBoxIndivAdrL_" + i.ToString(), out ctrl);
                         ((TextBox)ctrl).Text = LAdr.ToString();
                         //SK1 Checkbox anmachen
-                        CUtilSearchFkt.SucheControl(GlobalVar.WndCLSPlatz, "chkBoxLeuchte_1." + SkNr.ToString() + "." + i.ToString(), out ctrl);
+                        CUtilSearchFkt.SucheControl(this, "chkBoxLeuchte_1." + SkNr.ToString() + "." + i.ToString(), out ctrl);
                         ((CheckBox)ctrl).Checked = true;
                     }
                     else
                     {
-                        CUtilSearchFkt.SucheControl(GlobalVar.WndCLSPlatz, "chkBoxLeuchte_1." + SkNr.ToString() + "." + i.ToString(), out ctrl);
+                        CUtilSearchFkt.SucheControl(this, "chkBoxLeuchte_1." + SkNr.ToString() + "." + i.ToString(), out ctrl);
                         ((CheckBox)ctrl).Checked = false;
                     }
                 }
