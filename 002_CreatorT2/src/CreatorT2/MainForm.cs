@@ -122,7 +122,7 @@ namespace CreatorT2
             GlobalVar.strDateiname = "";
             GlobalVar.strPathVonDatei = "";
 
-            if (deviceType == TypeDictionary.EDeviceType.NEA_ICU)
+            if (deviceType == TypeDictionary.EDeviceType.NEA_ICU || deviceType == TypeDictionary.EDeviceType.NEA_Metering_SEP)
             {
                 GlobalVar.AnlNEA = new CAnlNEA();
                 if (GlobalVar.Visu != null) GlobalVar.Visu.CloseAndDestroyAllWnds();
@@ -134,7 +134,7 @@ namespace CreatorT2
             DeviceConfig config = new DeviceConfig(deviceType);
             config.Controller = controllerType;
             startInBatteryView = (deviceType == TypeDictionary.EDeviceType.CLS_Fusion);
-            ShowDeviceConfig(config, true);
+            ShowDeviceConfig(config, startInBatteryView);
         }
 
         /// <summary>
@@ -481,6 +481,7 @@ namespace CreatorT2
             using (streamToPrint = new StreamReader(strPathFileDateiToPrint))
             {
                 PrintDocument pd = new PrintDocument();
+                pd.BeginPrint += (s, ev) => { streamToPrint.BaseStream.Position = 0; streamToPrint.DiscardBufferedData(); };
                 pd.PrintPage += Konfiguration_PrintPage;
                 ShowPrintPreview(pd);
             }

@@ -14,6 +14,7 @@ namespace CreatorT2
         private List<ComboBox> lineComboBoxes;
         private CLine.eLineTyp[] lineTypen = { CLine.eLineTyp.none, CLine.eLineTyp.baud300, CLine.eLineTyp.baud1200, CLine.eLineTyp.RTGpassiv };
         private bool initLines = false;
+        private string strVisualisierung;
 
         public ViewNEAKonfiguration(CAnlNEA anl)
         {
@@ -28,6 +29,8 @@ namespace CreatorT2
 
             nea300assignment.setKonfig(anl);
             nea300assignment.nea300BAUDLeuchten._lampStateChanged += Nea300BAUDLeuchten__lampStateChanged;
+            nea300assignment.nea300BAUDLeuchten._rtgAdressChanged += Nea300BAUDLeuchten__rtgAdressChanged;
+            nea300assignment.nea300BAUDLeuchten.setRTGadress(anl.Gerät.Adr);
 
             ChangeLanguage();
             InitLines();
@@ -39,6 +42,8 @@ namespace CreatorT2
         private void InitLines()
         {
             initLines = true;
+            strVisualisierung = CTexte.Dict_Visualisierung[GlobalVar.Sprache];
+            nea300assignment.addLineToTreeView(strVisualisierung);
             for (int lineNr = 1; lineNr <= 3; lineNr++)
             {
                 lineComboBoxes[lineNr - 1].SelectedIndex = Math.Max(0, Array.IndexOf(lineTypen, anlNEA.GetLineEinschubBelTyp(lineNr)));
@@ -84,6 +89,11 @@ namespace CreatorT2
                 nea300assignment.addLamp(lineText[1], lNumber, cBoxText);
             else if (!newState && anlNEA.isLampLoaded(lineNr, lNumber))
                 nea300assignment.deleteLamp(lineText[1], lNumber, cBoxText);
+        }
+
+        private void Nea300BAUDLeuchten__rtgAdressChanged(int adress)
+        {
+            anlNEA.Gerät.Adr = adress;
         }
 
         private void NeaKonfig1__updateLSA8(int numberOfLSA8)
@@ -156,6 +166,12 @@ namespace CreatorT2
             initLines = false;
             neaKonfig1.ChangeLanguage();
             nea300assignment.changeLanguage();
+            if (strVisualisierung != null && strVisualisierung != CTexte.Dict_Visualisierung[GlobalVar.Sprache])
+            {
+                nea300assignment.deleteLineFromTreeView(strVisualisierung);
+                strVisualisierung = CTexte.Dict_Visualisierung[GlobalVar.Sprache];
+                nea300assignment.addLineToTreeView(strVisualisierung);
+            }
         }
     }
 }

@@ -30,6 +30,7 @@ namespace CreatorT2
             this.tabControl.SelectedIndex = 0;
             this.tabControl.Size = new System.Drawing.Size(1130, 690);
             this.tabControl.TabIndex = 0;
+            this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
             // 
             // tabPageParameter
             // 
@@ -57,6 +58,7 @@ namespace CreatorT2
             this.Controls.Add(this.devicePowerCalculation);
             this.Name = "ViewDeviceKonfiguration";
             this.Text = "Konfiguration";
+            this.VisibleChanged += new System.EventHandler(this.ViewDeviceKonfiguration_VisibleChanged);
             this.tabControl.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CreatorT2.Belnorex;
@@ -38,6 +39,26 @@ namespace CreatorT2
             viewMainDeviceSettings.ReInitView(config, startWithoutConfig);
             InitBusControls();
             tabControl.SelectedIndex = startInBatteryView ? 0 : 1;
+            SelectFirstPlaceOfShownBus();
+        }
+
+        /// <summary>
+        /// Im angezeigten Bus den ersten belegten Platz mit seinen Stromkreisen zeigen
+        /// </summary>
+        private void SelectFirstPlaceOfShownBus()
+        {
+            if (this.Visible && tabControl.SelectedIndex > 0 && tabControl.SelectedIndex <= busControls.Count)
+                busControls[tabControl.SelectedIndex - 1].selectFirstActivePlace();
+        }
+
+        private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SelectFirstPlaceOfShownBus();
+        }
+
+        private void ViewDeviceKonfiguration_VisibleChanged(object sender, EventArgs e)
+        {
+            SelectFirstPlaceOfShownBus();
         }
 
         /// <summary>
@@ -45,13 +66,13 @@ namespace CreatorT2
         /// </summary>
         private void InitBusControls()
         {
+            busControls.Clear();
             while (tabControl.TabPages.Count > 1)
             {
                 TabPage page = tabControl.TabPages[1];
                 tabControl.TabPages.Remove(page);
                 page.Dispose();
             }
-            busControls.Clear();
 
             for (int ib = 1; ib <= myConfig.BusCount; ib++)
             {
@@ -64,9 +85,9 @@ namespace CreatorT2
                 page.Controls.Add(bus);
                 tabControl.TabPages.Add(page);
                 busControls.Add(bus);
-                bus.selectFirstActivePlace();
             }
             UpdatePowerCalculation();
+            SelectFirstPlaceOfShownBus();
         }
 
         private void ViewMainDeviceSettings__delBatCapChanged(EBatteryCapacity value)
