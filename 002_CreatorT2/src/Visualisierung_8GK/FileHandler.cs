@@ -324,7 +324,7 @@ namespace CreatorT2
                     else
                     {
                         GlobalVar.DeviceKonfiguration.Filename = Path.GetFileName(sfd.FileName);
-                        GlobalVar.DeviceKonfiguration.FilePath = Path.GetDirectoryName(sfd.FileName);
+                        GlobalVar.DeviceKonfiguration.FilePath = sfd.FileName;
 
                         GlobalVar.strDateiname = Path.GetFileName(sfd.FileName);
                         GlobalVar.strPathVonDatei = Path.GetDirectoryName(sfd.FileName);

@@ -61,7 +61,7 @@ namespace CreatorT2.Belnorex
         public void SetFolder(string path)
         {
 
-            if (path != null) { lblFolderPath.Text = folderPath; }
+            if (path != null) { folderPath = path; lblFolderPath.Text = folderPath; }
 
             if (componentControl == null)
             {
