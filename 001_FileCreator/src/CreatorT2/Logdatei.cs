@@ -26,6 +26,7 @@ namespace FileCreator {
         {
             InitializeComponent();
             tBoxLog.Lines = log.ToArray();
+            closer = delegate { };                                          // kein Hauptfenster zu notifizieren
         }
 
         //+++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
@@ -55,7 +56,7 @@ namespace FileCreator {
         // Schließe Logform
         private void Wnd_Logdatei_FormClosed(object sender, FormClosedEventArgs e)
         {
-            closer?.Invoke();                                               // notifiziere Hauptfenster
+            closer();                                                       // notifiziere Hauptfenster
         }
 
         //+++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
