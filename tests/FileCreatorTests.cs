@@ -14,7 +14,7 @@ namespace Konfigurator.Tests
     public class FileCreatorTests : IDisposable
     {
         static readonly Encoding Latin1 = Encoding.GetEncoding(28591);   // one char per file byte
-        readonly List<Form> opened = new List<Form>();
+        readonly List<MainForm> opened = new List<MainForm>();
 
         public FileCreatorTests()
         {
@@ -26,7 +26,7 @@ namespace Konfigurator.Tests
 
         public void Dispose()
         {
-            foreach (Form f in opened) f.Close();
+            foreach (MainForm f in opened) { f.checkClose = true; f.Close(); f.Dispose(); }   // as WndStartUp closes it: checkClose lets Dispose stop its timers
         }
 
         // WndStartUp, new configuration: new MainForm(eTypExternStart.kein, typ, fromInoView)
