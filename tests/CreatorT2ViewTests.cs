@@ -1,0 +1,253 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CreatorT2;
+using CreatorT2.Belnorex;
+using CreatorT2.Komp.KonfKomps;
+using Xunit;
+using TD = CreatorT2.TypeDictionary;
+
+namespace Konfigurator.Tests
+{
+    // Issues 8 and 9: CreatorT2's main window, its device views and the controls they host, driven under Xvfb the
+    // way 003's WndStartUp starts them and a user edits them.
+    public class CreatorT2ViewTests : IDisposable
+    {
+        readonly string dir;
+        MainForm main;
+
+        public CreatorT2ViewTests()
+        {
+            dir = TestEnv.Dir;
+            GlobalVar.DeviceConfigView = null;      // views other tests' windows may have left behind
+            GlobalVar.Visu = null;
+            // a CLS Fusion reads its luminaire types at creation (DeviceConfig.InitCLSLuminFile), else it stops on a modal box
+            string lumin = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\SYVIVO\Lumin\CLS_Leuchten.txt";
+            File.WriteAllLines(lumin, new[] { "Version", "1", "CLS_1_Name=CLS LED", "CLS_1_Strom=100", "CLS_1_LedLeistung=1.5", "CLS_1_LedAnzahl=1" });
+        }
+
+        public void Dispose()
+        {
+            GlobalVar.Visu?.CloseAndDestroyAllWnds();
+            main?.Dispose();        // disposes the MDI children too
+            GlobalVar.Visu = null;
+            GlobalVar.DeviceConfigView = null;
+            GlobalVar.DeviceKonfiguration = null;
+            GlobalVar.AnlNEA = null;
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        static void Pump() { for (int i = 0; i < 10; i++) Application.DoEvents(); }
+
+        // WndStartUp.BtnOk_Click: InitMainForm (new MainForm + SetNewConfig), Visible, ChangeWindowSize, doSizeChange = false
+        void StartAs(TD.EDeviceType type, TD.EControllerType ctrl)
+        {
+            main = main ?? new MainForm();
+            main.SetNewConfig(type, ctrl, false);
+            main.Visible = true;
+            main.ChangeWindowSize();
+            main.doSizeChange = false;
+            Pump();
+        }
+
+        // WndStartUp.OpenDeviceConfiguration: the file loaded into GlobalVar.DeviceKonfiguration, main window shown, SetNewConfig(config, fromInoView)
+        DeviceConfig OpenFile(DeviceConfig src, string name)
+        {
+            string path = Path.Combine(dir, name);
+            File.WriteAllBytes(path, src.GetConfigByteList(false).ToArray());
+            GlobalVar.DeviceKonfiguration = new DeviceConfig(path, File.ReadAllBytes(path), src.DeviceType);
+            main = main ?? new MainForm();
+            main.Show();
+            main.SetNewConfig(GlobalVar.DeviceKonfiguration, false);
+            Pump();
+            return GlobalVar.DeviceKonfiguration;
+        }
+
+        // button "Anlagenparameter" and the settings view it shows
+        ViewMainDeviceSettings ShowParameters()
+        {
+            ((Button)main.pnlLeftBtnBar.Controls["btnGerätEinstellung"]).PerformClick();
+            return All(GlobalVar.DeviceConfigView).OfType<ViewMainDeviceSettings>().Single();
+        }
+
+        // the configuration bytes (DeviceConfig.GetConfigByteList, what Save writes) opened again as a file
+        DeviceConfig Reload(DeviceConfig cfg) => new DeviceConfig(Path.Combine(dir, "reload.cfg"), cfg.GetConfigByteList(false).ToArray(), cfg.DeviceType);
+
+        [Fact]
+        public void MainWindowOpensTheViewOfEachDeviceTheStartWindowSends()
+        {
+            // each device in turn in the same window; a place type chosen for place 2 on IB 1 shows that place's circuits
+            var devices = new[] { (TD.EDeviceType.CPS220_64, "CPUSB 24V 4x3A", 4), (TD.EDeviceType.NEA_Metering_SEP, null, 0),
+                                  (TD.EDeviceType.DER, "CP D.E.R.", 1), (TD.EDeviceType.CPS_ZB_Fusion, "CF 4x1A", 4), (TD.EDeviceType.CLS_FUSION, "SU CF 2x3A", 2) };
+            foreach (var (type, placeItem, circuits) in devices)
+            {
+                StartAs(type, type == TD.EDeviceType.NEA_Metering_SEP ? TD.EControllerType.ICU : TD.EControllerType.TFT);
+                if (placeItem == null)
+                {
+                    ViewNEAKonfiguration nea = GlobalVar.Visu.NEAConfigView;
+                    Assert.True(nea.Visible && nea.MdiParent == main && GlobalVar.AnlNEA != null && GlobalVar.DeviceKonfiguration == null);
+                    Assert.False(GlobalVar.DeviceConfigView.Visible);
+                    TabControl neaTabs = All(nea).OfType<TabControl>().Single();
+                    Assert.Equal(2, neaTabs.TabPages.Count);
+                    Assert.Contains(nea.neaKonfig1, All(neaTabs.TabPages[0]));
+                    Assert.Contains(nea.nea300assignment, All(neaTabs.TabPages[1]));
+                    continue;
+                }
+                ViewDeviceKonfiguration view = GlobalVar.DeviceConfigView;
+                DeviceConfig cfg = GlobalVar.DeviceKonfiguration;
+                Assert.True(view.Visible && view.MdiParent == main && GlobalVar.AnlNEA == null && GlobalVar.Visu == null, type.ToString());
+                Assert.Equal(type, cfg.DeviceType);
+                Assert.Single(All(view).OfType<ViewMainDeviceSettings>());
+                Assert.Single(All(view).OfType<CreatorT2.Komp.DevicePowerCalculation>());
+                List<BusControl> buses = All(view).OfType<BusControl>().ToList();
+                Assert.Equal(cfg.BusCount, buses.Count);
+
+                ((Button)main.pnlLeftBtnBar.Controls["btnGerätKonfig"]).PerformClick();     // button "Konfiguration"
+                List<PlaceControl> places = All(buses[0]).OfType<PlaceControl>().ToList();
+                Assert.Equal(type == TD.EDeviceType.CLS_FUSION ? 2 : 16, places.Count);      // a new CLS Fusion has the 7 Ah battery: 2 places
+                ComboBox placeType = All(places[1]).OfType<ComboBox>().Single();
+                placeType.Focus();
+                placeType.SelectedItem = placeItem;
+                SettingPlace place = All(buses[0]).OfType<SettingPlace>().Single();
+                Assert.Equal(circuits, place.flowPanelCircuits.Controls.Count);
+                Assert.Same(cfg.GetPlace(2).GetCircuit(1), place.belegungLeuchte24V.cData);
+            }
+        }
+
+        [Fact]
+        public void SavingThroughTheMenuWritesACfgThatLoadsBackEqual()
+        {
+            // the devices the model tests don't save: each with a place of its own kind and a luminaire in it
+            var devices = new[] { (TD.EDeviceType.DER, TD.EPlaceType.CP_DER, TD.ELuminType.L_230VDER),
+                                  (TD.EDeviceType.CPS_ZB_Fusion, TD.EPlaceType.CF_4x1A, TD.ELuminType.L_FusionLED),
+                                  (TD.EDeviceType.CLS_FUSION, TD.EPlaceType.CLS_Fusion_2x3, TD.ELuminType.L_24V) };
+            foreach (var (type, placeType, luminType) in devices)
+            {
+                StartAs(type, TD.EControllerType.TFT);
+                DeviceConfig cfg = GlobalVar.DeviceKonfiguration;
+                cfg.Destination = "Halle " + (int)type;
+                cfg.GetPlace(1).PlaceType = placeType;
+                cfg.GetPlace(1).GetCircuit(1).AddLuminaire(3, luminType);
+                cfg.GetPlace(1).GetCircuit(1).GetLuminaire(3).Destination = "Flur";
+                string name = "T" + (int)type + ".CFG";
+                GlobalVar.strPathVonDatei = Directory.CreateDirectory(Path.Combine(dir, "save")).FullName;
+                GlobalVar.strDateiname = name;
+                cfg.FilePath = GlobalVar.strPathVonDatei + "\\" + name;   // for CLS Fusion the save dialog sets it
+                main.MenuDateiSpeichern_Click(null, EventArgs.Empty);
+
+                byte[] saved = File.ReadAllBytes(Path.Combine(dir, @"save\" + name));   // '\\' is a file-name character on Linux
+                Assert.Equal(cfg.GetConfigByteList(false).ToArray(), saved);
+                // opened as WndStartUp opens a file
+                TD.EDeviceType fileType = Selector.CKonfFileAccess.GetDeviceTypeFromFile(saved, out TD.EControllerType ctrl);
+                DeviceConfig back = new DeviceConfig(cfg.FilePath, saved, fileType);
+                Assert.Equal((type, TD.EControllerType.TFT, "Halle " + (int)type), (back.DeviceType, ctrl, back.Destination));
+                Assert.Equal((placeType, luminType, "Flur"), (back.GetPlace(1).PlaceType, back.GetPlace(1).GetCircuit(1).GetLuminaire(3)?.LuminType, back.GetPlace(1).GetCircuit(1).GetLuminaire(3)?.Destination));
+                Assert.Equal(saved, back.GetConfigByteList(false).ToArray());
+            }
+        }
+
+        // CPS 220/64 with a CP 24V 2x2,5A on place 1 and one LED luminaire in circuit 1
+        static DeviceConfig Cps64()
+        {
+            DeviceConfig src = new DeviceConfig(TD.EDeviceType.CPS220_64) { Controller = TD.EControllerType.TFT };
+            src.GetPlace(1).PlaceType = TD.EPlaceType.CP_24V2x25;
+            src.GetPlace(2).PlaceType = TD.EPlaceType.Belegt;
+            src.GetPlace(1).GetCircuit(1).AddLuminaire(1, TD.ELuminType.L_24V);
+            return src;
+        }
+
+        [Fact]
+        public void PlaceCircuitsAndLuminairesEditedInSettingPlaceReachTheBytes()
+        {
+            DeviceConfig cfg = OpenFile(Cps64(), "PLACE.CFG");
+            SettingPlace place = All(All(GlobalVar.DeviceConfigView).OfType<BusControl>().First()).OfType<SettingPlace>().Single();  // IB 1, shown first
+            Assert.Equal(2, place.flowPanelCircuits.Controls.Count);    // place 1 selected, circuit 1 shown
+            Assert.Same(cfg.GetPlace(1).GetCircuit(1), place.belegungLeuchte24V.cData);
+
+            // luminaire 2: type chosen in its combo box, destination typed into the LED page
+            ComboBox type2 = All(place.belegungLeuchte24V).OfType<ComboBox>().Single(c => c.Name == "cboxL_2");
+            type2.Focus();          // the user clicks into the box (MouseDown takes its current type), then picks "LED"
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(type2, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            type2.SelectedItem = "LED";
+            Assert.Equal(TD.ELuminType.L_24V, cfg.GetPlace(1).GetCircuit(1).GetLuminaire(2)?.LuminType);
+            LuminLED led = place.panelLumin.Controls.OfType<LuminLED>().Single();
+            led.tboxName.Focus();
+            led.tboxName.Text = "Treppe Nord";
+
+            // circuit 2: its button (clicked, so it takes the focus) shows its luminaires
+            Button circuit2 = (Button)place.flowPanelCircuits.Controls[1];
+            circuit2.Focus();
+            circuit2.PerformClick();
+            Assert.Same(cfg.GetPlace(1).GetCircuit(2), place.belegungLeuchte24V.cData);
+
+            DeviceConfig back = Reload(cfg);
+            Assert.Equal((TD.ELuminType.L_24V, "Treppe Nord"), (back.GetPlace(1).GetCircuit(1).GetLuminaire(2).LuminType, back.GetPlace(1).GetCircuit(1).GetLuminaire(2).Destination));
+        }
+
+        [Fact]
+        public void DeviceSettingsPagesWriteTheirValuesToTheBytes()
+        {
+            DeviceConfig cfg = OpenFile(Cps64(), "SETTINGS.CFG");
+            ViewMainDeviceSettings vms = ShowParameters();
+
+            vms.deviceParaBtn.PerformClick();
+            SettingDevice sd = vms.systemParameter;
+            Assert.True(sd.tBoxName.Focus());     // it takes only what the user types into the focused box
+            sd.tBoxName.Text = "Halle Sued";
+
+            vms.btBtn.PerformClick();
+            vms.BTParameter.chkBoxBTaktiv.Checked = true;
+            vms.BTParameter.dateTimePickerDatum.Value = new DateTime(DateTime.Today.Year, 3, 14);
+            vms.BTParameter.dateTimePickerUhrzeit.Value = DateTime.Today.AddHours(22).AddMinutes(30);   // a test at 0:00 loads as "off"
+            vms.BTParameter.numBTabstand.Value = 5;
+
+            vms.netBtn.PerformClick();
+            vms.networkParameter.chkBoxDHCP.Checked = false;
+            vms.networkParameter.tBoxHtmlLink.Text = "http://anlage.local/x";
+
+            DeviceConfig back = Reload(cfg);
+            Assert.Equal(("Halle Sued", true, 14, 3, 22, 30, 5), (back.Destination, back.BtActiv, back.BtDays, back.BtMonth, back.BtHours, back.BtMinutes, back.BtIntervalMonths));
+            Assert.Equal((false, "http://anlage.local/x"), (back.DHCP, back.HtmlLink));
+
+            // CAN: only a CLS Fusion writes it
+            DeviceConfig cls = OpenFile(new DeviceConfig(TD.EDeviceType.CLS_FUSION) { Controller = TD.EControllerType.TFT }, "CLS.CFG");
+            ShowParameters().canBtn.PerformClick();
+            vms.canParameter.chkBoxCanActiv.Checked = true;
+            vms.canParameter.numCanAdr.Value = 77;
+            DeviceConfig clsBack = Reload(cls);
+            Assert.Equal((true, 77), (clsBack.CanActive, clsBack.CanAdress));
+        }
+
+        [Fact]
+        public void ExternalComponentsEditedInRifAndComponentListReachTheBytes()
+        {
+            DeviceConfig cfg = OpenFile(Cps64(), "EXT.CFG");
+            ViewMainDeviceSettings vms = ShowParameters();
+            vms.externComponentsBtn.PerformClick();
+            ExternComponents ext = vms.externComponentsParameter;
+
+            All(ext).OfType<Button>().Single(b => b.Name == "btnRIF").PerformClick();
+            RIFNEW rif = All(ext).OfType<RIFNEW>().Single();
+            rif.tBoxZielort.Text = "RIF Keller";
+            rif.cBoxKontakt1.SelectedIndex = 1;
+
+            All(ext).OfType<Button>().Single(b => b.Name == "btnLSA3").PerformClick();
+            ExternComponentKonfig lsa3 = All(ext).OfType<ExternComponentKonfig>().Single(c => c.Name == "compConfig_1");
+            Assert.False(lsa3.Enabled);
+            NumericUpDown quantity = All(ext).OfType<NumericUpDown>().Single(n => n.Name == "numQuantity");
+            quantity.Focus();       // one LSA3
+            quantity.Value = 1;
+            Assert.True(lsa3.Enabled);
+            lsa3.tBoxZielort.Text = "LSA3 Flur";
+            lsa3.rBtnIB2.Checked = true;
+
+            DeviceConfig back = Reload(cfg);
+            Assert.Equal(("RIF Keller", TD.ERelaisOpenerCloser.Öffner), (back.GetRIF().Destination, back.GetRIF().getSwitchType(1)));
+            Assert.Equal(("LSA3 Flur", 2), (back.GetLinkData(0, TD.EComponentType.LSA3).Destination, back.GetLinkData(0, TD.EComponentType.LSA3).IB));
+        }
+    }
+}
