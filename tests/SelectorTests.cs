@@ -1,0 +1,247 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Selector;
+using Xunit;
+using TD = CreatorT2.TypeDictionary;
+
+namespace Konfigurator.Tests
+{
+    // Issue 3: the program's start window Selector.WndStartUp, built as Program.Main builds it and driven through its own
+    // controls: it opens FileCreator.MainForm (CLS, BNS) or CreatorT2.MainForm (CPS, NEA ICU), for a choice or a .cfg file.
+    public class SelectorTests : IDisposable
+    {
+        readonly List<WndStartUp> started = new List<WndStartUp>();
+        static bool mainRan;
+
+        public SelectorTests()
+        {
+            var dir = TestEnv.Dir;
+            // WndStartUp reads its build date from the entry assembly, which a test host's AppDomain lacks: run the program's
+            // own Main once, as the start command does, so the entry assembly is Konfigurator.exe
+            if (!mainRan) RunMain(w => w.Dispose());
+            mainRan = true;
+            // runtime setting: without the luminaire-types file the CLS luminaire calculation (on by default) stops with a modal error
+            FileCreator.cIniFile.IniFile(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\INOTEC\Konfig.ini");
+            FileCreator.cIniFile.IniWriteValue("ExtendedFunction", "LuminaireCalculation", "Off");
+        }
+
+        public void Dispose()
+        {
+            foreach (WndStartUp w in started)
+            {
+                T1(w)?.Dispose();
+                T2(w)?.Dispose();
+                w.Dispose();
+            }
+            // CreatorT2 keeps its views in GlobalVar; the program makes its CreatorT2.MainForm once per run, so forget the disposed ones
+            CreatorT2.GlobalVar.Visu?.CloseAndDestroyAllWnds();
+            CreatorT2.GlobalVar.Visu = null;
+            CreatorT2.GlobalVar.DeviceConfigView = null;
+            CreatorT2.GlobalVar.DeviceKonfiguration = null;
+            CreatorT2.GlobalVar.AnlNEA = null;
+        }
+
+        static FileCreator.MainForm T1(WndStartUp w) => w.globVar.InterfaceTyp1.MainForm_AnlTyp1;
+        static CreatorT2.MainForm T2(WndStartUp w) => w.globVar.InterfaceTyp2.MainForm_AnlTyp2;
+
+        // Program.Main as the start command runs it; inLoop gets the start window once Application.Run is idle
+        static void RunMain(Action<WndStartUp> inLoop, params string[] args)
+        {
+            EventHandler idle = null;
+            idle = (s, e) => { Application.Idle -= idle; inLoop(Application.OpenForms.OfType<WndStartUp>().Single()); };
+            Application.Idle += idle;
+            AppDomain.CurrentDomain.ExecuteAssembly(typeof(WndStartUp).Assembly.Location, args);
+        }
+
+        static void Pump()
+        {
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
+        // as Program.Main: new WndStartUp(args[0]) / new WndStartUp(args[0], args[1]), then shown by Application.Run
+        WndStartUp Start(params string[] args)
+        {
+            WndStartUp w = args.Length >= 2 ? new WndStartUp(args[0], args[1]) : new WndStartUp(args.Length == 1 ? args[0] : null);
+            started.Add(w);
+            w.Show();
+            Pump();
+            return w;
+        }
+
+        static void Press(WndStartUp w, string name)
+        {
+            Control c = w.Controls.Find(name, true).Single();
+            if (c is RadioButton rb) rb.PerformClick(); else ((Button)c).PerformClick();     // the user clicks it
+        }
+
+        static void Click(WndStartUp w, params string[] names)
+        {
+            foreach (string n in names) { Press(w, n); Pump(); }
+        }
+
+        [Fact]
+        public void ProgramMainShowsTheStartWindowAndAbbruchEndsTheProgram()
+        {
+            bool shown = false, ended = false;
+            RunMain(w =>
+            {
+                shown = w.Visible && w.Text == Selector.CTexte.WndStartUp_Titelzeile[w.globVar.Sprache];
+                Press(w, "btnAbbruch");     // no DoEvents here: it would take the loop's quit message
+                ended = w.IsDisposed;
+                if (!ended) w.Dispose();
+            });
+            Assert.True(shown);
+            Assert.True(ended);
+        }
+
+        [Fact]
+        public void ChoosingClsOrBnsAndOkOpensFileCreatorMainFormForThatDevice()
+        {
+            var cases = new[] { (new[] { "rbtnCLS" }, FileCreator.eAnlage.CLS), (new[] { "rbtnCLS", "rbtn2SK" }, FileCreator.eAnlage.CLS2Sk),
+                                (new[] { "rbtnBNS" }, FileCreator.eAnlage.BNS) };
+            foreach (var (radios, typ) in cases)
+            {
+                WndStartUp w = Start();
+                Click(w, radios);
+                Click(w, "btnOk");
+                Assert.True(T1(w) != null && T1(w).Visible, typ.ToString());
+                Assert.Null(T2(w));
+                Assert.Equal(typ, FileCreator.GlobalVar.eAktuellerAnlagentyp);
+                Assert.False(w.Visible);
+            }
+        }
+
+        [Fact]
+        public void ChoosingCps220_64AndOkOpensCreatorT2MainForm()
+        {
+            WndStartUp w = Start();
+            Click(w, "rbtnCLS", "rbtnCPS220_64", "rbtnstst", "btnOk");
+            Assert.True(T2(w) != null && T2(w).Visible);
+            Assert.Null(T1(w));
+            CreatorT2.DeviceConfig cfg = CreatorT2.GlobalVar.DeviceKonfiguration;
+            Assert.Equal((TD.EDeviceType.CPS64, TD.EControllerType.Standard), (cfg.DeviceType, cfg.Controller));
+            Assert.False(w.Visible);
+        }
+
+        [Fact]
+        public void ChoosingNeaIcuAndOkOpensCreatorT2MainFormWithANeaConfig()
+        {
+            WndStartUp w = Start();
+            Click(w, "rbtnNEA", "btnOk");
+            Assert.True(T2(w) != null && T2(w).Visible);
+            Assert.Null(T1(w));
+            Assert.NotNull(CreatorT2.GlobalVar.AnlNEA);
+            Assert.Null(CreatorT2.GlobalVar.DeviceKonfiguration);
+        }
+
+        // a configuration saved by FileCreator's main window (File > Save)
+        static string SaveT1(FileCreator.eAnlage typ, string name)
+        {
+            using (var mf = new FileCreator.MainForm(FileCreator.MainForm.eTypExternStart.kein, typ, false))
+            {
+                FileCreator.GlobalVar.strPathVonDatei = TestEnv.Dir;
+                FileCreator.GlobalVar.strDateiname = name;
+                Assert.True(mf.SaveCFG());
+            }
+            return TestEnv.Dir + "\\" + name;
+        }
+
+        [Fact]
+        public void StartingWithAClsOrBnsFileOpensItInFileCreatorMainForm()
+        {
+            var files = new[] { (SaveT1(FileCreator.eAnlage.CLS, "CLS.cfg"), FileCreator.eAnlage.CLS), (SaveT1(FileCreator.eAnlage.CLS2Sk, "CLS2.CFG"), FileCreator.eAnlage.CLS2Sk),
+                                (SaveT1(FileCreator.eAnlage.BNS, "BNS.cfg"), FileCreator.eAnlage.BNS) };
+            foreach (var (path, typ) in files)
+            {
+                WndStartUp w = Start(path);
+                Assert.True(T1(w) != null && T1(w).Visible, typ.ToString());
+                Assert.Null(T2(w));
+                Assert.Equal((typ, Path.GetFileName(path)), (FileCreator.GlobalVar.eAktuellerAnlagentyp, FileCreator.GlobalVar.strDateiname));
+                Assert.False(w.Visible);
+            }
+        }
+
+        [Fact]
+        public void StartingWithACpsFileOpensItInCreatorT2MainForm()
+        {
+            var cfg = new CreatorT2.DeviceConfig(TD.EDeviceType.CPS220_48_1) { Controller = TD.EControllerType.Uniprog, Destination = "Halle 2" };
+            string path = Path.Combine(TestEnv.Dir, "CPS48_1.cfg");
+            File.WriteAllBytes(path, cfg.GetConfigByteList(false).ToArray());     // what CreatorT2's File > Save writes
+
+            WndStartUp w = Start(path);
+            Assert.True(T2(w) != null && T2(w).Visible);
+            Assert.Null(T1(w));
+            CreatorT2.DeviceConfig back = CreatorT2.GlobalVar.DeviceKonfiguration;
+            Assert.Equal((TD.EDeviceType.CPS48_1, TD.EControllerType.Standard, "Halle 2", path), (back.DeviceType, back.Controller, back.Destination, back.FilePath));
+            Assert.Null(CreatorT2.GlobalVar.AnlNEA);
+            Assert.False(w.Visible);
+        }
+
+        [Fact]
+        public void StartingWithANeaIcuFileOpensItInCreatorT2MainForm()
+        {
+            var anl = new CreatorT2.CAnlNEA();
+            anl.Gerät.Zielort = "ICU Keller";
+            string path = Path.Combine(TestEnv.Dir, "NEA.cfg");
+            File.WriteAllBytes(path, new CreatorT2.CFileHandler(anl).WrNeaKonf2List().ToArray());     // what CreatorT2's File > Save writes
+
+            WndStartUp w = Start(path);
+            Assert.True(T2(w) != null && T2(w).Visible);
+            Assert.Null(T1(w));
+            Assert.Equal("ICU Keller", CreatorT2.GlobalVar.AnlNEA.Gerät.Zielort);
+            Assert.Null(CreatorT2.GlobalVar.DeviceKonfiguration);
+            Assert.False(w.Visible);
+        }
+
+        [Fact]
+        public void AFileWhoseDeviceByteNamesNoDeviceIsUnknown()
+        {
+            byte[] file = new CreatorT2.DeviceConfig(TD.EDeviceType.CPS220_64).GetConfigByteList(false).ToArray();
+            Assert.Equal(TD.EDeviceType.CPS220_64, CKonfFileAccess.GetDeviceTypeFromFile(file, out _));
+            int tg = Encoding.GetEncoding(28591).GetString(file).IndexOf("TG") + 2;
+            foreach (int b in new[] { 0x80 + 50, 0x80 + (int)TD.EDeviceType.UNDEF })
+            {
+                file[tg] = (byte)b;
+                Assert.Equal(TD.EDeviceType.Unknown, CKonfFileAccess.GetDeviceTypeFromFile(file, out _));
+            }
+            Assert.Equal(TD.EDeviceType.Unknown, CKonfFileAccess.GetDeviceTypeFromFile(Encoding.ASCII.GetBytes("keine Konfiguration"), out _));
+        }
+
+        [Fact]
+        public void InoviewAsSecondArgumentOpensTheFileWithoutSaveAsAndOtherArgumentsGiveTheStartWindow()
+        {
+            string path = SaveT1(FileCreator.eAnlage.BNS, "INO.cfg");
+            foreach (var (args, saveAs) in new[] { (new[] { path }, true), (new[] { path, "inoview" }, false) })
+            {
+                WndStartUp w = Start(args);
+                Assert.Equal(FileCreator.eAnlage.BNS, FileCreator.GlobalVar.eAktuellerAnlagentyp);
+                var menu = T1(w).MainMenu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>());
+                Assert.Equal(saveAs, menu.Single(i => i.Name == "MenuDateiSpeichernUnter").Available);     // "Speichern unter"
+            }
+            foreach (string[] args in new[] { new[] { path, "INOVIEWER" }, new[] { Path.ChangeExtension(path, ".txt"), "INOVIEW" } })
+            {
+                WndStartUp w = Start(args);
+                Assert.True(w.Visible, args[0] + " " + args[1]);
+                Assert.True(T1(w) == null && T2(w) == null);
+            }
+        }
+
+        [Fact]
+        public void AFileUnder20BytesStartsANewConfigOfTheDeviceItNames()
+        {
+            byte[] full = new CreatorT2.DeviceConfig(TD.EDeviceType.CPS220_64) { Controller = TD.EControllerType.Uniprog }.GetConfigByteList(false).ToArray();
+            string path = Path.Combine(TestEnv.Dir, "NEU.cfg");
+            File.WriteAllBytes(path, full.Take(18).ToArray());      // only the head: "\x02DA\x81\t\nKGG\tTG\x81\t9G\x82\t"
+
+            WndStartUp w = Start(path);
+            Assert.True(T2(w) != null && T2(w).Visible);
+            CreatorT2.DeviceConfig cfg = CreatorT2.GlobalVar.DeviceKonfiguration;
+            Assert.Equal((TD.EDeviceType.CPS64, "NEU.cfg"), (cfg.DeviceType, CreatorT2.GlobalVar.strDateiname));
+            Assert.Equal(TD.EPlaceType.EMPTY, cfg.GetPlace(1).PlaceType);
+        }
+    }
+}
