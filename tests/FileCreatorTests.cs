@@ -26,7 +26,8 @@ namespace Konfigurator.Tests
 
         public void Dispose()
         {
-            foreach (MainForm f in opened) { f.checkClose = true; f.Close(); f.Dispose(); }   // as WndStartUp closes it: checkClose lets Dispose stop its timers
+            foreach (MainForm f in opened) { f.checkClose = true; f.Dispose(); }   // as WndStartUp closes it
+            TestEnv.DisposeFileCreatorMainForms();
         }
 
         // WndStartUp, new configuration: new MainForm(eTypExternStart.kein, typ, fromInoView)

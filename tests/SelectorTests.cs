@@ -37,6 +37,7 @@ namespace Konfigurator.Tests
                 T2(w)?.Dispose();
                 w.Dispose();
             }
+            TestEnv.DisposeFileCreatorMainForms();
             // CreatorT2 keeps its views in GlobalVar; the program makes its CreatorT2.MainForm once per run, so forget the disposed ones
             CreatorT2.GlobalVar.Visu?.CloseAndDestroyAllWnds();
             CreatorT2.GlobalVar.Visu = null;
