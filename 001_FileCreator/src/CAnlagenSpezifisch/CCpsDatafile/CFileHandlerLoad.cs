@@ -336,7 +336,7 @@ namespace FileCreator
  
                         if (GlobalVar.bExtFctCLSLeuchtenCalc)
                         {
-					        FileCreator.CLS.CLeuchtenBerechnungFileHandling.CLSLeuchtenberechnungOpenFile(GlobalVar.strPathVonDatei+"\\"+Path.GetFileNameWithoutExtension(GlobalVar.strDateiname)+".pwr");
+					        FileCreator.CLS.CLeuchtenBerechnungFileHandling.CLSLeuchtenberechnungOpenFile(Path.Combine(GlobalVar.strPathVonDatei, Path.GetFileNameWithoutExtension(GlobalVar.strDateiname)+".pwr"));
                         }
                         break;
 
@@ -346,7 +346,7 @@ namespace FileCreator
 
                         if (GlobalVar.bExtFctCLSLeuchtenCalc)
                         {
-					        FileCreator.CLS.CLeuchtenBerechnungFileHandling.CLSLeuchtenberechnungOpenFile(GlobalVar.strPathVonDatei+"\\"+Path.GetFileNameWithoutExtension(GlobalVar.strDateiname)+".pwr");
+					        FileCreator.CLS.CLeuchtenBerechnungFileHandling.CLSLeuchtenberechnungOpenFile(Path.Combine(GlobalVar.strPathVonDatei, Path.GetFileNameWithoutExtension(GlobalVar.strDateiname)+".pwr"));
                         }
                         break;
 
@@ -464,7 +464,7 @@ namespace FileCreator
 
                         if (GlobalVar.bExtFctCLSLeuchtenCalc)
                         {
-					        FileCreator.CLS.CLeuchtenBerechnungFileHandling.CLSLeuchtenberechnungOpenFile(GlobalVar.strPathVonDatei+"\\"+Path.GetFileNameWithoutExtension(GlobalVar.strDateiname)+".pwr");
+					        FileCreator.CLS.CLeuchtenBerechnungFileHandling.CLSLeuchtenberechnungOpenFile(Path.Combine(GlobalVar.strPathVonDatei, Path.GetFileNameWithoutExtension(GlobalVar.strDateiname)+".pwr"));
                         }
                         return;
 

@@ -34,7 +34,7 @@ namespace FileCreator
 
                     if (EingabePrüfung.IsPathFileNameOk(saveFileDialog1.FileName) == 0)      //nicht Path+Filename prüfen, da evtl. noch gar nicht vorhanden!
                     {
-                        saveFileDialog1.FileName = saveFileDialog1.FileName.ToUpper();
+                        saveFileDialog1.FileName = Path.Combine(Path.GetDirectoryName(saveFileDialog1.FileName), Path.GetFileName(saveFileDialog1.FileName).ToUpper());
                         GlobalVar.strPathVonDatei = Path.GetDirectoryName(saveFileDialog1.FileName);
                         GlobalVar.strDateiname = Path.GetFileName(saveFileDialog1.FileName);
 
@@ -43,7 +43,7 @@ namespace FileCreator
                         {
                             // set toolstripsatuslabel
                             saveFileDialog1.InitialDirectory = GlobalVar.strPathVonDatei;
-                            saveFileDialog1.FileName = GlobalVar.strPathVonDatei + "\\" + GlobalVar.strDateiname;
+                            saveFileDialog1.FileName = Path.Combine(GlobalVar.strPathVonDatei, GlobalVar.strDateiname);
                             GlobalVar.WndMain.toolStripDateiname.Text = GlobalVar.strPathVonDatei;
 
                             if (File.Exists(saveFileDialog1.FileName))
@@ -66,7 +66,7 @@ namespace FileCreator
             GlobalVar.WndMain.toolStripDateiname.Text = GlobalVar.strDateiname;
 
             makeKonfigAndPara();
-            WriteKonfigCLSToTxtFile(bShowSaveFileDialog == true ? saveFileDialog1.FileName : GlobalVar.strPathVonDatei + "\\" + GlobalVar.strDateiname);
+            WriteKonfigCLSToTxtFile(bShowSaveFileDialog == true ? saveFileDialog1.FileName : Path.Combine(GlobalVar.strPathVonDatei, GlobalVar.strDateiname));
             return true;
         }
 
@@ -79,7 +79,7 @@ namespace FileCreator
                 return;
             }
 
-            string strFile = GlobalVar.strPathVonDatei + "\\" + Path.GetFileNameWithoutExtension(GlobalVar.strDateiname);
+            string strFile = Path.Combine(GlobalVar.strPathVonDatei, Path.GetFileNameWithoutExtension(GlobalVar.strDateiname));
             strFile += ".pwr";
             FileCreator.CLS.CLeuchtenBerechnungFileHandling.CLSLeuchtenberechnungSaveFile(strFile);
 

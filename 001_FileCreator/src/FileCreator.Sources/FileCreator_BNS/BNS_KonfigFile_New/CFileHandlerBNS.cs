@@ -39,7 +39,7 @@ namespace FileCreator
 
           if (EingabePrüfung.IsPathFileNameOk(saveFileDialog.FileName) == 0)
           {
-            saveFileDialog.FileName = saveFileDialog.FileName.ToUpper(); // damit braucht man sich keine Gedanken um die Anzeige im Titel machen
+            saveFileDialog.FileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(saveFileDialog.FileName), System.IO.Path.GetFileName(saveFileDialog.FileName).ToUpper()); // damit braucht man sich keine Gedanken um die Anzeige im Titel machen
 
             GlobalVar.strPathVonDatei = System.IO.Path.GetDirectoryName(saveFileDialog.FileName);
             GlobalVar.strDateiname = System.IO.Path.GetFileName(saveFileDialog.FileName);
@@ -47,7 +47,7 @@ namespace FileCreator
             if(CUtility.ChkIfStickAndConfigDir())
             {
               saveFileDialog.InitialDirectory = GlobalVar.strPathVonDatei;
-              saveFileDialog.FileName = GlobalVar.strPathVonDatei + @"\" + GlobalVar.strDateiname;
+              saveFileDialog.FileName = System.IO.Path.Combine(GlobalVar.strPathVonDatei, GlobalVar.strDateiname);
               GlobalVar.WndMain.toolStripDateiname.Text = GlobalVar.strPathVonDatei;
 
               if (File.Exists(saveFileDialog.FileName)) // prüfen ob Datei schon existiert
@@ -66,7 +66,7 @@ namespace FileCreator
       GlobalVar.WndMain.toolStripDateiname.Text = GlobalVar.strDateiname;
 
       makeKonfigAndPara();
-      WriteKonfigBNSToTxtFile((bShowSaveFileDialog ? saveFileDialog.FileName : GlobalVar.strPathVonDatei + @"\" + GlobalVar.strDateiname));
+      WriteKonfigBNSToTxtFile((bShowSaveFileDialog ? saveFileDialog.FileName : System.IO.Path.Combine(GlobalVar.strPathVonDatei, GlobalVar.strDateiname)));
       return true;
 
     }
