@@ -97,9 +97,9 @@ namespace FileCreator
                                DIN_A4_Breite, DIN_A4_Höhe);
       }
 
-      Bitmap Kopf = new Bitmap(Application.StartupPath + "\\BMP\\Kopf.png");
+      Bitmap Kopf = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "BMP", "Kopf.png"));
 
-      Bitmap Fuss = new Bitmap(Application.StartupPath + "\\BMP\\Fuss.png");
+      Bitmap Fuss = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "BMP", "Fuss.png"));
       // Kopf einzeichnen
       graphObj.DrawImage(Kopf, 20,15, 180, 20);
       graphObj.DrawImage(Fuss, 62, DIN_A4_Höhe-10 ,90 ,11);

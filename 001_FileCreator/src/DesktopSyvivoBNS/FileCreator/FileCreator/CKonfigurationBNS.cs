@@ -250,8 +250,8 @@ namespace FileCreator
         private void DrawStromkreisString(Graphics graphObj, int SkNr)
         {
            Control ctrlCheckBox;
-           Image bmpBirneAN = Image.FromFile(Application.StartupPath + "\\BMP\\BirneAN.bmp");
-           Image bmpBirneAUS = Image.FromFile(Application.StartupPath + "\\BMP\\BirneAUS.bmp");
+           Image bmpBirneAN = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BMP", "BirneAN.bmp"));
+           Image bmpBirneAUS = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BMP", "BirneAUS.bmp"));
 
            int ctrlNr = 64;
            float _nSchriftgrGeräte = fSkalierung * 10;

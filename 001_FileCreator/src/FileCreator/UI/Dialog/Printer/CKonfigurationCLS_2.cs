@@ -794,8 +794,8 @@ namespace FileCreator
         private void DrawPage(Graphics graphObj, int Page, bool printAktiv)
         {
 
-            Bitmap bmpKopf = new Bitmap(Application.StartupPath + "\\BMP\\Kopf.png");
-            Bitmap bmpFuss = new Bitmap(Application.StartupPath + "\\BMP\\Fuss.png");
+            Bitmap bmpKopf = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "BMP", "Kopf.png"));
+            Bitmap bmpFuss = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "BMP", "Fuss.png"));
 
             graphObj.DrawImage(bmpKopf, 20, 10, 180, 20);
             graphObj.DrawImage(bmpFuss, 62, DIN_A4_Höhe - 10, 90, 11);
