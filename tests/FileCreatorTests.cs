@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -11,6 +13,7 @@ namespace Konfigurator.Tests
 {
     // Issues 5 and 6: FileCreator's configurations saved the way MainForm saves them (SaveCFG -> CFileHandlerCPS64 /
     // CFileHandlerCLS / CFileHandlerBNS) and opened the way 003's WndStartUp opens them (OpenFCdevice), under Xvfb.
+    // Issue 12: CLS and BNS saved with Datei > Speichern unter into a folder with lower-case letters, and Speichern after Öffnen.
     public class FileCreatorTests : IDisposable
     {
         static readonly Encoding Latin1 = Encoding.GetEncoding(28591);   // one char per file byte
@@ -39,7 +42,8 @@ namespace Konfigurator.Tests
             return mf;
         }
 
-        // MainForm's save: SaveCFG() writes GlobalVar.strPathVonDatei + "\\" + GlobalVar.strDateiname; returns the file's lines
+        // MainForm's save: SaveCFG() writes GlobalVar.strPathVonDatei + "\\" + GlobalVar.strDateiname (CPS64 still joins them
+        // so); returns the file's lines
         string Save(MainForm mf, string name, out List<string> lines)
         {
             GlobalVar.strPathVonDatei = Path.Combine(TestEnv.Dir, "cfg");
@@ -49,6 +53,31 @@ namespace Konfigurator.Tests
             lines = new CFileHandlerLoad().ArrayToLines(File.ReadAllBytes(path)).Select(l => Latin1.GetString(l)).ToList();
             mf.Hide();
             return path;
+        }
+
+        static void Menu(MainForm mf, string name) =>
+            mf.Controls.OfType<MenuStrip>().Single().Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>())
+              .Single(i => i.Name == name).PerformClick();
+
+        // Datei > Speichern unter, answering the save dialog with <tmp>/konfig/<name>: the device's upper-case name, in that folder
+        string SaveAs(MainForm mf, string name)
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(TestEnv.Dir, Path.GetRandomFileName(), "konfig")).FullName;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Controls.OfType<Button>().Any(b => b.Text == "Save"));
+                if (dlg == null) return;
+                timer.Stop();
+                dlg.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.Combine(dir, name);
+                dlg.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+            Menu(mf, "MenuDateiSpeichernUnter");
+            timer.Dispose();
+            mf.Hide();
+            Assert.Equal(new[] { Path.Combine(dir, name.ToUpper()) }, Directory.GetFiles(dir));
+            return Path.Combine(dir, name.ToUpper());
         }
 
         // WndStartUp.OpenFCdevice: new MainForm(eTypExternStart.CPS64, typ, fromInoView) + CFileHandlerLoad.ProcessNewKonfigFile
@@ -122,7 +151,7 @@ namespace Konfigurator.Tests
             C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr3", "chkBoxLeuchte_1.3.5").Checked = true;
             C<CheckBox>(GlobalVar.WndLeuchteCLS[2].pnlLeuchten, "pnlLeuchte_5", "chkBoxL5").Checked = true;
             C<TextBox>(GlobalVar.WndLeuchteCLS[2].pnlLeuchten, "pnlLeuchte_5", "tBoxZielortL5").Text = "Leuchte fuenf";
-            string path = Save(mf, "CLS.CFG", out _);
+            string path = SaveAs(mf, "cls1.cfg");
 
             Open(path, eAnlage.CLS);
             Assert.True(GlobalVar.WndCLSEinst.Visible && GlobalVar.WndCLSPlatz.Visible);
@@ -136,6 +165,11 @@ namespace Konfigurator.Tests
             Assert.True(l5.Visible);
             Assert.True(C<CheckBox>(l5.pnlLeuchten, "pnlLeuchte_5", "chkBoxL5").Checked);
             Assert.Equal("Leuchte fuenf", C<TextBox>(l5.pnlLeuchten, "pnlLeuchte_5", "tBoxZielortL5").Text);
+
+            GlobalVar.WndCLSEinst.tBoxZielort.Text = "CLS Halle";              // Datei > Speichern overwrites the opened file
+            Menu(opened.Last(), "MenuDateiSpeichern");
+            Open(path, eAnlage.CLS);
+            Assert.Equal("CLS Halle", GlobalVar.WndCLSEinst.tBoxZielort.Text);
         }
 
         [Fact]
@@ -146,7 +180,7 @@ namespace Konfigurator.Tests
             C<CheckBox>(GlobalVar.WndCLS2sPlatz, "pnlSkNr2", "cBoxAktivSk2").Checked = true;
             C<CheckBox>(GlobalVar.WndCLS2sPlatz, "pnlSkNr2", "chkBoxLeuchte_1.2.20").Checked = true;
             C<TextBox>(GlobalVar.WndLeuchteCLS[1].pnlLeuchten, "pnlLeuchte_20", "tBoxZielortL20").Text = "L zwanzig";
-            string path = Save(mf, "CLS2.CFG", out _);
+            string path = SaveAs(mf, "cls2.cfg");
 
             Open(path, eAnlage.CLS2Sk);
             Assert.True(GlobalVar.WndCLSEinst.Visible && GlobalVar.WndCLS2sPlatz.Visible);
@@ -165,7 +199,7 @@ namespace Konfigurator.Tests
             C<CheckBox>(GlobalVar.WndPlatzBNS, "chkBox_1_4").Checked = true;
             C<TextBox>(GlobalVar.WndLeuchteBNS_Str1.pnlLeuchtenScroll, "pnlZielortL_1_4", "tBoxZielortL4").Text = "BNS vier";
             GlobalVar.WndBNSEinst.chkBoxFtaktiv.Checked = true;
-            string path = Save(mf, "BNS.CFG", out _);
+            string path = SaveAs(mf, "bns.cfg");
 
             Open(path, eAnlage.BNS);
             Assert.True(GlobalVar.WndBNSEinst.Visible && GlobalVar.WndPlatzBNS.Visible);
@@ -174,6 +208,39 @@ namespace Konfigurator.Tests
             C<Button>(GlobalVar.WndPlatzBNS, "btnLeuchte_1_4").PerformClick();
             Assert.True(GlobalVar.WndLeuchteBNS_Str1.Visible);
             Assert.Equal("BNS vier", C<TextBox>(GlobalVar.WndLeuchteBNS_Str1.pnlLeuchtenScroll, "pnlZielortL_1_4", "tBoxZielortL4").Text);
+
+            GlobalVar.WndBNSEinst.chkBoxFtaktiv.Checked = false;                 // Datei > Speichern overwrites the opened file
+            Menu(opened.Last(), "MenuDateiSpeichern");
+            Open(path, eAnlage.BNS);
+            Assert.False(GlobalVar.WndBNSEinst.chkBoxFtaktiv.Checked);
+        }
+
+        // Drucken > Konfiguration, CLS: the preview window's PrintPage handler draws the page (head and foot images from BMP)
+        [Fact]
+        public void ClsPrintPageDrawsIntoABitmap()
+        {
+            // the page shows the luminaire calculation: on, with a luminaire list as the program downloads it
+            string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            cIniFile.IniWriteValue("ExtendedFunction", "LuminaireCalculation", "On");
+            File.WriteAllText(appData + @"\INOTEC\Lumin\CLS_Leuchten.txt",
+                "[Leuchtentypen_CLS]\nLeuchte_1_Name=LED 3W\nLeuchte_1_LedLeistung=3\nLeuchte_1_LedAnzahl=1\nLeuchte_1_Strom=20\n");
+            NewConfig(eAnlage.CLS);
+            GlobalVar.WndCLSPlatz.cBoxAktivSk1.Checked = true;
+            C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "chkBoxLeuchte_1.1.2").Checked = true;
+            GlobalVar.WndLeuchtenberechnungCLS.doCalculation();                 // as MenuDruckenKonfiguration_Click, then the window
+            // under xunit.console the program's folder (Application.StartupPath) is the runner's: the BMP images that the build
+            // put beside the tests go there, as they lie beside Konfigurator.exe
+            string bmp = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "BMP")).FullName;
+            foreach (string f in new[] { "Kopf.png", "Fuss.png" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BMP", f), Path.Combine(bmp, f), true);
+            using (var w = new CKonfigurationCLS_2())
+            using (var page = new Bitmap(827, 1169))
+            using (Graphics g = Graphics.FromImage(page))
+            {
+                var area = new Rectangle(0, 0, 827, 1169);
+                typeof(CKonfigurationCLS_2).GetMethod("printdocSchematic_PrintPage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(w, new object[] { null, new PrintPageEventArgs(g, area, area, null) });
+            }
         }
 
         [Fact]
@@ -244,7 +311,7 @@ namespace Konfigurator.Tests
             MainForm mf = NewConfig(eAnlage.BNS);
             C<TextBox>(GlobalVar.WndLeuchteBNS_Str1.pnlLeuchtenScroll, "pnlZielortL_1_4", "tBoxZielortL4").Text = "BNS vier";
             C<CheckBox>(GlobalVar.WndPlatzBNS, "chkBox_1_4").Checked = true;
-            string path = Save(mf, "BNS.CFG", out _);
+            string path = SaveAs(mf, "bns.cfg");
             byte[] bytes = File.ReadAllBytes(path);
             Assert.Equal(eAnlage.BNS, new CFileHandlerLoad().getDeviceTypeFromFile(bytes));
             Assert.Equal(eAnlage.UNDEF_NULL, new CFileHandlerLoad().getDeviceTypeFromFile(bytes.Take(10).ToArray()));
