@@ -110,8 +110,9 @@ namespace Konfigurator.Tests
                 Assert.Equal(eEingangLSA8.IN3, ((CLSA8)back.Leuchten[0][6].verknListe[0].Komponente).VerbundenerEingang);
                 Assert.Equal(CNEAteilnehmer.eTyp.TeilnehmerNEA, back.Leuchten[2][98].Ltyp);
 
+                File.Delete(path);      // Datei > Speichern writes it again
                 main.MenuDateiSpeichern_Click(null, EventArgs.Empty);
-                Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(dir, @"nea\NEA.CFG")));
+                Assert.Equal(bytes, File.ReadAllBytes(path));
             }
             finally
             {
@@ -143,8 +144,8 @@ namespace Konfigurator.Tests
                 main.Dispose();
                 GlobalVar.DeviceKonfiguration = null;
             }
-            Assert.Equal(cfg.GetConfigByteList(false).ToArray(), File.ReadAllBytes(Path.Combine(dir, "a", @"json\CPS64.CFG")));
-            JObject json = JObject.Parse(File.ReadAllText(Path.Combine(dir, @"a\json\CPS64.json")));
+            Assert.Equal(cfg.GetConfigByteList(false).ToArray(), File.ReadAllBytes(Path.Combine(dir, "a", "json", "CPS64.CFG")));
+            JObject json = JObject.Parse(File.ReadAllText(Path.Combine(dir, "a", "json", "CPS64.json")));
             Assert.Equal(("CPS 220/64", "TFT", "Halle 1", 3), ((string)json["DeviceType"], (string)json["Controllertype"], (string)json["Destination"], (int)json["RTGAddress"]));
             Assert.Equal(new[] { "1/1", "2/1", "4/1", "1/2" }, json["PlaceList"].Select(p => p["Index"] + "/" + p["Bus"]));
             Assert.Equal("SK1", (string)json.SelectToken("PlaceList[0].CircuitList[0].Destination"));

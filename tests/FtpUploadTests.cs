@@ -95,7 +95,7 @@ namespace Konfigurator.Tests
                     status = Status(w);
                 });
 
-                Assert.Equal(File.ReadAllBytes(dir + @"\FTP_T2.CFG"), File.ReadAllBytes(Path.Combine(root, "upload", "ftpimp.cfg")));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "FTP_T2.CFG")), File.ReadAllBytes(Path.Combine(root, "upload", "ftpimp.cfg")));
                 Assert.Equal("END.23" + Environment.NewLine, File.ReadAllText(Path.Combine(root, "upload", "put.txt")));
                 int lang = T2.GlobalVar.Sprache;
                 Assert.Contains("Upload CPS file " + T2.CTexte.Dict_ToolTipUploadTransferStateOK[lang], status);

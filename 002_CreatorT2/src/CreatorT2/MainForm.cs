@@ -437,7 +437,7 @@ namespace CreatorT2
 
             if (saveResult && GlobalVar.AnlNEA == null && GlobalVar.DeviceKonfiguration != null)
             {
-                GlobalVar.DeviceKonfiguration.FilePath = GlobalVar.strPathVonDatei + "\\" + GlobalVar.strDateiname;
+                GlobalVar.DeviceKonfiguration.FilePath = Path.Combine(GlobalVar.strPathVonDatei, GlobalVar.strDateiname);
                 ConverterToJSON.ConvertDeviceConfigToJson(GlobalVar.DeviceKonfiguration);
             }
             if (saveResult)

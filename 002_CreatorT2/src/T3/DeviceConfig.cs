@@ -3444,7 +3444,7 @@ namespace CreatorT2
                 return;
             }
 
-            string PowerFilePath = Path.GetDirectoryName(FilePath) + "\\" + Path.GetFileNameWithoutExtension(FilePath) + ".pwr";
+            string PowerFilePath = Path.Combine(Path.GetDirectoryName(FilePath), Path.GetFileNameWithoutExtension(FilePath) + ".pwr");
 
             StringBuilder file = new StringBuilder(String.Empty);
             foreach (PlaceData pD in placeList)
@@ -3768,7 +3768,7 @@ namespace CreatorT2
 
         public string GetPwrPath() // neues Powerfile
         {
-            string PowerFilePath = Path.GetDirectoryName(FilePath) + "\\" + Path.GetFileNameWithoutExtension(Filename) + ".pwr";
+            string PowerFilePath = Path.Combine(Path.GetDirectoryName(FilePath), Path.GetFileNameWithoutExtension(Filename) + ".pwr");
             return PowerFilePath;
         }
     }

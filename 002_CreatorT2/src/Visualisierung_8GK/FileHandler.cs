@@ -341,9 +341,8 @@ namespace CreatorT2
             
             if (EingabePrüfung.IsPathFileNameOk(fileName) == 0)
             {
-                fileName = fileName.ToUpper();
                 GlobalVar.strPathVonDatei = Path.GetDirectoryName(fileName);
-                GlobalVar.strDateiname = Path.GetFileName(fileName);
+                GlobalVar.strDateiname = Path.GetFileName(fileName).ToUpper();
                 if (CUtility.ChkIfStickAndConfigDir())
                     GlobalVar.WndMain.toolStripDateiname.Text = GlobalVar.strPathVonDatei;
                 return true;
@@ -360,7 +359,7 @@ namespace CreatorT2
 
         public void WrKonf2GlobVarFileName()
         {
-            string filePathName = GlobalVar.strPathVonDatei + "\\" + GlobalVar.strDateiname;
+            string filePathName = Path.Combine(GlobalVar.strPathVonDatei, GlobalVar.strDateiname);
 
             if (!System.IO.Directory.Exists(GlobalVar.strPathVonDatei))
             {

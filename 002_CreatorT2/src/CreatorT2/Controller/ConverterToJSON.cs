@@ -30,7 +30,7 @@ namespace CreatorT2.Controller
                 string directory = Path.GetDirectoryName(device.FilePath);
                 string filename = Path.GetFileName(device.FilePath).Split('.')[0] + ".json";
 
-                File.WriteAllText(directory + "\\" + filename, json);
+                File.WriteAllText(Path.Combine(directory, filename), json);
             }
             catch (Exception ex)
             {
