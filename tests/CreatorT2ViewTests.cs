@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using CreatorT2;
 using CreatorT2.Belnorex;
+using CreatorT2.Controller;
 using CreatorT2.Komp.KonfKomps;
 using Xunit;
 using TD = CreatorT2.TypeDictionary;
@@ -118,13 +119,57 @@ namespace Konfigurator.Tests
             }
         }
 
+        // a private field of Mono's dialog classes
+        static object Field(object o, string name)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+                if (t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic) is FieldInfo f) return f.GetValue(o);
+        }
+
+        // runs `act`, answering the modal dialogs it opens as a user: the first save dialog gets `savePath` typed and Save
+        // pressed (a second one is cancelled); a message box is closed, its text returned
+        static List<string> Answering(Action act, string savePath = null)
+        {
+            var boxes = new List<string>();
+            int saveDialogs = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible).ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        boxes.Add((string)Field(f, "msgbox_text"));
+                        f.Close();
+                    }
+                    else if (f.GetType().Name == "DialogForm" && saveDialogs++ == 0)      // Mono's form of a SaveFileDialog
+                    {
+                        FileDialog fd = (FileDialog)Field(f, "owner");
+                        ((ComboBox)Field(fd, "fileNameComboBox")).Text = savePath;
+                        ((Button)Field(fd, "openSaveButton")).PerformClick();
+                    }
+                    else if (f.GetType().Name == "DialogForm")
+                        f.Close();
+                }
+            };
+            timer.Start();
+            act();
+            timer.Dispose();
+            return boxes;
+        }
+
+        // the main window's menu item `name` clicked
+        void Menu(string name) => main.Controls.OfType<MenuStrip>().Single().Items.OfType<ToolStripMenuItem>()
+                                      .SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
+
         [Fact]
-        public void SavingThroughTheMenuWritesACfgThatLoadsBackEqual()
+        public void SaveAsWritesCfgJsonAndPwrIntoTheChosenFolderAndTheCfgLoadsBackEqual()
         {
             // the devices the model tests don't save: each with a place of its own kind and a luminaire in it
             var devices = new[] { (TD.EDeviceType.DER, TD.EPlaceType.CP_DER, TD.ELuminType.L_230VDER),
                                   (TD.EDeviceType.CPS_ZB_Fusion, TD.EPlaceType.CF_4x1A, TD.ELuminType.L_FusionLED),
                                   (TD.EDeviceType.CLS_FUSION, TD.EPlaceType.CLS_Fusion_2x3, TD.ELuminType.L_24V) };
+            string folder = Directory.CreateDirectory(Path.Combine(dir, "anlage")).FullName;
             foreach (var (type, placeType, luminType) in devices)
             {
                 StartAs(type, TD.EControllerType.TFT);
@@ -133,21 +178,67 @@ namespace Konfigurator.Tests
                 cfg.GetPlace(1).PlaceType = placeType;
                 cfg.GetPlace(1).GetCircuit(1).AddLuminaire(3, luminType);
                 cfg.GetPlace(1).GetCircuit(1).GetLuminaire(3).Destination = "Flur";
-                string name = "T" + (int)type + ".CFG";
-                GlobalVar.strPathVonDatei = Directory.CreateDirectory(Path.Combine(dir, "save")).FullName;
-                GlobalVar.strDateiname = name;
-                cfg.FilePath = GlobalVar.strPathVonDatei + "\\" + name;   // for CLS Fusion the save dialog sets it
-                main.MenuDateiSpeichern_Click(null, EventArgs.Empty);
+                // Datei > Speichern unter, typed in lower case: the device wants an upper-case 8.3 name, a CLS Fusion takes it as typed
+                string name = "t" + (int)type;
+                Assert.Empty(Answering(() => Menu("MenuDateiSpeichernUnter"), Path.Combine(folder, name + ".cfg")));
+                if (type != TD.EDeviceType.CLS_FUSION) name = name.ToUpper();
+                string path = Path.Combine(folder, name + (type != TD.EDeviceType.CLS_FUSION ? ".CFG" : ".cfg"));
+                Assert.Equal(path, cfg.FilePath);
+                Assert.True(File.Exists(Path.Combine(folder, name + ".json")), name + ".json");
+                Assert.Equal(type == TD.EDeviceType.CLS_FUSION, File.Exists(Path.Combine(folder, name + ".pwr")));   // power file of a CLS Fusion
 
-                byte[] saved = File.ReadAllBytes(Path.Combine(dir, @"save\" + name));   // '\\' is a file-name character on Linux
+                byte[] saved = File.ReadAllBytes(path);
                 Assert.Equal(cfg.GetConfigByteList(false).ToArray(), saved);
                 // opened as WndStartUp opens a file
                 TD.EDeviceType fileType = Selector.CKonfFileAccess.GetDeviceTypeFromFile(saved, out TD.EControllerType ctrl);
-                DeviceConfig back = new DeviceConfig(cfg.FilePath, saved, fileType);
+                DeviceConfig back = new DeviceConfig(path, saved, fileType);
                 Assert.Equal((type, TD.EControllerType.TFT, "Halle " + (int)type), (back.DeviceType, ctrl, back.Destination));
                 Assert.Equal((placeType, luminType, "Flur"), (back.GetPlace(1).PlaceType, back.GetPlace(1).GetCircuit(1).GetLuminaire(3)?.LuminType, back.GetPlace(1).GetCircuit(1).GetLuminaire(3)?.Destination));
                 Assert.Equal(saved, back.GetConfigByteList(false).ToArray());
             }
+        }
+
+        [Fact]
+        public void CanProjectListsTheNewDevicesAndKeepsTheirLinkForTheNextRun()
+        {
+            // start window "CAN Projekt anlegen/öffnen" with CLS FUSION: the main window's group configuration in the folder chosen before
+            string folder = Directory.CreateDirectory(Path.Combine(dir, "canprojekt")).FullName;
+            IniFileHelper.UpdateSelectedFolderCAN(folder);
+            StartAs(TD.EDeviceType.CLS_FUSION, TD.EControllerType.TFT);
+            main.ShowGroupConfiguration(false);
+            GroupKonfigDragAndDrop group = main.MdiChildren.OfType<GroupKonfigDragAndDrop>().Single();
+
+            // two devices: button "Konfiguration hinzufügen", "neue Konfiguration", name, CAN address and destination typed, "anlegen"
+            foreach (var (name, can) in new[] { ("cls1", 11), ("cls2", 12) })
+            {
+                ((Button)group.Controls.Find("buttonAddKonfig", true).Single()).PerformClick();
+                Form choice = Application.OpenForms.OfType<CreatorT2.Komp.OpenOrCreateConfigForm>().Single(f => f.Visible);
+                ((Button)choice.Controls.Find("btnNewConfig", true).Single()).PerformClick();
+                Form create = Application.OpenForms.OfType<CreatorT2.Komp.NewConfigDialog>().Single(f => f.Visible);
+                create.Controls.Find("tBoxFilename", true).Single().Text = name;
+                ((NumericUpDown)create.Controls.Find("numCanAdr", true).Single()).Value = can;
+                create.Controls.Find("tBoxDestination", true).Single().Text = "Halle " + can;
+                ((Button)create.Controls.Find("btnCreate", true).Single()).PerformClick();
+                Pump();
+            }
+            Assert.Equal(CTexte.Dict_AnzahlAnlagen[GlobalVar.Sprache] + ": 2", group.Controls.Find("labelDeviceNumber", true).Single().Text);
+
+            // the first device (selected) watches the other: its box in the list of watched devices ticked; Datei > Gruppenkonfiguration speichern
+            DataGridView watched = (DataGridView)group.Controls.Find("dataGridViewWatchedDevices", true).Single();
+            Assert.Equal(1, watched.RowCount);
+            string other = (string)watched[1, 0].Value;
+            watched[0, 0].Value = "1";
+            Assert.Single(Answering(() => Menu("MenuGroupConfigSave")));      // "Gruppenkonfiguration gespeichert"
+
+            // a new run: new main window, the group configuration of the folder from the ini
+            Dispose();
+            main = null;
+            StartAs(TD.EDeviceType.CLS_FUSION, TD.EControllerType.TFT);
+            main.ShowGroupConfiguration(false);
+            group = main.MdiChildren.OfType<GroupKonfigDragAndDrop>().Single();
+            Assert.Equal(CTexte.Dict_AnzahlAnlagen[GlobalVar.Sprache] + ": 2", group.Controls.Find("labelDeviceNumber", true).Single().Text);
+            watched = (DataGridView)group.Controls.Find("dataGridViewWatchedDevices", true).Single();
+            Assert.Equal((other, true), ((string)watched[1, 0].Value, (bool)watched[0, 0].Value));
         }
 
         // CPS 220/64 with a CP 24V 2x2,5A on place 1 and one LED luminaire in circuit 1

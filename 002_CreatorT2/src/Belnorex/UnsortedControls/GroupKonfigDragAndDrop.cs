@@ -168,7 +168,7 @@ namespace CreatorT2.Belnorex
             if (name == "") return;
 
             List<DeviceConfig> configs = new List<DeviceConfig>();
-            string[] files = Directory.GetFiles(path, "*.cfg");
+            string[] files = Directory.GetFiles(path, "*.cfg").Union(Directory.GetFiles(path, "*.CFG")).ToArray();
 
             foreach (string file in files)
             {
@@ -277,7 +277,7 @@ namespace CreatorT2.Belnorex
         {
             configList.Clear();
 
-            string[] files = Directory.GetFiles(folderPath, "*.cfg");
+            string[] files = Directory.GetFiles(folderPath, "*.cfg").Union(Directory.GetFiles(folderPath, "*.CFG")).ToArray();
 
             foreach (string file in files)
             {
