@@ -188,7 +188,7 @@ namespace FileCreator.CLS
 
             // Zentrales Dimmen
             strbEinstellung.Append(CTexte.AnlEinstel_Zentrales_Dimmen[Sprache] + ":");
-            if (WndCLSEinst.chkBoxHandrückschaltung.Checked)
+            if (WndCLSEinst.chkBoxZentralesDimmen.Checked)
             {
                 strbEinstellung.AppendLine(new string(' ', constSpalteWert - (CTexte.AnlEinstel_Zentrales_Dimmen[Sprache].Length + 1)) + CTexte.Dict_Aktiv[Sprache]);
             }
