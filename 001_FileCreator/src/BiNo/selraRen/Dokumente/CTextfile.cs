@@ -94,7 +94,7 @@ namespace FileCreator.BNS
 
 
             // Betriebsdauertest
-            if (!GlobalVar.WndBNSEinst.chkBoxFtaktiv.Checked)
+            if (!GlobalVar.WndBNSEinst.chkBoxBtaktiv.Checked)
             {
                 strbEinstellung.AppendLine(GlobalVar.ctrlLngDictionary.lblLngDict_Betriebsdauertest.Text + ":" + new string(' ', (constSpalteWert - (GlobalVar.ctrlLngDictionary.lblLngDict_Betriebsdauertest.Text.Length + 1))) + GlobalVar.ctrlLngDictionary.lblLngDict_Inaktiv.Text);
             }
