@@ -1569,7 +1569,7 @@ namespace FileCreator
         private void setLanguage()
         {
             string iniFile = "\\Konfig.ini";
-            string anPath = "\\SYVIVO";
+            string anPath = "\\INOTEC";
             
             string iniPathFile = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + anPath + iniFile;
             string iniDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + anPath;
