@@ -1406,9 +1406,9 @@ namespace FileCreator
 
             GlobalVar.WndCLSEinst.changeLanguage();
             GlobalVar.WndCLS2sPlatz.changeLanguage();
-            foreach (WndLeuchtenCLS cLSLeuchten in GlobalVar.WndLeuchteCLS)
+            for (int idxPlatz = 0; idxPlatz < 2; idxPlatz++)
             {
-                if(cLSLeuchten != null) cLSLeuchten.changeLanguage();
+                GlobalVar.WndLeuchteCLS[idxPlatz].changeLanguage();
             }
             GlobalVar.WndLeuchtenberechnungCLS.changeLanguage();
         }
