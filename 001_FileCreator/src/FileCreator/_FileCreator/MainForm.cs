@@ -1201,7 +1201,7 @@ namespace FileCreator
                    
                 case eAnlage.CLS:
                 
-                    GlobalVar.WndLeuchtenberechnungCLS.doCalculation();
+                    if (GlobalVar.WndLeuchtenberechnungCLS != null) GlobalVar.WndLeuchtenberechnungCLS.doCalculation();
 
                     CKonfigurationCLS_2 KonfigurationCLS = new CKonfigurationCLS_2();
                     KonfigurationCLS.ShowDialog();                   
@@ -1209,7 +1209,7 @@ namespace FileCreator
                 
                 case eAnlage.CLS2Sk:
 
-                    GlobalVar.WndLeuchtenberechnungCLS.doCalculation();
+                    if (GlobalVar.WndLeuchtenberechnungCLS != null) GlobalVar.WndLeuchtenberechnungCLS.doCalculation();
 
                     CKonfigurationCLS_2 KonfigurationCLS2 = new CKonfigurationCLS_2();
                     KonfigurationCLS2.ShowDialog();
@@ -1397,7 +1397,7 @@ namespace FileCreator
                 cLSLeuchten.changeLanguage();
             }
             //171127
-            GlobalVar.WndLeuchtenberechnungCLS.changeLanguage();
+            if (GlobalVar.WndLeuchtenberechnungCLS != null) GlobalVar.WndLeuchtenberechnungCLS.changeLanguage();
         }
 
         //171127
@@ -1410,7 +1410,7 @@ namespace FileCreator
             {
                 GlobalVar.WndLeuchteCLS[idxPlatz].changeLanguage();
             }
-            GlobalVar.WndLeuchtenberechnungCLS.changeLanguage();
+            if (GlobalVar.WndLeuchtenberechnungCLS != null) GlobalVar.WndLeuchtenberechnungCLS.changeLanguage();
         }
 
         private void changeBNSLanguage()
