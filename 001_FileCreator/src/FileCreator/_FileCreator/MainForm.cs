@@ -387,7 +387,8 @@ namespace FileCreator
             Style = new CStylus();
             this.Style.Work();
             
-            
+            string VersionString = Application.ProductVersion;
+            GlobalVar.ProduktVersion = new Version(VersionString);
             this.toolStripLabelDateTime.Width = TextRenderer.MeasureText(GetStringDateTime(), toolStripLabelDateTime.Font).Width + 6;
             toolStripLabelDateTime.Margin = new Padding(statusStripBottom.Width -
                                                         toolStripDateiname.Width -
