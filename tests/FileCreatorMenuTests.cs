@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using FileCreator;
+using FileCreator.Sprache;
+using Xunit;
+
+namespace Konfigurator.Tests
+{
+    // Issue 15: FileCreator's menus (Datei > Speichern Textdatei, Datei > Drucken > Konfiguration, Sprache) on the
+    // MainForm that 003's WndStartUp creates for a new configuration, under Xvfb.
+    public class FileCreatorMenuTests : IDisposable
+    {
+        readonly List<MainForm> opened = new List<MainForm>();
+
+        public FileCreatorMenuTests()
+        {
+            var dir = TestEnv.Dir;
+            // the luminaire calculation off, as with [ExtendedFunction] LuminaireCalculation=Off or no luminaire file
+            cIniFile.IniFile(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\INOTEC\Konfig.ini");
+            cIniFile.IniWriteValue("ExtendedFunction", "LuminaireCalculation", "Off");
+            CSpracheStatic.SetIniAufDeutsch();
+        }
+
+        public void Dispose()
+        {
+            CSpracheStatic.SetIniAufDeutsch();
+            foreach (MainForm f in opened) { f.checkClose = true; f.Dispose(); }   // as WndStartUp closes it
+            TestEnv.DisposeFileCreatorMainForms();
+        }
+
+        // WndStartUp.BtnOk_Click, new configuration: the old main window disposed, then new MainForm(eTypExternStart.kein, typ, fromInoView)
+        MainForm NewConfig(eAnlage typ)
+        {
+            foreach (MainForm f in opened) { f.Visible = false; f.checkClose = true; f.Dispose(); }
+            var mf = new MainForm(MainForm.eTypExternStart.kein, typ, false);
+            mf.delfunction_Konfigurator_Schliessen = f => { };
+            opened.Add(mf);
+            return mf;
+        }
+
+        // `open` shows a dialog modally; `user` acts in it from inside its modal loop
+        static void InDialog(Action open, Func<Form, bool> isIt, Action<Form> user)
+        {
+            ExceptionDispatchInfo error = null;
+            bool seen = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form w = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && isIt(f));
+                if (w == null) return;
+                timer.Stop();
+                seen = true;
+                try { user(w); }
+                catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); w.Close(); }
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); }
+            error?.Throw();
+            Assert.True(seen);
+        }
+
+        // Datei > Speichern Textdatei, the file name typed into the save dialog and OK pressed; returns the text file's lines
+        static string[] ExportText(MainForm mf, string name)
+        {
+            string path = Path.Combine(TestEnv.Dir, name);
+            File.Delete(path);
+            InDialog(() => mf.MenuSpeichernTextdatei.PerformClick(), f => f.GetType().Name == "DialogForm", dlg =>
+            {
+                dlg.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ((Button)dlg.AcceptButton).PerformClick();
+            });
+            return File.ReadAllLines(path);
+        }
+
+        static string Value(string[] lines, string label) => lines.Single(l => l.StartsWith(label + ":")).Substring(label.Length + 1).Trim();
+
+        [Fact]
+        public void TextExportWritesCentralDimmingAndDurationTestAsSet()
+        {
+            NewConfig(eAnlage.CLS);
+            GlobalVar.WndCLSEinst.chkBoxZentralesDimmen.Checked = true;
+            GlobalVar.WndCLSEinst.chkBoxHandrückschaltung.Checked = false;
+            Assert.Equal(CTexte.Dict_Aktiv[1], Value(ExportText(GlobalVar.WndMain, "CLS.txt"), CTexte.AnlEinstel_Zentrales_Dimmen[1]));
+
+            NewConfig(eAnlage.BNS);
+            GlobalVar.WndBNSEinst.chkBoxFtaktiv.Checked = true;
+            GlobalVar.WndBNSEinst.chkBoxBtaktiv.Checked = false;
+            Assert.Equal(GlobalVar.ctrlLngDictionary.lblLngDict_Inaktiv.Text,
+                         Value(ExportText(GlobalVar.WndMain, "BNS.txt"), GlobalVar.ctrlLngDictionary.lblLngDict_Betriebsdauertest.Text));
+        }
+
+        [Fact]
+        public void LanguageIsKeptForANewConfigurationAndSwitchesAfterAFourCircuitOne()
+        {
+            MainForm mf = NewConfig(eAnlage.CLS);
+            mf.MenuSpracheEnglisch.PerformClick();
+            mf = NewConfig(eAnlage.CLS_2sk_);                  // Datei > Neu > CLS 2 circuits
+            Assert.Equal(2, GlobalVar.Sprache);
+            Assert.Equal(CTexte.Main_Form_Mn_Datei[2], mf.MenuDatei.Text);
+
+            mf.MenuSpracheDeutsch.PerformClick();
+            Assert.Equal(1, GlobalVar.Sprache);
+            Assert.StartsWith(CTexte.Dict_Leuchten[1] + " ", GlobalVar.WndLeuchteCLS[1].Text);
+        }
+
+        [Fact]
+        public void PrintingTheConfigurationWithTheLuminaireCalculationOffShowsThePrintPreview()
+        {
+            foreach (eAnlage typ in new[] { eAnlage.CLS, eAnlage.CLS_2sk_ })
+            {
+                MainForm mf = NewConfig(typ);
+                Assert.Null(GlobalVar.WndLeuchtenberechnungCLS);
+                InDialog(() => mf.MenuDruckenKonfiguration.PerformClick(), f => f is CKonfigurationCLS_2, dlg => dlg.Close());
+            }
+        }
+    }
+}
