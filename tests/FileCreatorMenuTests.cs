@@ -64,7 +64,8 @@ namespace Konfigurator.Tests
             Assert.True(seen);
         }
 
-        // Datei > Speichern Textdatei, the file name typed into the save dialog and OK pressed; returns the text file's lines
+        // Datei > Speichern Textdatei, the file name typed into the save dialog (Mono's SaveFileDialog window) and OK pressed;
+        // returns the text file's lines
         static string[] ExportText(MainForm mf, string name)
         {
             string path = Path.Combine(TestEnv.Dir, name);
