@@ -387,7 +387,8 @@ namespace FileCreator
             Style = new CStylus();
             this.Style.Work();
             
-            
+            string VersionString = Application.ProductVersion;
+            GlobalVar.ProduktVersion = new Version(VersionString);
             this.toolStripLabelDateTime.Width = TextRenderer.MeasureText(GetStringDateTime(), toolStripLabelDateTime.Font).Width + 6;
             toolStripLabelDateTime.Margin = new Padding(statusStripBottom.Width -
                                                         toolStripDateiname.Width -
@@ -1201,7 +1202,7 @@ namespace FileCreator
                    
                 case eAnlage.CLS:
                 
-                    GlobalVar.WndLeuchtenberechnungCLS.doCalculation();
+                    if (GlobalVar.WndLeuchtenberechnungCLS != null) GlobalVar.WndLeuchtenberechnungCLS.doCalculation();
 
                     CKonfigurationCLS_2 KonfigurationCLS = new CKonfigurationCLS_2();
                     KonfigurationCLS.ShowDialog();                   
@@ -1209,7 +1210,7 @@ namespace FileCreator
                 
                 case eAnlage.CLS2Sk:
 
-                    GlobalVar.WndLeuchtenberechnungCLS.doCalculation();
+                    if (GlobalVar.WndLeuchtenberechnungCLS != null) GlobalVar.WndLeuchtenberechnungCLS.doCalculation();
 
                     CKonfigurationCLS_2 KonfigurationCLS2 = new CKonfigurationCLS_2();
                     KonfigurationCLS2.ShowDialog();
@@ -1397,7 +1398,7 @@ namespace FileCreator
                 cLSLeuchten.changeLanguage();
             }
             //171127
-            GlobalVar.WndLeuchtenberechnungCLS.changeLanguage();
+            if (GlobalVar.WndLeuchtenberechnungCLS != null) GlobalVar.WndLeuchtenberechnungCLS.changeLanguage();
         }
 
         //171127
@@ -1406,11 +1407,11 @@ namespace FileCreator
 
             GlobalVar.WndCLSEinst.changeLanguage();
             GlobalVar.WndCLS2sPlatz.changeLanguage();
-            foreach (WndLeuchtenCLS cLSLeuchten in GlobalVar.WndLeuchteCLS)
+            for (int idxPlatz = 0; idxPlatz < 2; idxPlatz++)
             {
-                if(cLSLeuchten != null) cLSLeuchten.changeLanguage();
+                GlobalVar.WndLeuchteCLS[idxPlatz].changeLanguage();
             }
-            GlobalVar.WndLeuchtenberechnungCLS.changeLanguage();
+            if (GlobalVar.WndLeuchtenberechnungCLS != null) GlobalVar.WndLeuchtenberechnungCLS.changeLanguage();
         }
 
         private void changeBNSLanguage()
@@ -1569,7 +1570,7 @@ namespace FileCreator
         private void setLanguage()
         {
             string iniFile = "\\Konfig.ini";
-            string anPath = "\\SYVIVO";
+            string anPath = "\\INOTEC";
             
             string iniPathFile = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + anPath + iniFile;
             string iniDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + anPath;
