@@ -215,19 +215,14 @@ namespace Konfigurator.Tests
             Assert.False(GlobalVar.WndBNSEinst.chkBoxFtaktiv.Checked);
         }
 
-        // Drucken > Konfiguration, CLS: the preview window's PrintPage handler draws the page (head and foot images from BMP)
+        // Drucken > Konfiguration, CLS: the preview window's PrintPage handler draws the page (head and foot images from BMP),
+        // an active circuit's current without the luminaire calculation (off, as this class sets it)
         [Fact]
         public void ClsPrintPageDrawsIntoABitmap()
         {
-            // the page shows the luminaire calculation: on, with a luminaire list as the program downloads it
-            string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            cIniFile.IniWriteValue("ExtendedFunction", "LuminaireCalculation", "On");
-            File.WriteAllText(appData + @"\INOTEC\Lumin\CLS_Leuchten.txt",
-                "[Leuchtentypen_CLS]\nLeuchte_1_Name=LED 3W\nLeuchte_1_LedLeistung=3\nLeuchte_1_LedAnzahl=1\nLeuchte_1_Strom=20\n");
             NewConfig(eAnlage.CLS);
             GlobalVar.WndCLSPlatz.cBoxAktivSk1.Checked = true;
             C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "chkBoxLeuchte_1.1.2").Checked = true;
-            GlobalVar.WndLeuchtenberechnungCLS.doCalculation();                 // as MenuDruckenKonfiguration_Click, then the window
             // under xunit.console the program's folder (Application.StartupPath) is the runner's: the BMP images that the build
             // put beside the tests go there, as they lie beside Konfigurator.exe
             string bmp = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "BMP")).FullName;

@@ -566,26 +566,26 @@ namespace FileCreator
                 {
                     WndInnenPanel = GlobalVar.WndCLSPlatz.pnlSkNr1;
                     WndLeuchtenberechnung = GlobalVar.WndLeuchteCLS[SkNr - 1].pnlLeuchten;
-                    stromSK = GlobalVar.WndLeuchtenberechnungCLS.getSK1Strom();
+                    stromSK = GlobalVar.WndLeuchtenberechnungCLS?.getSK1Strom();
                 }
                 if (SkNr == 2)
                 {
                     WndInnenPanel = GlobalVar.WndCLSPlatz.pnlSkNr2;
                     WndLeuchtenberechnung = GlobalVar.WndLeuchteCLS[SkNr - 1].pnlLeuchten;
-                    stromSK = GlobalVar.WndLeuchtenberechnungCLS.getSK2Strom();
+                    stromSK = GlobalVar.WndLeuchtenberechnungCLS?.getSK2Strom();
                 }
                 if (SkNr == 3)
                 {
                     WndInnenPanel = GlobalVar.WndCLSPlatz.pnlSkNr3;
                     WndLeuchtenberechnung = GlobalVar.WndLeuchteCLS[SkNr - 1].pnlLeuchten;
-                    stromSK = GlobalVar.WndLeuchtenberechnungCLS.getSK3Strom();
+                    stromSK = GlobalVar.WndLeuchtenberechnungCLS?.getSK3Strom();
                 }
 
                 if (SkNr == 4)
                 {
                     WndInnenPanel = GlobalVar.WndCLSPlatz.pnlSkNr4;
                     WndLeuchtenberechnung = GlobalVar.WndLeuchteCLS[SkNr - 1].pnlLeuchten;
-                    stromSK = GlobalVar.WndLeuchtenberechnungCLS.getSK4Strom();
+                    stromSK = GlobalVar.WndLeuchtenberechnungCLS?.getSK4Strom();
                 }
             }
             else if (GlobalVar.eAktuellerAnlagentyp == eAnlage.CLS2Sk)
@@ -594,13 +594,13 @@ namespace FileCreator
                 {
                     WndInnenPanel = GlobalVar.WndCLS2sPlatz.pnlSkNr1;
                     WndLeuchtenberechnung = GlobalVar.WndLeuchteCLS[SkNr - 1].pnlLeuchten;
-                    stromSK = GlobalVar.WndLeuchtenberechnungCLS.getSK1Strom();
+                    stromSK = GlobalVar.WndLeuchtenberechnungCLS?.getSK1Strom();
                 }
                 if (SkNr == 2)
                 {
                     WndInnenPanel = GlobalVar.WndCLS2sPlatz.pnlSkNr2;
                     WndLeuchtenberechnung = GlobalVar.WndLeuchteCLS[SkNr - 1].pnlLeuchten;
-                    stromSK = GlobalVar.WndLeuchtenberechnungCLS.getSK2Strom();
+                    stromSK = GlobalVar.WndLeuchtenberechnungCLS?.getSK2Strom();
                 }
             }
 
