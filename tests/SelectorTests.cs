@@ -244,5 +244,17 @@ namespace Konfigurator.Tests
             Assert.Equal((TD.EDeviceType.CPS64, "NEU.cfg"), (cfg.DeviceType, CreatorT2.GlobalVar.strDateiname));
             Assert.Equal(TD.EPlaceType.EMPTY, cfg.GetPlace(1).PlaceType);
         }
+
+        // issue 14.1: CPS 220/48 checks "Standard"; CPS FUSION then checks TFT and must open with the TFT controller
+        [Fact]
+        public void Cps220_48ThenCpsFusionAndOkOpensWithTheTftController()
+        {
+            WndStartUp w = Start();
+            Click(w, "rbtnCPS220_48", "rbtn_CPS_Fusion");
+            Assert.True(((RadioButton)w.Controls.Find("rbtnTFT", true).Single()).Checked);
+            Click(w, "btnOk");
+            Assert.True(T2(w) != null && T2(w).Visible);
+            Assert.Equal(TD.EControllerType.TFT, CreatorT2.GlobalVar.DeviceKonfiguration.Controller);
+        }
     }
 }

@@ -1404,6 +1404,7 @@ namespace Selector
             rbtnstst.Enabled = false;
             rbtnTFT.Enabled = true;
             rbtnTFT.Checked = true;
+            selectedDeviceController = CreatorT2.TypeDictionary.EControllerType.TFT;
             groupBoxCANorSingle.Visible = false;
         }
 
