@@ -84,6 +84,32 @@ namespace Konfigurator.Tests
             foreach (string n in names) { Press(w, n); Pump(); }
         }
 
+        static bool PumpUntil(Func<bool> done, int seconds)
+        {
+            for (DateTime t = DateTime.Now; !done(); System.Threading.Thread.Sleep(50))
+            {
+                if (DateTime.Now - t > TimeSpan.FromSeconds(seconds)) return false;
+                Application.DoEvents();
+            }
+            return true;
+        }
+
+        // while `during` runs, a timer (pumped by the modal loop) answers each visible form that `isBox` picks; returns their titles
+        static List<string> Answering(Func<Form, bool> isBox, Action<Form> answer, Action during)
+        {
+            var titles = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && isBox(f)).ToList()) { titles.Add(f.Text); answer(f); }
+                };
+                timer.Start();
+                during();
+            }
+            return titles;
+        }
+
         [Fact]
         public void ProgramMainShowsTheStartWindowAndAbbruchEndsTheProgram()
         {
@@ -255,6 +281,22 @@ namespace Konfigurator.Tests
             Click(w, "btnOk");
             Assert.True(T2(w) != null && T2(w).Visible);
             Assert.Equal(TD.EControllerType.TFT, CreatorT2.GlobalVar.DeviceKonfiguration.Controller);
+        }
+
+        // issue 14.2: `Konfigurator.exe BAD.CFG` with a device byte that names no device: the error box, then the start window
+        [Fact]
+        public void StartingWithAFileOfAnUnknownDeviceShowsTheStartWindowAfterTheError()
+        {
+            byte[] file = new CreatorT2.DeviceConfig(TD.EDeviceType.CPS220_64).GetConfigByteList(false).ToArray();
+            file[Encoding.GetEncoding(28591).GetString(file).IndexOf("TG") + 2] = 0x80 + 50;
+            string path = Path.Combine(TestEnv.Dir, "BAD.CFG");
+            File.WriteAllBytes(path, file);
+
+            WndStartUp w = null;
+            List<string> boxes = Answering(f => f.GetType().Name == "MessageBoxForm", f => f.Close(), () => w = Start(path));
+            Assert.Equal(new[] { FileCreator.Sprache.CTexte.Dict_Fehler[w.globVar.Sprache] }, boxes);
+            Assert.True(w.Visible);
+            Assert.True(T1(w) == null && T2(w) == null);
         }
     }
 }

@@ -325,9 +325,9 @@ namespace Selector
                         {
                             CreateNewDevice(fileContent, filename);
                         }
-                        else
+                        else if (!ProcessFile(fileContent, filename))
                         {
-                            ProcessFile(fileContent, filename);
+                            this.Show();
                         }
                     }
                     catch (Exception e)
