@@ -298,5 +298,24 @@ namespace Konfigurator.Tests
             Assert.True(w.Visible);
             Assert.True(T1(w) == null && T2(w) == null);
         }
+
+        // issue 14.3: the first FileCreator window of a run marks an edit with "*" and Datei > Neu asks to save (Abbrechen keeps it)
+        [Fact]
+        public void AnEditInTheFirstClsWindowIsMarkedAndDateiNeuAsksToSave()
+        {
+            FileCreator.CUtility.safeTheConfig = false;     // as at the start of a run
+            WndStartUp w = Start();
+            Click(w, "rbtnCLS", "btnOk");
+            FileCreator.MainForm mf = T1(w);
+            PumpUntil(() => false, 3);      // MainForm takes the saved state 2 s after it opens (timStartDelay5s)
+            FileCreator.GlobalVar.WndCLSEinst.tBoxZielort.Text = "CLS Lager";
+            Assert.True(PumpUntil(mf.checkForChanges, 5), "no changed marker");
+
+            var neu = mf.MainMenu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(i => i.Name == "MenuDateiNeu");
+            List<string> boxes = Answering(f => f is Selector.Forms.CloseDialog, f => ((Button)f.Controls.Find("btnAbbruch", true).Single()).PerformClick(), neu.PerformClick);
+            Assert.Single(boxes);
+            Assert.True(mf.Visible && mf.checkForChanges());
+            Assert.Equal("CLS Lager", FileCreator.GlobalVar.WndCLSEinst.tBoxZielort.Text);
+        }
     }
 }

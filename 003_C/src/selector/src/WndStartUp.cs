@@ -17,7 +17,7 @@ namespace Selector
         private bool startWithFile = false;
         private string globalFilename = "";
         private string buildDate;
-        private bool showLoadWnd = false;
+        private bool showLoadWnd = true;
 
         public GlobVar globVar;
         private FileCreator.WndDateiLadenFortschritt WndDateiLaden;
