@@ -84,6 +84,32 @@ namespace Konfigurator.Tests
             foreach (string n in names) { Press(w, n); Pump(); }
         }
 
+        static bool PumpUntil(Func<bool> done, int seconds)
+        {
+            for (DateTime t = DateTime.Now; !done(); System.Threading.Thread.Sleep(50))
+            {
+                if (DateTime.Now - t > TimeSpan.FromSeconds(seconds)) return false;
+                Application.DoEvents();
+            }
+            return true;
+        }
+
+        // while `during` runs, a timer (pumped by the modal loop) answers each visible form that `isBox` picks; returns their titles
+        static List<string> Answering(Func<Form, bool> isBox, Action<Form> answer, Action during)
+        {
+            var titles = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && isBox(f)).ToList()) { titles.Add(f.Text); answer(f); }
+                };
+                timer.Start();
+                during();
+            }
+            return titles;
+        }
+
         [Fact]
         public void ProgramMainShowsTheStartWindowAndAbbruchEndsTheProgram()
         {
@@ -243,6 +269,53 @@ namespace Konfigurator.Tests
             CreatorT2.DeviceConfig cfg = CreatorT2.GlobalVar.DeviceKonfiguration;
             Assert.Equal((TD.EDeviceType.CPS64, "NEU.cfg"), (cfg.DeviceType, CreatorT2.GlobalVar.strDateiname));
             Assert.Equal(TD.EPlaceType.EMPTY, cfg.GetPlace(1).PlaceType);
+        }
+
+        // issue 14.1: CPS 220/48 checks "Standard"; CPS FUSION then checks TFT and must open with the TFT controller
+        [Fact]
+        public void Cps220_48ThenCpsFusionAndOkOpensWithTheTftController()
+        {
+            WndStartUp w = Start();
+            Click(w, "rbtnCPS220_48", "rbtn_CPS_Fusion");
+            Assert.True(((RadioButton)w.Controls.Find("rbtnTFT", true).Single()).Checked);
+            Click(w, "btnOk");
+            Assert.True(T2(w) != null && T2(w).Visible);
+            Assert.Equal(TD.EControllerType.TFT, CreatorT2.GlobalVar.DeviceKonfiguration.Controller);
+        }
+
+        // issue 14.2: `Konfigurator.exe BAD.CFG` with a device byte that names no device: the error box, then the start window
+        [Fact]
+        public void StartingWithAFileOfAnUnknownDeviceShowsTheStartWindowAfterTheError()
+        {
+            byte[] file = new CreatorT2.DeviceConfig(TD.EDeviceType.CPS220_64).GetConfigByteList(false).ToArray();
+            file[Encoding.GetEncoding(28591).GetString(file).IndexOf("TG") + 2] = 0x80 + 50;
+            string path = Path.Combine(TestEnv.Dir, "BAD.CFG");
+            File.WriteAllBytes(path, file);
+
+            WndStartUp w = null;
+            List<string> boxes = Answering(f => f.GetType().Name == "MessageBoxForm", f => f.Close(), () => w = Start(path));
+            Assert.Equal(new[] { FileCreator.Sprache.CTexte.Dict_Fehler[w.globVar.Sprache] }, boxes);
+            Assert.True(w.Visible);
+            Assert.True(T1(w) == null && T2(w) == null);
+        }
+
+        // issue 14.3: the first FileCreator window of a run marks an edit with "*" and Datei > Neu asks to save (Abbrechen keeps it)
+        [Fact]
+        public void AnEditInTheFirstClsWindowIsMarkedAndDateiNeuAsksToSave()
+        {
+            FileCreator.CUtility.safeTheConfig = false;     // as at the start of a run
+            WndStartUp w = Start();
+            Click(w, "rbtnCLS", "btnOk");
+            FileCreator.MainForm mf = T1(w);
+            PumpUntil(() => false, 3);      // MainForm takes the saved state 2 s after it opens (timStartDelay5s)
+            FileCreator.GlobalVar.WndCLSEinst.tBoxZielort.Text = "CLS Lager";
+            Assert.True(PumpUntil(mf.checkForChanges, 5), "no changed marker");
+
+            var neu = mf.MainMenu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(i => i.Name == "MenuDateiNeu");
+            List<string> boxes = Answering(f => f is Selector.Forms.CloseDialog, f => ((Button)f.Controls.Find("btnAbbruch", true).Single()).PerformClick(), neu.PerformClick);
+            Assert.Single(boxes);
+            Assert.True(mf.Visible && mf.checkForChanges());
+            Assert.Equal("CLS Lager", FileCreator.GlobalVar.WndCLSEinst.tBoxZielort.Text);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Selector
         private bool startWithFile = false;
         private string globalFilename = "";
         private string buildDate;
-        private bool showLoadWnd = false;
+        private bool showLoadWnd = true;
 
         public GlobVar globVar;
         private FileCreator.WndDateiLadenFortschritt WndDateiLaden;
@@ -325,9 +325,9 @@ namespace Selector
                         {
                             CreateNewDevice(fileContent, filename);
                         }
-                        else
+                        else if (!ProcessFile(fileContent, filename))
                         {
-                            ProcessFile(fileContent, filename);
+                            this.Show();
                         }
                     }
                     catch (Exception e)
@@ -1404,6 +1404,7 @@ namespace Selector
             rbtnstst.Enabled = false;
             rbtnTFT.Enabled = true;
             rbtnTFT.Checked = true;
+            selectedDeviceController = CreatorT2.TypeDictionary.EControllerType.TFT;
             groupBoxCANorSingle.Visible = false;
         }
 
