@@ -174,7 +174,7 @@ namespace Konfigurator.Tests
                 FileCreator.GlobalVar.strDateiname = name;
                 Assert.True(mf.SaveCFG());
             }
-            return TestEnv.Dir + "\\" + name;
+            return Path.Combine(TestEnv.Dir, name);
         }
 
         [Fact]
