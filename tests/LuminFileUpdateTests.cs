@@ -53,7 +53,8 @@ namespace Konfigurator.Tests
                 w.globVar.InterfaceTyp1.MainForm_AnlTyp1?.Dispose();
                 w.Dispose();
             }
-            GlobalVar.WndLeuchtenberechnungCLS?.Dispose();
+            GlobalVar.WndLeuchtenberechnungCLS?.Dispose();     // closed and forgotten, as the program ends a CLS configuration
+            GlobalVar.WndLeuchtenberechnungCLS = null;
             TestEnv.DisposeFileCreatorMainForms();
         }
 
