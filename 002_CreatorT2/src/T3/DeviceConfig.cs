@@ -1908,6 +1908,10 @@ namespace CreatorT2
                 case TypeDictionary.EDeviceType.CPS64_US:
                     return CheckPlaceTypeForCPS64(pD);
 
+                case TypeDictionary.EDeviceType.CPS48:
+                case TypeDictionary.EDeviceType.CPS48_US:
+                    return CheckPlaceTypeForCPS48(pD);
+
                 case TypeDictionary.EDeviceType.CPS48_1:
                 case TypeDictionary.EDeviceType.CPS48_1_US:
                     return CheckPlaceTypeForCPS481(pD);
@@ -1949,6 +1953,10 @@ namespace CreatorT2
         {
             switch (pD.PlaceType)
             {
+                case TypeDictionary.EPlaceType.CP_4x2:
+                case TypeDictionary.EPlaceType.CP_2x4:
+                case TypeDictionary.EPlaceType.CP_1x6:
+                case TypeDictionary.EPlaceType.CP_DER:
                 case TypeDictionary.EPlaceType.CP_US_24V4x3:
                 case TypeDictionary.EPlaceType.CP_CLS:
                 case TypeDictionary.EPlaceType.CP_24V2x25:
@@ -1977,6 +1985,23 @@ namespace CreatorT2
                 case TypeDictionary.EPlaceType.CF_4x1A:
                 case TypeDictionary.EPlaceType.CF_1x5A:
                 case TypeDictionary.EPlaceType.Belegt:
+                    return true;
+            }
+            return false;
+        }
+
+        private bool CheckPlaceTypeForCPS48(PlaceData pD)
+        {
+            switch (pD.PlaceType)
+            {
+                case TypeDictionary.EPlaceType.SU_SKU_1x6A:
+                case TypeDictionary.EPlaceType.SU_SKU_2x3A:
+                case TypeDictionary.EPlaceType.J_SU_SKU_1x6A:
+                case TypeDictionary.EPlaceType.J_SU_SKU_2x3A:
+                case TypeDictionary.EPlaceType.SU_SV_1x6A:
+                case TypeDictionary.EPlaceType.SU_SV_2x3A:
+                case TypeDictionary.EPlaceType.J_SU_SV_1x6A:
+                case TypeDictionary.EPlaceType.J_SU_SV_2x3A:
                     return true;
             }
             return false;
@@ -2968,7 +2993,7 @@ namespace CreatorT2
                 {
                     BtActiv = BitFkt8.bit0(data[2]);
                 }
-                else if (BtHours != 0 && BtMinutes != 0 && BtDays != 0 && (BtMonth != 0 || BtIntervalMonths != 0))
+                else if (BtDays != 0 && (BtMonth != 0 || BtIntervalMonths != 0))
                 {
                     BtActiv = true;
                 }

@@ -145,6 +145,8 @@ namespace CreatorT2.Komp.KonfKomps
 
                 case TypeDictionary.EDeviceType.NEA_ICU:
                     break;
+                case TypeDictionary.EDeviceType.CPS64:
+                case TypeDictionary.EDeviceType.CPS64_US:
                 case TypeDictionary.EDeviceType.CPS48_1:
                 case TypeDictionary.EDeviceType.CPS48_1_US:
                 case TypeDictionary.EDeviceType.CPSDER:

@@ -72,7 +72,7 @@ namespace CreatorT2.Belnorex
                 if (batteryParameter != null)
                     batteryParameter.SetStartState(startWithoutConfig);
                 deviceParaBtn.Visible = true;
-                deviceParaBtn.Enabled = true;
+                SetEnableStateForButtons(true);
                 deviceParaBtn.PerformClick();
             }
             myConfig.initState = false;
