@@ -26,7 +26,7 @@ namespace CreatorT2
         private eTyp lTyp = eTyp.Unbelegt;
         public eSchaltungsArt sArt = eSchaltungsArt.BL;
         public string Zielort = string.Empty;
-        public int Dimmwert;
+        public int Dimmwert = 50;
 
         // Verknüpfungen einer gesteuerten Dauerlicht-Leuchte (gDL) mit LSA8/LSA3/DPÜ, null = keine Verknüpfung
         public CVerknüpfung[] verknListe = new CVerknüpfung[2];
