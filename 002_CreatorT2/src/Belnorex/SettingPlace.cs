@@ -281,7 +281,11 @@ namespace CreatorT2.Belnorex
                 }
             }
             else
+            {
                 cData.AddLuminaire(lNumber, lType);
+                if (lType == TypeDictionary.ELuminType.L_24VDERTFT)
+                    cData.GetLuminaire(lNumber).energieData.Current = 410;
+            }
             _checkCorruptIndividuelAdresses?.Invoke();
             _updateMainComponents?.Invoke();
         }

@@ -605,7 +605,7 @@ namespace CreatorT2.Belnorex
         }
         public void setLuminPowerData(int index, string name)
         {
-            if(cBoxSpecificType.Items.Count >= index)
+            if(cBoxSpecificType.Items.Count > index)
             {
                 if (index == 0 && name != "")
                     cBoxSpecificType.SelectedItem = name;

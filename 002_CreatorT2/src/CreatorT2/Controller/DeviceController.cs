@@ -171,8 +171,8 @@ namespace CreatorT2.Controller
             }
             else
             {
-                GlobalVar.DeviceConfigView.Visible = true;
                 GlobalVar.DeviceConfigView.ProcessNewConfig(config, startWithoutConfig, GlobalVar.WndMain.startInBatteryView);
+                GlobalVar.DeviceConfigView.Visible = true;
             }
             GlobalVar.DeviceConfigView.MdiParent = GlobalVar.WndMain;
             GlobalVar.DeviceConfigView.FormBorderStyle = FormBorderStyle.None;

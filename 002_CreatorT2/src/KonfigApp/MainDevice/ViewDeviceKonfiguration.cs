@@ -67,6 +67,7 @@ namespace CreatorT2
         private void InitBusControls()
         {
             busControls.Clear();
+            tabControl.SelectedIndex = 0;
             while (tabControl.TabPages.Count > 1)
             {
                 TabPage page = tabControl.TabPages[1];

@@ -117,6 +117,8 @@ namespace CreatorT2.Komp
                     actualTable = fusionDERTable;
                     fusionDERTable.InitComboBoxesExtComp();
                     break;
+                case TypeDictionary.ELuminType.L_24VDER:
+                case TypeDictionary.ELuminType.L_230VDER:
                 case TypeDictionary.ELuminType.L_FusionDERTFT:
                 case TypeDictionary.ELuminType.L_24VDERTFT:
                 case TypeDictionary.ELuminType.L_230VDERTFT:
