@@ -164,6 +164,33 @@ namespace Konfigurator.Tests
         }
 
         [Fact]
+        public void ANeaParticipantTickedAndClickedTakesItsValuesIntoTheFile()
+        {
+            StartWith("rbtnNEA", "btnOk");
+            ((Button)Main.pnlLeftBtnBar.Controls["btnGerätKonfig"]).PerformClick();     // button "Konfiguration"
+            ViewNEAKonfiguration nea = GlobalVar.Visu.NEAConfigView;
+            ComboBox line1 = (ComboBox)nea.Controls.Find("cBoxLine1", true).Single();
+            line1.Focus();
+            line1.SelectedIndex = 1;        // 300 Baud: the line's participants are shown
+            NEA300BAUDLeuchten lamps = nea.nea300assignment.nea300BAUDLeuchten;
+            ((CheckBox)lamps.Controls.Find("chkBoxL_7", true).Single()).Checked = true;
+            ((Button)lamps.Controls.Find("btnL_7", true).Single()).PerformClick();
+            Pump();
+            NEATeilnehmer participant = nea.nea300assignment.neaTeilnehmer;
+            Assert.True(participant.Visible);
+            participant.tBoxZielort.Text = "Flur 7";
+            participant.cBoxSchaltungsartSk.SelectedIndex = 1;      // DL
+
+            // the bytes Datei > Speichern writes, opened as WndStartUp.OpenNEA opens a file
+            string path = Path.Combine(dir, "NEA.CFG");
+            File.WriteAllBytes(path, new CFileHandler(GlobalVar.AnlNEA).WrNeaKonf2List().ToArray());
+            CAnlNEA back = null;
+            Assert.True(new CFileHandlerLoad().ProcessNewKonfigFile(path, File.ReadAllBytes(path), ref back));
+            CNEAteilnehmer p7 = back.Leuchten[0][6];
+            Assert.Equal((CNEAteilnehmer.eTyp.TeilnehmerNEA, "Flur 7", CNEAteilnehmer.eSchaltungsArt.DL), (p7.Ltyp, p7.Zielort, p7.sArt));
+        }
+
+        [Fact]
         public void DateiNeuFromAClsFusionGivesACps64AndANeaFusionWithAllPagesEnabled()
         {
             StartWith("rbtnCLSFusion", "btnOk");
