@@ -68,11 +68,16 @@ namespace Konfigurator.Tests
 
         MainForm Main => start.globVar.InterfaceTyp2.MainForm_AnlTyp2;
 
-        // Datei > Neu in CreatorT2's main window shows the start window again; there the user picks the next device
+        // Datei > Neu in CreatorT2's main window shows the start window again; there the user picks the next device.
+        // After changes WndStartUp asks first (CloseDialog, modal): the user answers "Nicht speichern".
         void DateiNeu(params string[] choice)
         {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Application.OpenForms.OfType<Selector.Forms.CloseDialog>().FirstOrDefault(f => f.Visible)?.Controls.OfType<Button>().Single(b => b.Name == "btnNichtSpeichern").PerformClick();
+            timer.Start();
             Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Name == "MenuDateiNeu").PerformClick();
             Pump();
+            timer.Dispose();
             Assert.True(start.Visible);
             Click(start, choice);
         }
@@ -206,14 +211,21 @@ namespace Konfigurator.Tests
             ComboBox capacity = (ComboBox)vms.batteryParameter.Controls.Find("cBoxBattCapacity", true).Single();
             Assert.Equal(new[] { "---", "12 Ah", "230 Ah" }, new[] { 0, 1, capacity.Items.Count - 1 }.Select(i => capacity.Items[i].ToString()));
 
-            // the last IB page shown when the user goes on to the next new device
-            TabControl tabs = GlobalVar.DeviceConfigView.Controls.OfType<TabControl>().Single();
-            tabs.SelectedIndex = tabs.TabCount - 1;
-            Pump();
+            // a CLS Fusion again: the user chooses its battery, then a luminaire of the luminaire list on IB 1, its last page
             DateiNeu("rbtnCLSFusion", "btnOk");
-            Assert.Equal(TD.EDeviceType.CLS_Fusion, GlobalVar.DeviceKonfiguration.DeviceType);
+            vms.batteryBtn.PerformClick();
+            capacity.Focus();
+            capacity.SelectedItem = "12 Ah";
+            Assert.True(vms.ftBtn.Enabled);
+            ((Button)Main.pnlLeftBtnBar.Controls["btnGerätKonfig"]).PerformClick();
+            ChooseLuminaire(1, "LED");
+            ComboBox ledType = All(Place().panelLumin).OfType<LuminLED>().Single().cBoxSpecificType;
+            ledType.Focus();        // the focus stays in the IB page
+            ledType.SelectedItem = "CLS LED";
+            Assert.Equal("CLS LED", GlobalVar.DeviceKonfiguration.GetPlace(1).GetCircuit(1).GetLuminaire(1).energieData.name);
             DateiNeu("rBtnNEAFusion", "btnOk");
             Assert.Equal(TD.EDeviceType.NEA_Fusion, GlobalVar.DeviceKonfiguration.DeviceType);
+            TabControl tabs = GlobalVar.DeviceConfigView.Controls.OfType<TabControl>().Single();
             Assert.Equal(new[] { "IB 1", "IB 2" }, tabs.TabPages.Cast<TabPage>().Skip(1).Select(p => p.Text));
             Assert.True(vms.ftBtn.Enabled && vms.netBtn.Enabled && vms.externComponentsBtn.Enabled);
         }
