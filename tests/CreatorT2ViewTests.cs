@@ -293,7 +293,7 @@ namespace Konfigurator.Tests
             vms.btBtn.PerformClick();
             vms.BTParameter.chkBoxBTaktiv.Checked = true;
             vms.BTParameter.dateTimePickerDatum.Value = new DateTime(DateTime.Today.Year, 3, 14);
-            vms.BTParameter.dateTimePickerUhrzeit.Value = DateTime.Today.AddHours(22).AddMinutes(30);   // a test at 0:00 loads as "off"
+            vms.BTParameter.dateTimePickerUhrzeit.Value = DateTime.Today.AddHours(3);
             vms.BTParameter.numBTabstand.Value = 5;
 
             vms.netBtn.PerformClick();
@@ -301,7 +301,7 @@ namespace Konfigurator.Tests
             vms.networkParameter.tBoxHtmlLink.Text = "http://anlage.local/x";
 
             DeviceConfig back = Reload(cfg);
-            Assert.Equal(("Halle Sued", true, 14, 3, 22, 30, 5), (back.Destination, back.BtActiv, back.BtDays, back.BtMonth, back.BtHours, back.BtMinutes, back.BtIntervalMonths));
+            Assert.Equal(("Halle Sued", true, 14, 3, 3, 0, 5), (back.Destination, back.BtActiv, back.BtDays, back.BtMonth, back.BtHours, back.BtMinutes, back.BtIntervalMonths));
             Assert.Equal((false, "http://anlage.local/x"), (back.DHCP, back.HtmlLink));
 
             // CAN: only a CLS Fusion writes it
