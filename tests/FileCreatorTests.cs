@@ -92,7 +92,7 @@ namespace Konfigurator.Tests
             Assert.Equal(typ, GlobalVar.eAktuellerAnlagentyp);
         }
 
-        static T C<T>(Control root, params string[] names) where T : Control
+        internal static T C<T>(Control root, params string[] names) where T : Control
         {
             Control c = root;
             foreach (string n in names) c = c.Controls.Find(n, true).Single();

@@ -81,13 +81,6 @@ namespace Konfigurator.Tests
             return f.Controls.OfType<MenuStrip>().SelectMany(m => all(m.Items)).Single(i => i.Name == name);
         }
 
-        static T C<T>(Control root, params string[] names) where T : Control
-        {
-            Control c = root;
-            foreach (string n in names) c = c.Controls.Find(n, true).Single();
-            return (T)c;
-        }
-
         [Fact]
         public void UpdateFromTheFileCreatorMenuWritesTheServedListWhoseTypesTheClsCalculationUses()
         {
@@ -127,19 +120,19 @@ namespace Konfigurator.Tests
                 Click(w, "rbtnCLS", "btnOk");
                 Assert.Equal(2, boxes.Count);
                 MainForm mf = w.globVar.InterfaceTyp1.MainForm_AnlTyp1;
-                ComboBox typ1 = C<ComboBox>(GlobalVar.WndLeuchteCLS[0].pnlLeuchten, "comBoxLeuchtentyp_1");
+                ComboBox typ1 = FileCreatorTests.C<ComboBox>(GlobalVar.WndLeuchteCLS[0].pnlLeuchten, "comBoxLeuchtentyp_1");
                 Assert.Equal(new[] { "-", "Stand-in LED 3W", "Stand-in LED 8W", "Stand-in LED 17W" }, typ1.Items.Cast<string>());
 
                 // circuit 1, luminaires 1 and 2 set to two of the types; the calculation window shows current and time
-                C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "chkBoxLeuchte_1.1.1").Checked = true;
-                C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "chkBoxLeuchte_1.1.2").Checked = true;
+                FileCreatorTests.C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "chkBoxLeuchte_1.1.1").Checked = true;
+                FileCreatorTests.C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "chkBoxLeuchte_1.1.2").Checked = true;
                 typ1.SelectedItem = "Stand-in LED 8W";
-                C<ComboBox>(GlobalVar.WndLeuchteCLS[0].pnlLeuchten, "comBoxLeuchtentyp_2").SelectedItem = "Stand-in LED 17W";
+                FileCreatorTests.C<ComboBox>(GlobalVar.WndLeuchteCLS[0].pnlLeuchten, "comBoxLeuchtentyp_2").SelectedItem = "Stand-in LED 17W";
                 mf.btnLeuchtenberechnung.PerformClick();
                 Pump();
                 Assert.Equal("1,050", GlobalVar.WndLeuchtenberechnungCLS.getSK1Strom());
-                Assert.Equal("1,070", C<Label>(GlobalVar.WndLeuchtenberechnungCLS, "lblGesamtLastStrom_S1bisS4").Text);
-                Assert.Equal("598 Min.", C<Label>(GlobalVar.WndLeuchtenberechnungCLS, "lblBetriebsdauer").Text);
+                Assert.Equal("1,070", FileCreatorTests.C<Label>(GlobalVar.WndLeuchtenberechnungCLS, "lblGesamtLastStrom_S1bisS4").Text);
+                Assert.Equal("598 Min.", FileCreatorTests.C<Label>(GlobalVar.WndLeuchtenberechnungCLS, "lblBetriebsdauer").Text);
             }
             finally
             {
