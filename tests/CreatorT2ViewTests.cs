@@ -340,5 +340,44 @@ namespace Konfigurator.Tests
             Assert.Equal(("RIF Keller", TD.ERelaisOpenerCloser.Öffner), (back.GetRIF().Destination, back.GetRIF().getSwitchType(1)));
             Assert.Equal(("LSA3 Flur", 2), (back.GetLinkData(0, TD.EComponentType.LSA3).Destination, back.GetLinkData(0, TD.EComponentType.LSA3).IB));
         }
+
+        [Fact]
+        public void NeaWithRifAndTwoLsa8ShowsThemOnTheParameterPageAfterReopening()
+        {
+            // a new NEA: RIF ticked, component LSA8 chosen, quantity 2; Datei > Speichern unter
+            StartAs(TD.EDeviceType.NEA_Metering_SEP, TD.EControllerType.ICU);
+            CreatorT2.Komp.NEAKonfigExternComonents nea = GlobalVar.Visu.NEAConfigView.neaKonfig1;
+            nea.cboxRIF_1.Checked = true;
+            All(nea).OfType<ComboBox>().Single(c => c.Name == "comboBoxExtComp").SelectedItem = "LSA8";
+            All(nea).OfType<NumericUpDown>().Single(n => n.Name == "numQuantity").Value = 2;
+            string path = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "nearif")).FullName, "NEARIF.CFG");
+            Assert.Empty(Answering(() => Menu("MenuDateiSpeichernUnter"), path));
+
+            // reopened as WndStartUp.OpenNEA: new main window, file loaded, RestauriereRIFandLSA8forNEA, shown
+            Dispose();
+            main = new MainForm();
+            Assert.True(new CFileHandlerLoad().ProcessNewKonfigFile(path, File.ReadAllBytes(path), ref GlobalVar.AnlNEA));
+            main.RestauriereRIFandLSA8forNEA();
+            main.Show();
+            Pump();
+            nea = GlobalVar.Visu.NEAConfigView.neaKonfig1;
+            Assert.Equal((true, "LSA8", 2m), (nea.cboxRIF_1.Checked, All(nea).OfType<ComboBox>().Single(c => c.Name == "comboBoxExtComp").Text,
+                                               All(nea).OfType<NumericUpDown>().Single(n => n.Name == "numQuantity").Value));
+        }
+
+        [Fact]
+        public void GroupWindowSwitchesToCentralLightOnAClick()
+        {
+            // start window "CAN Projekt anlegen/öffnen": the group window, then a click on "Zentrales Licht an"
+            IniFileHelper.UpdateSelectedFolderCAN(Directory.CreateDirectory(Path.Combine(dir, "canlicht")).FullName);
+            StartAs(TD.EDeviceType.CLS_FUSION, TD.EControllerType.TFT);
+            main.ShowGroupConfiguration(false);
+            GroupKonfigDragAndDrop group = main.MdiChildren.OfType<GroupKonfigDragAndDrop>().Single();
+            Pump();
+            RadioButton central = (RadioButton)group.Controls.Find("btn_centralDimming", true).Single();
+            central.Focus();
+            central.PerformClick();
+            Assert.Equal((true, false), (All(group).OfType<CentralDimmingComponent>().Single().Visible, All(group).OfType<ExternComponentCAN>().Single().Visible));
+        }
     }
 }

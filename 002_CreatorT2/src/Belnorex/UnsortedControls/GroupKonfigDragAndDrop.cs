@@ -492,7 +492,7 @@ namespace CreatorT2.Belnorex
         {
             RadioButton selectedComponent = sender as RadioButton;
             if (selectedComponent == null) return;
-            if (selectedComponent.Focused == false) return;
+            if (selectedComponent.Checked == false) return;
 
             SetRadioButtonColors();
 

@@ -147,7 +147,7 @@ namespace CreatorT2.Komp
             {
                 cboxRIF_1.Checked = true;
             }
-            else
+            // Komponente auch bei RIF anzeigen
             {
                 switch (GlobalVar.AnlNEA.LSA8activ)
                 {
