@@ -368,7 +368,7 @@ namespace Konfigurator.Tests
         [Fact]
         public void GroupWindowSwitchesToCentralLightOnAClick()
         {
-            // start window "CAN Projekt anlegen/öffnen": the group window, then a click on "Zentrales Licht an"
+            // start window "CAN Projekt anlegen/öffnen": the group window, then a click on "Zentrales Licht ein"
             IniFileHelper.UpdateSelectedFolderCAN(Directory.CreateDirectory(Path.Combine(dir, "canlicht")).FullName);
             StartAs(TD.EDeviceType.CLS_FUSION, TD.EControllerType.TFT);
             main.ShowGroupConfiguration(false);
