@@ -169,6 +169,27 @@ namespace Konfigurator.Tests
         }
 
         [Fact]
+        public void Der24VPicture137AndTheSecondSlotOfACp24VPlaceComeBackFromTheFileInEnglish()
+        {
+            StartWith("rbtnCPS220_64", "rbtnTFT", "btnOk");
+            Func<string, ToolStripItem> menu = name => Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Name == name);
+            menu("MenuSpracheEnglisch").PerformClick();     // Sprache > Englisch
+            try
+            {
+                ((Button)Main.pnlLeftBtnBar.Controls["btnGerätKonfig"]).PerformClick();     // button "Konfiguration"
+                ChoosePlace(1, "CP 24V 2x2,5A");
+                ChooseLuminaire(1, "D.E.R. 24V");
+                GlobalVar.DeviceKonfiguration.GetPlace(1).GetCircuit(1).GetLuminaire(1).ComponentLinks[0].PictureNumber = 137;
+
+                DeviceConfig back = SaveAndOpen(GlobalVar.DeviceKonfiguration, "DER24V.CFG");
+                Assert.Equal(137, back.GetPlace(1).GetCircuit(1).GetLuminaire(1).ComponentLinks[0].PictureNumber);
+                ComboBox slot2 = All(Places()[1]).OfType<ComboBox>().Single();
+                Assert.Equal(("Not available", false), (slot2.Text, slot2.Enabled));
+            }
+            finally { menu("MenuSpracheDeutsch").PerformClick(); }
+        }
+
+        [Fact]
         public void ANeaParticipantTickedAndClickedTakesItsValuesIntoTheFile()
         {
             StartWith("rbtnNEA", "btnOk");

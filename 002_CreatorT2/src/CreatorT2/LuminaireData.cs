@@ -357,7 +357,10 @@ namespace CreatorT2
                         LinkData ld = ComponentLinks[i];
                         if (ld.Activ)
                         {
-                            aLNr.WrDERVerkn(i + 1, (byte)ld.ExternComponent, (byte)ld.ComponentNumber, GetLinkDataByte3(ld), (byte)ld.DimmLvl, GetDERByte6(ld));
+                            if (LuminType == TypeDictionary.ELuminType.L_230VDER)
+                                aLNr.WrDERVerkn(i + 1, (byte)ld.ExternComponent, (byte)ld.ComponentNumber, GetLinkDataByte3(ld), (byte)ld.DimmLvl, GetDERByte6(ld), GetDERByte7(ld));
+                            else
+                                aLNr.WrDERVerkn(i + 1, (byte)ld.ExternComponent, (byte)ld.ComponentNumber, GetLinkDataByte3(ld), (byte)ld.DimmLvl, GetDERByte6(ld));
                         }
                     }
                     break;
@@ -369,7 +372,7 @@ namespace CreatorT2
                         LinkData ld = ComponentLinks[i];
                         if (ld.Activ)
                         {
-                            aLNr.WrDERVerkn(i + 1, (byte)ld.ExternComponent, (byte)ld.ComponentNumber, GetLinkDataByte3(ld), (byte)ld.DimmLvl, GetDERByte6(ld));
+                            aLNr.WrDERVerkn(i + 1, (byte)ld.ExternComponent, (byte)ld.ComponentNumber, GetLinkDataByte3(ld), (byte)ld.DimmLvl, GetDERByte6(ld), GetDERByte7(ld));
                         }
                     }
                     break;

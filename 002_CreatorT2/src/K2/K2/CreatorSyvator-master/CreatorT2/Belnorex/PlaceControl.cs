@@ -32,7 +32,7 @@ namespace CreatorT2.Belnorex
 
         PlaceData myPlaceData = null;
 
-        int lang = 1;
+        int lang = GlobalVar.Sprache;
 
         private System.ComponentModel.IContainer components = null;
 
