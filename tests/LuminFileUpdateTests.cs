@@ -51,7 +51,12 @@ namespace Konfigurator.Tests
             if (w != null)
             {
                 w.globVar.InterfaceTyp1.MainForm_AnlTyp1?.Dispose();
+                CreatorT2.GlobalVar.Visu?.CloseAndDestroyAllWnds();
+                w.globVar.InterfaceTyp2.MainForm_AnlTyp2?.Dispose();
                 w.Dispose();
+                CreatorT2.GlobalVar.Visu = null;
+                CreatorT2.GlobalVar.DeviceConfigView = null;
+                CreatorT2.GlobalVar.DeviceKonfiguration = null;
             }
             GlobalVar.WndLeuchtenberechnungCLS?.Dispose();     // closed and forgotten, as the program ends a CLS configuration
             GlobalVar.WndLeuchtenberechnungCLS = null;
@@ -81,11 +86,9 @@ namespace Konfigurator.Tests
             return f.Controls.OfType<MenuStrip>().SelectMany(m => all(m.Items)).Single(i => i.Name == name);
         }
 
-        [Fact]
-        public void UpdateFromTheFileCreatorMenuWritesTheServedListWhoseTypesTheClsCalculationUses()
+        // the message boxes the user answers: the update question with Ja, every other one with OK
+        static System.Windows.Forms.Timer AnswerBoxes(List<string> boxes)
         {
-            // the message boxes the user answers: the update question with Ja, every other one with OK
-            var boxes = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -96,6 +99,14 @@ namespace Konfigurator.Tests
                 box.DialogResult = text.StartsWith(CreatorT2.CTexte.Dict_MsgBox_Update_CLS_Leuchten_TXT[CreatorT2.GlobalVar.Sprache]) ? DialogResult.Yes : DialogResult.OK;
             };
             timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void UpdateFromTheFileCreatorMenuWritesTheServedListWhoseTypesTheClsCalculationUses()
+        {
+            var boxes = new List<string>();
+            var timer = AnswerBoxes(boxes);
             try
             {
                 // start window > CLS > OK: a new install has no list yet
@@ -137,6 +148,55 @@ namespace Konfigurator.Tests
             finally
             {
                 timer.Dispose();
+            }
+        }
+
+        // Issue 22: CreatorT2 reads the list where the update writes it
+        [Fact]
+        public void AClsFusionMadeAfterTheUpdateOffersTheServedTypesAndItsCurrentFollowsThem()
+        {
+            var boxes = new List<string>();
+            using (AnswerBoxes(boxes))
+            {
+                // start window > CLS FUSION > OK: a new install has no list yet
+                w = new WndStartUp(null);
+                w.Show();
+                Pump();
+                Click(w, "rbtnCLSFusion", "btnOk");
+                Assert.Equal(new[] { "Datei mit den Leuchtentypen nicht vorhanden!" }, boxes);
+                CreatorT2.MainForm main = w.globVar.InterfaceTyp2.MainForm_AnlTyp2;
+                // Update > Aktualisierung CLS Leuchtendatei in CreatorT2's window, answered with Ja; then Datei > Neu > CLS FUSION
+                Menu(main, "MenuUpdateCLSLeuchtendatei").PerformClick();
+                for (DateTime t = DateTime.Now; !File.Exists(lumin) || new FileInfo(lumin).Length == 0; Pump())
+                    Assert.True(DateTime.Now - t < TimeSpan.FromSeconds(30), "no list written; boxes: " + string.Join(" | ", boxes));
+                Pump();
+                Menu(main, "MenuDateiNeu").PerformClick();
+                Pump();
+                Click(w, "rbtnCLSFusion", "btnOk");
+                Assert.DoesNotContain("Datei mit den Leuchtentypen nicht vorhanden!", boxes.Skip(1));    // the reload and the new CLS FUSION find the list
+
+                // its battery, then luminaire 1 of IB 1 an LED of the served type "Stand-in LED 8W" (350 mA)
+                var all = new Func<Control, IEnumerable<Control>>(c => null);
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                var vms = all(CreatorT2.GlobalVar.DeviceConfigView).OfType<CreatorT2.Belnorex.ViewMainDeviceSettings>().Single();
+                vms.batteryBtn.PerformClick();
+                ComboBox capacity = FileCreatorTests.C<ComboBox>(vms.batteryParameter, "cBoxBattCapacity");
+                capacity.Focus();
+                capacity.SelectedItem = "12 Ah";
+                ((Button)main.pnlLeftBtnBar.Controls["btnGerätKonfig"]).PerformClick();
+                Pump();
+                var place = all(all(CreatorT2.GlobalVar.DeviceConfigView).OfType<CreatorT2.Belnorex.BusControl>().First()).OfType<CreatorT2.Belnorex.SettingPlace>().Single();
+                ComboBox lumin1 = FileCreatorTests.C<ComboBox>(place.belegungLeuchte24V, "cboxL_1");
+                lumin1.Focus();
+                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(lumin1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                lumin1.SelectedItem = "LED";
+                Pump();
+                ComboBox ledType = all(place.panelLumin).OfType<CreatorT2.Belnorex.LuminLED>().Single().cBoxSpecificType;
+                Assert.Equal(new[] { "", "Stand-in LED 3W", "Stand-in LED 8W", "Stand-in LED 17W" }, ledType.Items.Cast<string>().Take(4));
+                ledType.Focus();
+                ledType.SelectedItem = "Stand-in LED 8W";
+                Pump();
+                Assert.Equal("0,35", FileCreatorTests.C<Label>(CreatorT2.GlobalVar.DeviceConfigView, "lblCurrentDevice").Text);
             }
         }
     }

@@ -742,10 +742,10 @@ namespace CreatorT2
         {
             string currentCulture = CultureInfo.CurrentCulture.Name.ToString().Split('-')[1];
 
-            string filepath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\SYVIVO\\Lumin\\CLS_Leuchten_" + currentCulture + ".txt";
+            string filepath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\INOTEC\\Lumin\\CLS_Leuchten_" + currentCulture + ".txt";
 
             if (!File.Exists(filepath))
-                filepath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\SYVIVO\\Lumin\\CLS_Leuchten.txt";
+                filepath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\INOTEC\\Lumin\\CLS_Leuchten.txt";
 
             if (!File.Exists(filepath))
             {
