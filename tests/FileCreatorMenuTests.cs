@@ -15,6 +15,7 @@ namespace Konfigurator.Tests
     public class FileCreatorMenuTests : IDisposable
     {
         readonly List<MainForm> opened = new List<MainForm>();
+        Selector.WndStartUp start;
 
         public FileCreatorMenuTests()
         {
@@ -28,6 +29,7 @@ namespace Konfigurator.Tests
         public void Dispose()
         {
             CSpracheStatic.SetIniAufDeutsch();
+            start?.Dispose();
             foreach (MainForm f in opened) { f.checkClose = true; f.Dispose(); }   // as WndStartUp closes it
             TestEnv.DisposeFileCreatorMainForms();
         }
@@ -107,6 +109,32 @@ namespace Konfigurator.Tests
             mf.MenuSpracheDeutsch.PerformClick();
             Assert.Equal(1, GlobalVar.Sprache);
             Assert.StartsWith(CTexte.Dict_Leuchten[1] + " ", GlobalVar.WndLeuchteCLS[1].Text);
+
+            // issue 21: BNS, Sprache > Englisch: the text export's header in English
+            mf = NewConfig(eAnlage.BNS);
+            mf.MenuSpracheEnglisch.PerformClick();
+            Assert.Contains(CTexte.Dict_Konfiguration[2] + " BNS-MTB", ExportText(mf, "BNS.txt"));
+
+            // the start window, as Program.Main makes it (its build date from the entry assembly: Main run once, as SelectorTests do),
+            // opens CLS in its language; there Sprache > Deutsch, then Datei > Neu shows the start window in German
+            TestEnv.DisposeFileCreatorMainForms();
+            if (System.Reflection.Assembly.GetEntryAssembly() != typeof(Selector.WndStartUp).Assembly)
+            {
+                EventHandler idle = null;
+                idle = (s, e) => { Application.Idle -= idle; Application.OpenForms.OfType<Selector.WndStartUp>().Single().Dispose(); };
+                Application.Idle += idle;
+                AppDomain.CurrentDomain.ExecuteAssembly(typeof(Selector.WndStartUp).Assembly.Location);
+            }
+            start = new Selector.WndStartUp(null);
+            start.Show();
+            ((RadioButton)start.Controls.Find("rbtnCLS", true).Single()).PerformClick();
+            ((Button)start.Controls.Find("btnOk", true).Single()).PerformClick();
+            Application.DoEvents();
+            mf = start.globVar.InterfaceTyp1.MainForm_AnlTyp1;
+            Assert.Equal(CTexte.Main_Form_Mn_Datei[start.globVar.Sprache], mf.MenuDatei.Text);
+            mf.MenuSpracheDeutsch.PerformClick();
+            mf.MenuDatei.DropDownItems["MenuDateiNeu"].PerformClick();
+            Assert.Equal(Selector.CTexte.WndStartUp_AbbruchBtn[1], start.Controls.Find("btnAbbruch", true).Single().Text);
         }
 
         [Fact]

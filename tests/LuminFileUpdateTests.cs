@@ -35,6 +35,7 @@ namespace Konfigurator.Tests
             // the luminaire calculation on (other tests turn it off), a new install without the list
             cIniFile.IniFile(ini);
             cIniFile.IniWriteValue("ExtendedFunction", "LuminaireCalculation", "On");
+            cIniFile.IniWriteValue("LastSelected", "Language", "1");     // German (Sprache > Deutsch), the texts below are German
             File.Delete(lumin);
             // cert-sync --user trusted the server's certificate in ~/.config/.mono; the tests' config home is a scratch folder
             string trust = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".config", ".mono", "new-certs", "Trust");

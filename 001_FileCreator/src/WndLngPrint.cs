@@ -35,6 +35,19 @@ namespace FileCreator
             lblLngSeite = ErzeugeLabel("lblLngSeite", CTexte.Dict_Seite[GlobalVar.Sprache]);
         }
 
+        // Texte nach einem Sprachwechsel erneuern
+        public void changeLanguage()
+        {
+            lblLngAbbruch.Text = CTexte.Dict_Abbrechen[GlobalVar.Sprache];
+            lblLngDateiname.Text = CTexte.Dict_Dateiname[GlobalVar.Sprache];
+            lblLngDatum_Zeit.Text = CTexte.Dict_Datum[GlobalVar.Sprache] + "/" + CTexte.Dict_Zeit[GlobalVar.Sprache];
+            lblLngDrucken.Text = CTexte.Main_Form_Mn_Drucken[GlobalVar.Sprache];
+            lblLngDruckvorschau_CPS220_48_1.Text = CTexte.Dict_Druckvorschau[GlobalVar.Sprache] + " CPS 220/48.1";
+            lblLngDruckvorschau_CPS220_64.Text = CTexte.Dict_Druckvorschau[GlobalVar.Sprache] + " CPS 220/64";
+            lblLngKonfiguration_BNS.Text = CTexte.Dict_Konfiguration[GlobalVar.Sprache] + " BNS-MTB";
+            lblLngSeite.Text = CTexte.Dict_Seite[GlobalVar.Sprache];
+        }
+
         // verborgenes Label als Textträger
         private Label ErzeugeLabel(string Name, string Text)
         {

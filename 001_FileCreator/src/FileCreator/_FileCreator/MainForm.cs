@@ -627,6 +627,7 @@ namespace FileCreator
             btnGerätStromkreis.Text         = CTexte.Dict_Stromkreis[GlobalVar.Sprache];
 
             MenuSpeichernLeistungsaufnahme.Visible = deviceType == eAnlage.CLS || deviceType == eAnlage.CLS2Sk ? true : false;
+            GlobalVar.ctrlLngPrint.changeLanguage();
         }
 
         /// <summary>
@@ -1593,9 +1594,9 @@ namespace FileCreator
 
             cIniFile.IniFile(iniPathFile);
 
-            string language = cIniFile.IniReadValue("LanguageSettings", "Language");
-            if (String.Compare(language, "Deutsch") == 0) GlobalVar.Sprache = 1;
-            else if (String.Compare(language, "Englisch") == 0) GlobalVar.Sprache = 2;
+            string language = cIniFile.IniReadValue("LastSelected", "Language");
+            if (String.Compare(language, "1") == 0) GlobalVar.Sprache = 1;
+            else if (String.Compare(language, "2") == 0) GlobalVar.Sprache = 2;
             else GlobalVar.Sprache = 1;
 
             string tempRegex = cIniFile.IniReadValue("Regex", "destination");

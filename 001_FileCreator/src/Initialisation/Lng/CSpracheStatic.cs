@@ -33,7 +33,7 @@ namespace FileCreator.Sprache
                 }
             }
             cIniFile.IniFile(strDateiPfad);
-            string strTemp = cIniFile.IniReadValue("LanguageSettings", "Language");
+            string strTemp = cIniFile.IniReadValue("LastSelected", "Language") == "2" ? "Englisch" : "Deutsch";
 
 
             return strTemp;
@@ -50,7 +50,7 @@ namespace FileCreator.Sprache
                 File.WriteAllLines(strDateiPfad, defaultTxt);
             }
             cIniFile.IniFile(strDateiPfad);
-            cIniFile.IniWriteValue("LanguageSettings", "Language", "Deutsch");
+            cIniFile.IniWriteValue("LastSelected", "Language", "1");
         }
         public static void SetIniAufEnglisch()
         {
@@ -64,7 +64,7 @@ namespace FileCreator.Sprache
                 File.WriteAllLines(strDateiPfad, defaultTxt);
             }
             cIniFile.IniFile(strDateiPfad);
-            cIniFile.IniWriteValue("LanguageSettings", "Language", "Englisch");
+            cIniFile.IniWriteValue("LastSelected", "Language", "2");
         }
     }
 }

@@ -682,6 +682,7 @@ namespace Selector
             ShowLoadingWindow();
             this.Hide();
             ProcInitSettings();
+            InitLngTexte();
             outObjGP = null;
             rbtnOpenKonfig.Visible = false;
             this.Show();
