@@ -26,7 +26,7 @@ namespace Konfigurator.Tests
             GlobalVar.DeviceConfigView = null;      // views other tests' windows may have left behind
             GlobalVar.Visu = null;
             // a CLS Fusion reads its luminaire types at creation (DeviceConfig.InitCLSLuminFile), else it stops on a modal box
-            string lumin = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\SYVIVO\Lumin\CLS_Leuchten.txt";
+            string lumin = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\INOTEC\Lumin\CLS_Leuchten.txt";
             File.WriteAllLines(lumin, new[] { "Version", "1", "CLS_1_Name=CLS LED", "CLS_1_Strom=100", "CLS_1_LedLeistung=1.5", "CLS_1_LedAnzahl=1" });
         }
 
