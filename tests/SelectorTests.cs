@@ -317,5 +317,37 @@ namespace Konfigurator.Tests
             Assert.True(mf.Visible && mf.checkForChanges());
             Assert.Equal("CLS Lager", FileCreator.GlobalVar.WndCLSEinst.tBoxZielort.Text);
         }
+
+        // issue 21.1: Datei > Beenden after an edit asks while FileCreator's windows are there: Abbruch keeps them with the edit,
+        // Speichern (Save As answered) writes the file with the edit and ends the program
+        [Fact]
+        public void DateiBeendenAfterAnEditAsksBeforeTheWindowsGoAndSpeichernWritesTheEdit()
+        {
+            FileCreator.CUtility.safeTheConfig = false;     // as at the start of a run
+            WndStartUp w = Start();
+            Click(w, "rbtnCLS", "btnOk");
+            FileCreator.MainForm mf = T1(w);
+            PumpUntil(() => false, 3);      // MainForm takes the saved state 2 s after it opens (timStartDelay5s)
+            FileCreator.GlobalVar.WndCLSEinst.tBoxZielort.Text = "CLS Ende";
+            Assert.True(PumpUntil(mf.checkForChanges, 5), "no changed marker");
+            Form[] windows = mf.MdiChildren.Where(c => !c.IsDisposed).ToArray();
+
+            var beenden = mf.MainMenu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(i => i.Name == "MenuDateiBeenden");
+            Action<Form, string> press = (f, name) => ((Button)f.Controls.Find(name, true).Single()).PerformClick();
+            Assert.Single(Answering(f => f is Selector.Forms.CloseDialog, f => press(f, "btnAbbruch"), beenden.PerformClick));
+            Assert.True(mf.Visible && windows.Length > 0 && windows.All(c => !c.IsDisposed && c.MdiParent == mf), "windows gone");
+            Assert.Equal("CLS Ende", FileCreator.GlobalVar.WndCLSEinst.tBoxZielort.Text);
+
+            string file = Path.Combine(TestEnv.Dir, "ENDE.CFG");
+            List<string> boxes = Answering(f => f is Selector.Forms.CloseDialog || f.GetType().Name == "DialogForm", f =>
+            {
+                if (f is Selector.Forms.CloseDialog) { press(f, "btnSpeichern"); return; }
+                f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = file;     // Save As: the name typed, then Save
+                f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            }, beenden.PerformClick);
+            Assert.Equal(2, boxes.Count);
+            Assert.Contains("CLS Ende", Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(file)));
+            Assert.True(mf.IsDisposed && w.IsDisposed, "program not ended");     // Application.Exit closed the windows
+        }
     }
 }

@@ -774,6 +774,12 @@ namespace FileCreator
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {            
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+                return;
+
+            checkClose = true;
+            delfunction_Konfigurator_Schliessen?.Invoke(this);
+            e.Cancel = !checkClose;
         }
         
 
@@ -1430,7 +1436,6 @@ namespace FileCreator
 
         private void MainForm_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            delfunction_Konfigurator_Schliessen(this);
         }
 
         private void statusStrip1_Resize(object sender, EventArgs e)
