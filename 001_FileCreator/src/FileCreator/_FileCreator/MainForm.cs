@@ -775,6 +775,12 @@ namespace FileCreator
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {            
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+                return;
+
+            checkClose = true;
+            delfunction_Konfigurator_Schliessen?.Invoke(this);
+            e.Cancel = !checkClose;
         }
         
 
@@ -1431,7 +1437,6 @@ namespace FileCreator
 
         private void MainForm_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            delfunction_Konfigurator_Schliessen(this);
         }
 
         private void statusStrip1_Resize(object sender, EventArgs e)
