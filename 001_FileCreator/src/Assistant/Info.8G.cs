@@ -29,8 +29,9 @@ namespace FileCreator
 
         public char GetChar(int Ind)
         {
-            if (Ind > Line_8G.stct8G.charZeichen.Length - 1) return '\0';
-            return Line_8G.stct8G.charZeichen[Ind];
+            char[] charZeichen = AsciiEncoder.GetChars(Line_8G.arru8Set);
+            if (Ind > charZeichen.Length - 1) return '\0';
+            return charZeichen[Ind];
         }
 
         // Eine eingebettete Ressource laden, deren Namen im Textformat angegeben ist
@@ -91,7 +92,7 @@ namespace FileCreator
             [FieldOffset(0)]
             public Byte[] arru8Set;        // Input/Output-Datenarray
 
-            [FieldOffset(0)]
+            [FieldOffset(8)]
             public _stct8G stct8G;
 
             public _Line_8G()
