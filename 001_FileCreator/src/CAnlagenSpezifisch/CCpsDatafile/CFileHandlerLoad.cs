@@ -458,6 +458,7 @@ namespace FileCreator
                         CAnlagenSpezifisch.ShowFensterFileOpen(TmpAnlage);
                         return;
 
+                    case eAnlage.CLS2Sk:
                     case eAnlage.CLS:
                         cCLS_KonfigLoad = new CKonfigCLSLoad();
                         cCLS_KonfigLoad.CallEncoder(DateiLines);
