@@ -100,8 +100,8 @@ namespace FileCreator.CLS
             int index_3 = 0; 
 
             index_first = Datensatz.IndexOf('_');
-            index_2 = Datensatz.LastIndexOf('_');
             index_3 = Datensatz.IndexOf('=');
+            index_2 = index_3 == -1 ? -1 : Datensatz.LastIndexOf('_', index_3);
 
             if (index_first == -1 || index_2 == -1 || index_3 == -1)
                 return false;
