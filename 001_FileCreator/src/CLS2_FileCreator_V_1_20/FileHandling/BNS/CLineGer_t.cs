@@ -164,7 +164,7 @@ namespace FileCreator.FileHandling.BNS
                     return nRetIndex;
                 }
             }
-            return 0;
+            return arSetKennung.Length;
         }
 
         public void Init()      //initiale Füllung von <aL>
