@@ -122,7 +122,7 @@ namespace FileCreator.FileHandling.CLS
 
         public void Init()
         {
-            arSetKennungSk[4] = (byte)SkNr.ToString()[0];
+            Encoding.ASCII.GetBytes(SkNr.ToString("000")).CopyTo(arSetKennungSk, 2);
             aL.AddRange(arSetKennungSk);
             aL.Add(CLineSk.EOL);
         }
