@@ -91,6 +91,7 @@ namespace FileCreator.FileHandling.CLS
         {
             ReihenfolgeSets.Add(PräKennung);
             ReihenfolgeSets.Add(PräTyp);
+            ReihenfolgeSets.Add(PräVersKonfig8G);
             ReihenfolgeSets.Add(PräAdrAnlage);
             ReihenfolgeSets.Add(PräZielort);
             ReihenfolgeSets.Add(PräFT);
@@ -136,7 +137,7 @@ namespace FileCreator.FileHandling.CLS
         private int GetEinfügeIndexInSet(Byte[] Prä)
         {
             int nRetIdx;
-            int nEinfügeIndex = 0;
+            int nEinfügeIndex = arSetKennung.Length;
             int idxAC = ReihenfolgeSets.IndexOf(Prä);
             for (int idx = idxAC; idx > 0; idx--)
             {
@@ -176,7 +177,7 @@ namespace FileCreator.FileHandling.CLS
 
             //Einfüge_Idx AC der vorhergehenden Präkennung(en) finden
                  int Einfüge_Idx = GetEinfügeIndexInSet(PräVersKonfig8G);
-                 aL.InsertRange(8, arSet);
+                 aL.InsertRange(Einfüge_Idx, arSet);
         }// WrVersKonfig8g(
 
         public void WrTyp(byte Typ)
