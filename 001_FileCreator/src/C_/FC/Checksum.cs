@@ -227,12 +227,15 @@ namespace FileCreator
             Checksum.ConvertCRCtoAscii(CRCausFile, out CRCAsciErstePrüfsumme);
             byte[] CRCAsciBerechneteSumme;
             Checksum.ConvertCRCtoAscii(Calculate, out CRCAsciBerechneteSumme);
-            int Erweitert = 0;
-            if (CRCAsciBerechneteSumme.Length > CRCAsciErstePrüfsumme.Length)
+            int Erweitert = CRCAsciBerechneteSumme.Length - CRCAsciErstePrüfsumme.Length;
+            if (Erweitert != 0)
             {
-                // wenn die neue berechnete CRC Summe vgl mit der alten länger ist dann verlängere das Array
-                Erweitert = CRCAsciBerechneteSumme.Length - CRCAsciErstePrüfsumme.Length;
-                Array.Resize<byte>(ref arru8, arru8.Length + Erweitert);
+                // wenn die neue berechnete CRC Summe vgl mit der alten eine andere Länge hat, dann die folgenden Daten verschieben
+                int IndexNachAlterCRC = IndexErsteCRC + CRCAsciErstePrüfsumme.Length;
+                byte[] arru8Neu = new byte[arru8.Length + Erweitert];
+                Array.Copy(arru8, 0, arru8Neu, 0, IndexErsteCRC);
+                Array.Copy(arru8, IndexNachAlterCRC, arru8Neu, IndexNachAlterCRC + Erweitert, arru8.Length - IndexNachAlterCRC);
+                arru8 = arru8Neu;
             }
 
             // Tauschen der CRC
