@@ -293,7 +293,7 @@ namespace FileCreator
             int indexSk = GetSkNrAusName(SName);
 
             //CheckBox(chkBoxLeuchte_X.SkNr.Lr) und Button(btnLeuchte_X.SkNr.Lr) der HauptDlg ein und ausschalten
-            int IndexB = cbox.Parent.Controls.IndexOfKey("btnLeuchte_1." + indexSk.ToString() + "." + indexL.ToString());
+            int IndexB = cbox.Parent.Controls.IndexOfKey("btnLeuchte_" + PlatzNr.ToString() + "." + indexSk.ToString() + "." + indexL.ToString());
             cbox.Parent.Controls[IndexB].Enabled = ((CheckBox)sender).Checked;
 
             //Controls auf der Leuchte ausschalten
@@ -478,12 +478,12 @@ namespace FileCreator
                         CUtilSearchFkt.SucheControl(GlobalVar.WndLeuchteCLS[SkNr - 1], "tBoxIndivAdrL_" + i.ToString(), out ctrl);
                         ((TextBox)ctrl).Text = LAdr.ToString();
                         //SK1 Checkbox anmachen
-                        CUtilSearchFkt.SucheControl(this, "chkBoxLeuchte_1." + SkNr.ToString() + "." + i.ToString(), out ctrl);
+                        CUtilSearchFkt.SucheControl(this, "chkBoxLeuchte_" + PlatzNr.ToString() + "." + SkNr.ToString() + "." + i.ToString(), out ctrl);
                         ((CheckBox)ctrl).Checked = true;
                     }
                     else
                     {
-                        CUtilSearchFkt.SucheControl(this, "chkBoxLeuchte_1." + SkNr.ToString() + "." + i.ToString(), out ctrl);
+                        CUtilSearchFkt.SucheControl(this, "chkBoxLeuchte_" + PlatzNr.ToString() + "." + SkNr.ToString() + "." + i.ToString(), out ctrl);
                         ((CheckBox)ctrl).Checked = false;
                     }
                 }
@@ -499,13 +499,15 @@ namespace FileCreator
             {
                 string LampString = "Leuchte_" + LNr.ToString();
                 int idx1 = strDatei.IndexOf(LampString);
+                while (idx1 >= 0 && idx1 + LampString.Length < strDatei.Length && char.IsDigit(strDatei[idx1 + LampString.Length]))
+                    idx1 = strDatei.IndexOf(LampString, idx1 + 1);
 
                 int idx2 = strDatei.IndexOfAny(Environment.NewLine.ToCharArray(), idx1, (strDatei.Length - idx1));
                 if (idx2 < 0) idx2 = strDatei.Length;
                 //IndexOf("=") kommt immer zwischen Lampenadr-Leuchte_x und der Adr im File vor also in den 
                 //ersten 15 Zeichen ab Leuchte_x schauen, von hier aus weiter in den nächsten 5 Zeichen EIN Leerzeichen suchen
                 // auf das LEERZEICHEN folgt die LAMPENADRESSE
-                int idx3 = strDatei.IndexOfAny(new char[] { '=' }, idx1, 15);
+                int idx3 = strDatei.IndexOfAny(new char[] { '=' }, idx1, Math.Min(15, strDatei.Length - idx1));
                 int idx4 = 0;
                 //Ziel Position 4 = Beginn Adr
                 for (int idx5 = 1; idx5 <= 5; idx5++)
