@@ -142,6 +142,7 @@ namespace FileCreator.FileHandling.BNS
 
 			Mask[2] = (Byte)(Mask[2] | Platz);
 
+			aL.RemoveRange(0,Mask.Length);
 			aL.InsertRange(0,Mask);
 		}
 
