@@ -129,7 +129,8 @@ namespace FileCreator
                 else if (System.Text.RegularExpressions.Regex.IsMatch(
                      line, "^[ \\t]*[" + this.CommentCharacters + "]"))
                     continue;
-                else if (line.StartsWith(Entry))
+                else if (System.Text.RegularExpressions.Regex.IsMatch(
+                     line, "^" + System.Text.RegularExpressions.Regex.Escape(Entry) + "\\s*(=|$)"))
                     return i;
             }
             return -1;
@@ -211,7 +212,8 @@ namespace FileCreator
                 {
                     string subLine = line.Substring(1).Trim();
 
-                    if (subLine.StartsWith(Entry))
+                    if (System.Text.RegularExpressions.Regex.IsMatch(
+                         subLine, "^" + System.Text.RegularExpressions.Regex.Escape(Entry) + "\\s*(=|$)"))
                     {
                         int ieq = subLine.IndexOf("=");
                         if (ieq > 0)
@@ -226,7 +228,8 @@ namespace FileCreator
                         commentidx = i;
                     }
                 }
-                else if (line.StartsWith(Entry))
+                else if (System.Text.RegularExpressions.Regex.IsMatch(
+                     line, "^" + System.Text.RegularExpressions.Regex.Escape(Entry) + "\\s*(=|$)"))
                 {
                     this.lines[i] = Entry + "=" + Value;
                     return true;
@@ -254,7 +257,7 @@ namespace FileCreator
                 if (line == "") continue;
                 else if (!bCaptionFound)
                 {
-                    if (line.ToLower() == "[" + Caption + "]")
+                    if (line.ToLower() == "[" + Caption.ToLower() + "]")
                         bCaptionFound = true;
                 }
                 else
@@ -268,10 +271,10 @@ namespace FileCreator
                     {
                         int ieq = line.IndexOf("=");
                         if (ieq < 0)
-                            ret.Add(line, "");
+                            ret[line] = "";
                         else
-                            ret.Add(line.Substring(0, ieq).Trim()
-                              , line.Substring(ieq + 1).Trim());
+                            ret[line.Substring(0, ieq).Trim()]
+                              = line.Substring(ieq + 1).Trim();
                     }
                 }
             }
@@ -312,13 +315,13 @@ namespace FileCreator
 
                 if (c.Success)
                 {
-                    current = doc.CreateElement(c.Groups["caption"].Value.Trim());
+                    current = doc.CreateElement(System.Xml.XmlConvert.EncodeName(c.Groups["caption"].Value.Trim()));
                     root.AppendChild(current);
                 }
                 else if (m.Success)
                 {
-                    System.Xml.XmlElement entry = doc.CreateElement(m.Groups["entry"].Value.Trim());
-                    entry.InnerXml = m.Groups["value"].Value.Trim();
+                    System.Xml.XmlElement entry = doc.CreateElement(System.Xml.XmlConvert.EncodeName(m.Groups["entry"].Value.Trim()));
+                    entry.InnerText = m.Groups["value"].Value.Trim();
                     if (current == null)
                         root.AppendChild(entry);
                     else
