@@ -361,9 +361,9 @@ namespace FileCreator.CLS
 				front = Color.Red;
 			
 			string value = current.ToString();
-            if (value.Length < 4) value = value.Insert(0, "0,");
+            if (value.Length < 4) value = value.PadLeft(3, '0').Insert(0, "0,");
             else
-                value = value.Insert(1, ",");
+                value = value.Insert(value.Length - 3, ",");
             
             switch(lineNr)
 			{
@@ -495,7 +495,7 @@ namespace FileCreator.CLS
 			}
 			global = value;
 			string sValue = global.ToString();
-            if (sValue.Length < 4) sValue = sValue.Insert(0, "0,");
+            if (sValue.Length < 4) sValue = sValue.PadLeft(3, '0').Insert(0, "0,");
             else
                 sValue = sValue.Insert(sValue.Length - 3, ",");
 
@@ -504,7 +504,7 @@ namespace FileCreator.CLS
 
             int leistung = global * 24;
             string sLeistung = leistung.ToString();
-            if (sLeistung.Length < 4) sLeistung = sLeistung.Insert(0, "0,");
+            if (sLeistung.Length < 4) sLeistung = sLeistung.PadLeft(3, '0').Insert(0, "0,");
 
             else
             {
