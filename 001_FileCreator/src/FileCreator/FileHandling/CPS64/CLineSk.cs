@@ -133,7 +133,8 @@ namespace FileCreator.FileHandling.CPS64
         }
         public void Init()
         {
-            arSetKennungSk[4] = (byte)SkNr.ToString()[0]; // Sk Nummer einsetzen
+            string strSkNr = SkNr.ToString("D3");
+            Encoding.ASCII.GetBytes(strSkNr, strSkNr.Length - 3, 3, arSetKennungSk, 2); // Sk Nummer einsetzen
             aL.AddRange(arSetKennungSk);
             aL.Add(EOL);
         }
