@@ -869,6 +869,7 @@ namespace FileCreator
                 // Druckt das PrintDokument
                 for (var i = 1; i <= dlgPrintDialog.PrinterSettings.Copies; i++)
                 {
+                    MemoPrintPage = 1;
                     printdocSchematic.Print();
 
                     if (i > 5)
