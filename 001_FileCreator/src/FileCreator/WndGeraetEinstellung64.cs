@@ -134,7 +134,9 @@ namespace FileCreator
 		}
 		public void changeLanguage()
 		{
+			bool bDHCP = this.cBoxDHCP.Checked;
 			InitLanguage();
+			this.cBoxDHCP.Checked = bDHCP;
 		}
 		private void InitLanguage()
 		{
@@ -393,11 +395,11 @@ namespace FileCreator
 		/// </summary>
 		private void tBoxZielort_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			e.Handled = e.KeyChar > 0xFF || EingabePrüfung.IstNotAscii_0x20bis0x7F(System.Convert.ToByte(e.KeyChar));
+			e.Handled = e.KeyChar >= 0x20 && (e.KeyChar > 0xFF || EingabePrüfung.IstNotAscii_0x20bis0x7F(System.Convert.ToByte(e.KeyChar)));
 		}
 		private void tBoxZielortBat_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			e.Handled = e.KeyChar > 0xFF || EingabePrüfung.IstNotAscii_0x20bis0x7F(System.Convert.ToByte(e.KeyChar));
+			e.Handled = e.KeyChar >= 0x20 && (e.KeyChar > 0xFF || EingabePrüfung.IstNotAscii_0x20bis0x7F(System.Convert.ToByte(e.KeyChar)));
 		}
 		private void tBoxKapazität_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
