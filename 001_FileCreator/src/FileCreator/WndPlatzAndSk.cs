@@ -76,11 +76,19 @@ namespace FileCreator
         {
             foreach (ComboBox comBox in new ComboBox[] { comBoxSchaltungsartSk1, comBoxSchaltungsartSk2, comBoxSchaltungsartSk3, comBoxSchaltungsartSk4 })
             {
+                int index = comBox.SelectedIndex;
+                int count = comBox.Items.Count;
                 if (comBoxSkuTyp.Text == "24V US")
+                {
                     setzeItems(comBox, CTexte.KompSkKonfig_CBox_Schaltungsart24V[0, GlobalVar.Sprache], CTexte.KompSkKonfig_CBox_Schaltungsart24V[1, GlobalVar.Sprache]);
+                    if (count == 5) comBox.SelectedIndex = (index >= 3) ? index - 3 : 0;
+                }
                 else
+                {
                     setzeItems(comBox, CTexte.WndSk_CBox_Schaltungsart[0, GlobalVar.Sprache], CTexte.WndSk_CBox_Schaltungsart[1, GlobalVar.Sprache], CTexte.WndSk_CBox_Schaltungsart[2, GlobalVar.Sprache],
                                        CTexte.KompSkKonfig_CBox_Schaltungsart24V[0, GlobalVar.Sprache], CTexte.KompSkKonfig_CBox_Schaltungsart24V[1, GlobalVar.Sprache]);
+                    if (count == 2) comBox.SelectedIndex = (index >= 0) ? index + 3 : 0;
+                }
             }
         }
 
