@@ -1041,36 +1041,37 @@ namespace FileCreator
             
             byte[] TempCfg_b = null;
 
+            bool saveResult = false;
             if (GlobalVar.eAktuellerAnlagentyp == eAnlage.CPS220_64)
             {
                 CFileHandlerCPS64 fileHandler = new CFileHandlerCPS64();
-                fileHandler.SaveParaInRam(false, false);
+                saveResult = fileHandler.SaveParaInRam(false, false);
                 TempCfg_b = fileHandler.WriteKonfigCPS64ToArray();
             }
             
             if (GlobalVar.eAktuellerAnlagentyp == eAnlage.CLS)
             {
                 CFileHandlerCLS fileHandler = new CFileHandlerCLS();
-                fileHandler.SaveParaInRam(false);
+                saveResult = fileHandler.SaveParaInRam(false);
                 TempCfg_b = fileHandler.WriteKonfigCLSToArray();
             }
 
             if (GlobalVar.eAktuellerAnlagentyp == eAnlage.CLS2Sk)
             {
                 CFileHandlerCLS fileHandler = new CFileHandlerCLS();
-                fileHandler.SaveParaInRam(false);
+                saveResult = fileHandler.SaveParaInRam(false);
                 TempCfg_b = fileHandler.WriteKonfigCLSToArray();
             }
 
             if (GlobalVar.eAktuellerAnlagentyp == eAnlage.BNS)
             {
                 CFileHandlerBNS fileHandler = new CFileHandlerBNS();
-                fileHandler.SaveParaInRam(false);
+                saveResult = fileHandler.SaveParaInRam(false);
                 TempCfg_b = fileHandler.WriteKonfigBNSToArray();
             }
 
             // Vergleichsbasis in der aktuellen Konfiguration auf die gespeicherte Konfiguration siehern
-            CUtility.setVergleichsCFG(TempCfg_b);
+            if (saveResult) CUtility.setVergleichsCFG(TempCfg_b);
 
 
             //========================================================================
@@ -1087,34 +1088,35 @@ namespace FileCreator
 
             byte[] TempCfg_b = null;
 
+            bool saveResult = false;
             if (GlobalVar.eAktuellerAnlagentyp == eAnlage.CPS220_64)
             {
                 CFileHandlerCPS64 fileHandler = new CFileHandlerCPS64();
-                fileHandler.SaveParaInRam(true, false);
+                saveResult = fileHandler.SaveParaInRam(true, false);
                 TempCfg_b = fileHandler.WriteKonfigCPS64ToArray();
             }
             if (GlobalVar.eAktuellerAnlagentyp == eAnlage.CLS)
             {
                 CFileHandlerCLS fileHandler = new CFileHandlerCLS();
-                fileHandler.SaveParaInRam(true);
+                saveResult = fileHandler.SaveParaInRam(true);
                 TempCfg_b = fileHandler.WriteKonfigCLSToArray();
             }
             if (GlobalVar.eAktuellerAnlagentyp == eAnlage.CLS2Sk)
             {
                 CFileHandlerCLS fileHandler = new CFileHandlerCLS();
-                fileHandler.SaveParaInRam(true);
+                saveResult = fileHandler.SaveParaInRam(true);
                 TempCfg_b = fileHandler.WriteKonfigCLSToArray();
             }
 
             if (GlobalVar.eAktuellerAnlagentyp == eAnlage.BNS)
             {
                 CFileHandlerBNS fileHandler = new CFileHandlerBNS();
-                fileHandler.SaveParaInRam(true);
+                saveResult = fileHandler.SaveParaInRam(true);
                 TempCfg_b = fileHandler.WriteKonfigBNSToArray();
             }
 
             // Vergleichsbasis in der aktuellen Konfiguration auf die gespeicherte Konfiguration siehern
-            CUtility.setVergleichsCFG(TempCfg_b);
+            if (saveResult) CUtility.setVergleichsCFG(TempCfg_b);
 
             //========================================================================
             // Jede Anlage kann einzelne Punkte ausführen (zB kann eine
