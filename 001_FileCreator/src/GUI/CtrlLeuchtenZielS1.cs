@@ -339,6 +339,10 @@ namespace FileCreator
 
         private void tBoxZielortL1_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (e.KeyChar < 0x20)
+            {
+                return;
+            }
             if (e.KeyChar > 0xFF)
             {
                 e.Handled = true;
