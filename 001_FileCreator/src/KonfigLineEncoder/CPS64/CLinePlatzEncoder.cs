@@ -42,10 +42,10 @@ namespace FileCreator.KonfigLineEncoder.CPS64
             {
                 bIsIBintern = true;
 
-                if (PlatzNr > 16)
-                    PlatzNr -= 16;
-
                 PlatzNrIntExtIB = CLinePlatzEncoder.GetPlatzNrAusLine(LinePlatz);
+
+                if (PlatzNrIntExtIB > 16)
+                    PlatzNrIntExtIB -= 16;
             }
         }
 
