@@ -21,7 +21,7 @@ namespace FileCreator
             {
                 if (arru8[i] == System.Convert.ToByte('K'))
                     if (arru8[i + 1] == System.Convert.ToByte('G'))
-                        if (arru8[i - 1] == 0x09 || arru8[i - 1] == Checksum.EOL)
+                        if (i == 0 || arru8[i - 1] == 0x09 || arru8[i - 1] == Checksum.EOL)
                         {
                             for (int j = i + 1; j < arru8.Length; j++)
                             {
@@ -78,7 +78,7 @@ namespace FileCreator
                     for (int j = 0; j < Set.Length; j++)
                     {
                         if (Set[j] == System.Convert.ToByte(Kennung_Zeichen1))
-                            if (Set[j - 1] == 0x09)
+                            if (j == 0 || Set[j - 1] == 0x09)
                                 return true;
                     }
                 }
