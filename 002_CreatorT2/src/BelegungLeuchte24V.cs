@@ -349,6 +349,22 @@ namespace CreatorT2.Belnorex
                     btn.BackColor = Color.Tomato;
                     lastNr = faultNr;
                 }
+                for (int idx = lastNr; idx < 20; idx++)
+                {
+                    string btnName = strLuminBtn + Convert.ToString(idx + 1);
+                    Button btn = (Button)panelLumins.Controls[btnName];
+                    if (btn.BackColor != Color.CornflowerBlue)
+                    {
+                        if (!btn.Enabled)
+                        {
+                            btn.Enabled = true;
+                            btn.BackColor = Color.Transparent;
+                            btn.Enabled = false;
+                        }
+                        else
+                            btn.BackColor = Color.Transparent;
+                    }
+                }
             }
         }
 
