@@ -274,10 +274,10 @@ namespace CreatorT2.Belnorex
                     {
                         if (nextPlace.PlaceType == EPlaceType.CP_24V2x25)
                         {
-                            if(placeCount < 16 || placeCount < 32)
+                            if(placeNumber < this.placeList.Count)
                             {
-                                this.placeList[placeNumber + 1].ReInitPlaceList();
-                                this.placeList[placeNumber + 1].SetPlaceData(pData);
+                                this.placeList[placeNumber].ReInitPlaceList();
+                                this.placeList[placeNumber].SetPlaceData(nextPlace);
                             }
                             
                         }
