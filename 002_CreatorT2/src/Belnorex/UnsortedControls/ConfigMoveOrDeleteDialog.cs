@@ -46,6 +46,8 @@ namespace CreatorT2.Belnorex
                     return;
                 string pwrPath = configToDelete.GetPwrPath();
                 string newFile = Path.Combine(folderDialog.SelectedPath, Path.GetFileName(configToDelete.FilePath));
+                if (string.Equals(Path.GetFullPath(newFile), Path.GetFullPath(configToDelete.FilePath), StringComparison.OrdinalIgnoreCase))
+                    return;
                 if (File.Exists(newFile))
                     File.Delete(newFile);
                 File.Move(configToDelete.FilePath, newFile);
