@@ -127,7 +127,7 @@ namespace CreatorT2
                     return -1;  // Entry fehlt, wir sind entry bereich ohne Entry zu finden
                 if (Regex.IsMatch(line, @"^[ \t]*[" + CommentCharacters + "]"))  // skip comments
                     continue;
-                if (line.StartsWith(Entry))
+                if (line.StartsWith(Entry) && (line.Length == Entry.Length || line.Substring(Entry.Length).TrimStart().StartsWith("=")))
                     return i;
             }
             return -1;
@@ -250,7 +250,7 @@ namespace CreatorT2
                     if (Regex.IsMatch(line, @"^[ \t]*[" + CommentCharacters + "]"))  // wenn Zeile mit # startet, dann auskommentiert
                     {
                         String uncommentline = line.Substring(1).Trim();
-                        if (uncommentline.StartsWith(Entry))
+                        if (uncommentline.StartsWith(Entry) && (uncommentline.Length == Entry.Length || uncommentline.Substring(Entry.Length).TrimStart().StartsWith("=")))
                         {
                             int posEntry1 = uncommentline.IndexOf("=");
                             if (posEntry1 > 0)  // muss > 0 sein, da 1. stelle muss Entry sein
@@ -267,7 +267,7 @@ namespace CreatorT2
                         continue;
                     }
                 }
-                if (line.StartsWith(Entry))
+                if (line.StartsWith(Entry) && (line.Length == Entry.Length || line.Substring(Entry.Length).TrimStart().StartsWith("=")))
                 {
                     // einfach neuen Wert in diese Entry Zeile einfügen
                     lines[i] = Entry + "=" + Value;
@@ -313,9 +313,9 @@ namespace CreatorT2
                         continue;
                     int posEntry = line.IndexOf("=");
                     if (posEntry<0)
-                        list.Add(line, "");
+                        list[line] = "";
                     else
-                        list.Add(line.Substring(0, posEntry).Trim(), line.Substring(posEntry + 1).Trim());
+                        list[line.Substring(0, posEntry).Trim()] = line.Substring(posEntry + 1).Trim();
                 }
             }
             return list;
@@ -356,13 +356,13 @@ namespace CreatorT2
                 Match mHeader = regCaption.Match(lines[i]);
                 if (mHeader.Success)
                 {
-                    curCaption = xMem.CreateElement(mHeader.Groups["caption"].Value.Trim());
+                    curCaption = xMem.CreateElement(XmlConvert.EncodeName(mHeader.Groups["caption"].Value.Trim()));
                     root.AppendChild(curCaption);
                 }
                 else if (mEntry.Success)
                 {
-                    XmlElement Entry = xMem.CreateElement(mEntry.Groups["entry"].Value.Trim());
-                    Entry.InnerXml = mEntry.Groups["value"].Value.Trim();
+                    XmlElement Entry = xMem.CreateElement(XmlConvert.EncodeName(mEntry.Groups["entry"].Value.Trim()));
+                    Entry.InnerText = mEntry.Groups["value"].Value.Trim();
 
                     if (curCaption == null)
                         root.AppendChild(Entry);
