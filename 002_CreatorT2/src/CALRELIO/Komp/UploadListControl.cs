@@ -317,6 +317,9 @@ namespace CreatorT2.Komp
 
         private void dataGridView_SelectionChanged(object sender, EventArgs e)
         {
+            if (dataGridView.SelectedRows.Count == 0)
+                return;
+
             selectedRow = dataGridView.SelectedRows[0].Index;
             labelStatus.Clear();
 
