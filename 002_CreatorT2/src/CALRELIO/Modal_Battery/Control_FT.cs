@@ -69,6 +69,7 @@ namespace CreatorT2.Komp.KonfKomps
             chkBoxFtaktiv.Checked = myConfig.FtActiv;
             UpDownFTstd.Value = myConfig.FtHours;
             UpDownFTmin.Value = myConfig.FtMinutes;
+            cBoxMontag.Checked = cBoxDienstag.Checked = cBoxMittwoch.Checked = cBoxDonnerstag.Checked = cBoxFreitag.Checked = cBoxSamstag.Checked = cBoxSonntag.Checked = false;
 
             foreach (TypeDictionary.EDays day in myConfig.FtWeekDay)
             {
@@ -98,7 +99,8 @@ namespace CreatorT2.Komp.KonfKomps
             }
             else
             {
-                int enterStunde = Convert.ToInt16(tb.Text);
+                int enterStunde;
+                if (!int.TryParse(tb.Text, out enterStunde)) enterStunde = (int)_nud.Maximum;
                 _nud.Value = (_nud.Maximum < enterStunde) ? _nud.Maximum : enterStunde;
 
                 //Focus einmal auf CheckBox Grp FT sowie NumBox verschieben
