@@ -31,7 +31,7 @@ namespace CreatorT2.Controller
 
     /// <summary>
     /// Funktion prüft anhand der Zeitstempel-Datei, ob der letzte Eintrag zu IP und MAC weniger als eine Minute zurückliegt.
-    /// Gibt true zurück, wenn kein Eintrag gefunden wurde oder der Eintrag jünger als eine Minute ist.
+    /// Gibt true zurück, wenn kein Eintrag gefunden wurde oder der Eintrag älter als eine Minute ist.
     /// </summary>
     public static async Task<bool> CheckTimeStamp(IPAddress IP)
     {
@@ -51,7 +51,8 @@ namespace CreatorT2.Controller
       var ipMacDateArray = GetIpMacDateAsByte(ref IP, ref mac);
       bool found = false;
       int position = 0;
-      int[] file = { };
+      if (!File.Exists(timestampFilepath)) File.Create(timestampFilepath).Dispose();
+      int[] file = new int[new FileInfo(timestampFilepath).Length];
 
       var timeStamp = new byte[19];
 
@@ -61,7 +62,7 @@ namespace CreatorT2.Controller
 
       found = ExistMacInFile(ref eintraege, ref ipMacDateArray, ref timeStamp, ref position, ref file);
 
-      return found ? IsTimeSpanToShort(ref ipMacDateArray, ref timeStamp) : true;
+      return found ? !IsTimeSpanToShort(ref ipMacDateArray, ref timeStamp) : true;
     }
 
     private static async Task GetTimeStampFileAsArray(int[] file, int position, List<int> eintraege)
@@ -72,12 +73,11 @@ namespace CreatorT2.Controller
 
       using (var fs = new FileStream(timestampFilepath, System.IO.FileMode.OpenOrCreate, FileAccess.Read))
       {
-        file = new int[fs.Length];
-
-        while (position < fs.Length)
+        while (position < fs.Length && position < file.Length)
         {
           byte[] tmpBuf = new byte[1];
-          file[position] = await fs.ReadAsync(tmpBuf, 0, 1);
+          await fs.ReadAsync(tmpBuf, 0, 1);
+          file[position] = tmpBuf[0];
           if (file[position] == 58) anzahlEintraege++;
           if (file[position] == 58 && anzahlEintraege == 2)
           {
