@@ -50,7 +50,7 @@ namespace CreatorT2.Controller
         string path = "";
         if (Key == strIP) { path = GetIPIniFilePath(); } else { path = GetIniFilePath(); }
 
-        var data = parser.ReadFile(path);
+        var data = parser.ReadFile(path, System.Text.Encoding.UTF8);
 
         data[Section][Key] = Value;
 
@@ -94,7 +94,7 @@ namespace CreatorT2.Controller
     public static void CheckIniFile()
     {
       var parser = new IniParser.FileIniDataParser();
-      var data = parser.ReadFile(GetIniFilePath());
+      var data = parser.ReadFile(GetIniFilePath(), System.Text.Encoding.UTF8);
 
       if (!data.Sections.ContainsSection(strSectionCan)) data.Sections.AddSection(strSectionCan);
       if (!data.Sections[strSectionCan].ContainsKey(strLastFolder)) data.Sections[strSectionCan].AddKey(strLastFolder, "");
