@@ -92,7 +92,7 @@ namespace CreatorT2.Controller
             case 0x36: // 6
             case 0x37: // 7
             case 0x38: // 8
-              int linkNr = dataSet[0];
+              int linkNr = dataSet[0] - 0x30;
               if (IsLuminaireDER(lumin.LuminType))
                 SetComponentLinkDataDER(linkNr, dataSet, ref lumin);
               else
