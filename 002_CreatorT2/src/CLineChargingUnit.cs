@@ -73,12 +73,14 @@ namespace CreatorT2
         {
             byte[] arSetBusWithEmptyMask = new byte[arSetBus.Length];
             arSetBus.CopyTo(arSetBusWithEmptyMask, 0);
+            arSetBusWithEmptyMask[2] |= value;
             aL.InsertRange(aL.Count - 1, arSetBusWithEmptyMask);
         }
         public void WrIndAdress(byte value)
         {
             byte[] arSetIndAdressWithEmptyMask = new byte[arSetIndAdress.Length];
             arSetIndAdress.CopyTo(arSetIndAdressWithEmptyMask, 0);
+            arSetIndAdressWithEmptyMask[2] |= value;
             aL.InsertRange(aL.Count - 1, arSetIndAdressWithEmptyMask);
         }
         public void WrNTCMonitoring(bool ntc1State, bool ntc2State)
