@@ -303,6 +303,11 @@ namespace CreatorT2
                 iDelta = neuBCRC.Length - oldBCRC.Length;
                 System.Array.Resize(ref arru8, arru8.Length + iDelta);
             }
+            else if (neuBCRC.Length < oldBCRC.Length)
+            {
+                iDelta = oldBCRC.Length - neuBCRC.Length;
+                System.Array.Resize(ref arru8, arru8.Length - iDelta);
+            }
 
             for (int i = iIndex; i < iIndex + neuBCRC.Length; i++)
             {
