@@ -10,7 +10,7 @@ namespace CreatorT2.Controller
             bool res = false;
 
             foreach (var val in logData)
-                res = val.Contains("create config OK") ||
+                res = res || val.Contains("create config OK") ||
                       val.Contains("create cfg OK") ||
                       val.Contains("Config successfully loaded") ||
                       val.Contains("FTP - Konfig Update war erfolgreich") ||
