@@ -399,12 +399,12 @@ namespace CreatorT2
         {
             if (this.Schaltungsart is CgeschJoker)
             {
-                    ((CgeschJoker)Schaltungsart).Verknüpfung[VerknNr - 1] = new CVerknüpfung(ExtKomp, AdrKomp);
+                    ((CgeschJoker)Schaltungsart).Verknüpfung[VerknNr - 1] = ExtKomp != CKomponente.ETyp.KeineKomponente ? new CVerknüpfung(ExtKomp, AdrKomp) : null;
             }
 
             if (this.Schaltungsart is CgeschDL)
             {
-                    ((CgeschDL)Schaltungsart).Verknüpfung[VerknNr - 1] = new CVerknüpfung(ExtKomp, AdrKomp);
+                    ((CgeschDL)Schaltungsart).Verknüpfung[VerknNr - 1] = ExtKomp != CKomponente.ETyp.KeineKomponente ? new CVerknüpfung(ExtKomp, AdrKomp) : null;
             }
         }
 
