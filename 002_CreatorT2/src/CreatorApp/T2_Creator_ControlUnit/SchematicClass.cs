@@ -184,7 +184,7 @@ namespace CreatorT2
                     LinkData lD = GlobalVar.DeviceKonfiguration.GetLinkData(p, TypeDictionary.EComponentType.LSA3);
 
                     if (pageNumber != lD.IB) continue;
-                    if (p == 0) // start 1. elem
+                    if (!bNewContent) // start 1. elem
                     {
                         coordX = belnorexSKU_IB1_Platz1_X;
                     }
@@ -208,7 +208,7 @@ namespace CreatorT2
                 {
                     LinkData lD = GlobalVar.DeviceKonfiguration.GetLinkData(p, TypeDictionary.EComponentType.LSA8);
                     if (pageNumber != lD.IB) continue;
-                    if (p == 0) // start 1. elem
+                    if (!bNewContent) // start 1. elem
                     {
                         coordY += belnorexIB_1_2_Zwischenraum_Y;
 
