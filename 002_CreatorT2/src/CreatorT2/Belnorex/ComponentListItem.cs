@@ -384,7 +384,13 @@ namespace CreatorT2.Belnorex
 
             if (tb.Text != "")
             {
-                _delCANAddressChanged?.Invoke(myIndex ,Convert.ToInt16(tb.Text));   // inform parent, that the CAN address has changed
+                short canAdr;
+                if (!short.TryParse(tb.Text, out canAdr))
+                {
+                    tb.Text = tb.Text.Remove(tb.Text.Length - 1);   // drop the invalid input, the box keeps a number
+                    return;
+                }
+                _delCANAddressChanged?.Invoke(myIndex ,canAdr);   // inform parent, that the CAN address has changed
             }
         }
 
