@@ -65,6 +65,11 @@ namespace CreatorT2.Belnorex
         {
             TableQuantity = quantity;
 
+            foreach (DERSEVAssignment old in AssignmentList)
+            {
+                Controls.Remove(old);
+                old.Dispose();
+            }
             AssignmentList.Clear();
 
             int rowHeights = 0;
