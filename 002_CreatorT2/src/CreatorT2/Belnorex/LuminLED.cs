@@ -157,6 +157,8 @@ namespace CreatorT2.Belnorex
 
             }
 
+            if (initState) return;
+
             if (value >= (int)num.Minimum && tLength > 1)
                 tboxIndivAdr.Focus();
 
@@ -172,13 +174,13 @@ namespace CreatorT2.Belnorex
             }
 
             if(index >= 0)
-                _luminExtCompDimmValueChanged((int)index, (Convert.ToInt16(value) / 10));
+                _luminExtCompDimmValueChanged?.Invoke((int)index, (Convert.ToInt16(value) / 10));
             else
             {
                 if (num == numDimmShutdownDC)
-                    _luminShutDownDimmValueChanged(Convert.ToInt16(value) / 10);
+                    _luminShutDownDimmValueChanged?.Invoke(Convert.ToInt16(value) / 10);
                 else if (num == numDimmwert)
-                    _luminDimmValueDCChanged(Convert.ToInt16(value) / 10);
+                    _luminDimmValueDCChanged?.Invoke(Convert.ToInt16(value) / 10);
             }
         }
 
@@ -320,6 +322,7 @@ namespace CreatorT2.Belnorex
             InitExtComponentComboBoxes();
             SetLuminNumber(lD.LuminNr);            
             SetLtype(lD.LuminType);
+            initState = true;
             setDestination(lD.Destination);
             setIndividualAdress(lD.IndividualAddress, false);
             SetOperationmode(lD.SwitchType);            
@@ -627,10 +630,9 @@ namespace CreatorT2.Belnorex
         public void setIndividualAdress(int value, bool faultie)
         {
             int txtValue;
-            if(int.TryParse(tboxIndivAdr.Text, out txtValue))
+            if(!int.TryParse(tboxIndivAdr.Text, out txtValue) || txtValue != value)
             {
-                if (txtValue != value)
-                    tboxIndivAdr.Text = value.ToString();
+                tboxIndivAdr.Text = value.ToString();
             }                    
            
             SetIndividualAddressRed(faultie);
@@ -817,7 +819,7 @@ namespace CreatorT2.Belnorex
         {
             if (value < numDimmShutdownDC.Minimum)
                 numDimmShutdownDC.Value = numDimmShutdownDC.Minimum;
-            if (value > numDimmShutdownDC.Maximum)
+            else if (value > numDimmShutdownDC.Maximum)
                 numDimmShutdownDC.Value = numDimmShutdownDC.Maximum;
             else
                 numDimmShutdownDC.Value = value;
@@ -1075,7 +1077,7 @@ namespace CreatorT2.Belnorex
                     {
                         numDimmShutdownDC.Value = numUpDown.Value - 10;
                         int value = ((int)numDimmShutdownDC.Value) / 10;
-                        _luminShutDownDimmValueChanged(value);
+                        if (!initState) _luminShutDownDimmValueChanged?.Invoke(value);
                     }
                     catch { }
                   
