@@ -46,6 +46,11 @@ namespace CreatorT2.Belnorex
         public void InitDERTable(int quantity)
         {
             TableQuantity = quantity;
+            foreach (var oldAssi in AssignmentList)
+            {
+                this.Controls.Remove(oldAssi);
+                oldAssi.Dispose();
+            }
             AssignmentList.Clear();
             int nHeight = 0;
             for (int i = 0; i < TableQuantity; i++)
