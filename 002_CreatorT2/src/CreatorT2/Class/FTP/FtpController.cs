@@ -384,7 +384,7 @@ namespace CreatorT2.Controller
 
             SendSuccessMessage(true, success, "CPS file");
 
-            if (!success)
+            if (success)
             {
                 using (FileStream fs = File.OpenRead(localFullPath))
                 {
@@ -393,7 +393,7 @@ namespace CreatorT2.Controller
                 }
             }
 
-            return true;
+            return success;
         }
 
         /// <summary>
