@@ -149,7 +149,7 @@ namespace CreatorT2.Belnorex
                 value = 0;
             else value = Convert.ToInt16(txt);
 
-            CheckNewDimValue(value, (int)this.nudDim.Minimum, (int)this.nudDim.Maximum);
+            value = CheckNewDimValue(value, (int)this.nudDim.Minimum, (int)this.nudDim.Maximum);
 
             if (value >= nmDim.Minimum && length > 1)
             {
