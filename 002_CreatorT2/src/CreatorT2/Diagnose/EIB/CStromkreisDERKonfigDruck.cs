@@ -119,7 +119,7 @@ namespace CreatorT2
                 else
                     Sk = CUtil.getSk(PlatzNr, 2, IB);
 
-                if (Sk == null) return;
+                if (Sk == null) continue;
 
                 if (Sk.GetType() == typeof(CSk24V3A))
                 {
@@ -353,7 +353,8 @@ namespace CreatorT2
              graphObj.DrawImage(img, 20, 20, 180, 20);
              graphObj.DrawImage(img2, 62, (DIN_A4_Höhe - 10), 90, 11);
 
-            DrawStromkreisString(graphObj, pageList[Page]);
+            if (Page >= 0 && Page < pageList.Count)
+                DrawStromkreisString(graphObj, pageList[Page]);
 
         } // END DrawSeite
 
