@@ -77,11 +77,19 @@ namespace CreatorT2
             LuminNr = newNumber;
             LuminType = dataToCopy.LuminType;
             Activ = dataToCopy.Activ;
-            ComponentLinks = dataToCopy.ComponentLinks;
+            InitLinkData();
+            for (int n = 0; n < dataToCopy.ComponentLinks.Count; n++)
+                CopyComponentLink(n, dataToCopy.ComponentLinks[n]);
             Destination = dataToCopy.Destination;
             SwitchType = dataToCopy.SwitchType;
             IndividualAddress = dataToCopy.IndividualAddress;
-            energieData = dataToCopy.energieData;
+            energieData = new LuminairePowerData();
+            energieData.name = dataToCopy.energieData.name;
+            energieData.ledCount = dataToCopy.energieData.ledCount;
+            energieData.luminNr = dataToCopy.energieData.luminNr;
+            energieData.LedPower = dataToCopy.energieData.LedPower;
+            energieData.Current = dataToCopy.energieData.Current;
+            energieData._delLuminCurrentChanged += EnergieData__delLuminCurrentChanged;
             ShutDownTimeDC = dataToCopy.ShutDownTimeDC;
             DimmValueDC = dataToCopy.DimmValueDC;
             DimmValueShutDownDC = dataToCopy.DimmValueShutDownDC;
@@ -732,6 +740,7 @@ namespace CreatorT2
             {
                 case TypeDictionary.ELuminType.L_230VDER:
                 case TypeDictionary.ELuminType.L_24VDER:
+                case TypeDictionary.ELuminType.L_DERSEV:
                 case TypeDictionary.ELuminType.L_FusionDERMatrix:
                 case TypeDictionary.ELuminType.L_FusionDERChamber:
                 case TypeDictionary.ELuminType.L_FusionDERTFT:
