@@ -145,6 +145,8 @@ namespace CreatorT2
             processNextByte:
                 while (true)
                 {
+                    if (iBytPos >= LineLsa8.Length)
+                        goto endEncoder;
                     MemoryStream streamEncoder = new MemoryStream();
                     byte initChar = LineLsa8[iBytPos];
                     try
@@ -196,7 +198,7 @@ namespace CreatorT2
                     catch (Exception e)
                     {
                         System.Windows.Forms.MessageBox.Show("LSA8 encoder error " + e.Message);
-                        break;
+                        return;
                     }
                 }
             }
