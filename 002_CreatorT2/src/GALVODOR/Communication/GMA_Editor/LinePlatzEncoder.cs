@@ -260,6 +260,8 @@ namespace CreatorT2
                         catch
                         {
                             System.Windows.Forms.MessageBox.Show("Encoder place error: " + initChar);
+                            iBytPos++;
+                            goto processNextByte;
                         }
                     }
                     else if (LinePlatz[iBytPos] == EOL) // Zeilenende
