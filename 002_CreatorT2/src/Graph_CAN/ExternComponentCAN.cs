@@ -13,7 +13,7 @@ namespace CreatorT2.Belnorex
 
         private EComponentType selectedComponentType = EComponentType.LSA8;
         private ComponentListItem sourceItem = null;
-        private List<ComponentListItem> allConnectedComponents = null;
+        private List<ComponentListItem> allConnectedComponents = new List<ComponentListItem>();
         private int selectedCANAdress = 0;
 
         #endregion USE_Private
@@ -304,6 +304,8 @@ namespace CreatorT2.Belnorex
                 {
                     oldLinkData.CANAdr = Convert.ToInt16(canInputDialog.GetSelectedCANAdr());
                 }
+                else
+                    return;
             }
             else
                 oldLinkData.CANAdr = sourceItem.GetCANAdr();
