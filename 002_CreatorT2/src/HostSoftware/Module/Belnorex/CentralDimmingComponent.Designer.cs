@@ -238,12 +238,12 @@ namespace CreatorT2.Belnorex
 
                 case (3)://OpenSettings
                     {
-                        _delShowSelectedConfig?.Invoke(dataGridViewAllDevices.SelectedRows[0].Index);
+                        _delShowSelectedConfig?.Invoke(selectedIndex);
                         break;
                     }
                 case (4): //DeleteConfig
                     {
-                        int index = dataGridViewAllDevices.SelectedRows[0].Index;
+                        int index = selectedIndex;
 
                         if (moveOrDeleteDialog == null)
                             moveOrDeleteDialog = new ConfigMoveOrDeleteDialog();
