@@ -784,9 +784,9 @@ namespace CreatorT2
 
         public void WrNEAPassword(String password)
         {
-            byte[] tmp = new byte[arSetKapazität.Length + password.Length];
+            byte[] tmp = new byte[arSetKapazität.Length - 3 + password.Length];
 
-            arSetKapazität.CopyTo(tmp, 0);
+            Array.Copy(arSetKapazität, tmp, 2);
             Encoding ascihENC = Encoding.Default;
             ascihENC.GetBytes(password).CopyTo(tmp, 2);
             tmp[tmp.Length - 1] = arSetKapazität[arSetKapazität.Length - 1];
@@ -837,6 +837,7 @@ namespace CreatorT2
         {
             byte[] tmp = new byte[arSetKontakt3.Length];
             arSetKontakt3.CopyTo(tmp, 0);
+            tmp[2] |= Dat;
             aL.InsertRange(aL.Count - 1, tmp);
         }
 
