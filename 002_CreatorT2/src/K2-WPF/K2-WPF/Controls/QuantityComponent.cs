@@ -120,7 +120,7 @@ namespace CreatorT2.Komp
                         if (myConfig.CentralDimming)
                         {
                             radBtnIB_3.Checked = true;
-                            myConfig.GetLinkData(0, selectedType).IB = 3;
+                            for (int i = 0; i < 31; i++) myConfig.GetLinkData(i, selectedType).IB = 4;
                             radBtnIB_2.Enabled = false;
                         }
                         else { radBtnIB_2.Enabled = true; }
@@ -321,6 +321,8 @@ namespace CreatorT2.Komp
 
         private void TLSRadioBtns_Clicked(object sender, EventArgs e)
         {
+            if (!(sender as RadioButton).Checked) return;
+
             selectedType = (sender == rBtnTLS5) ? EComponentType.TLS5 : EComponentType.TLS;
             CheckQuantityVisibility();
 
