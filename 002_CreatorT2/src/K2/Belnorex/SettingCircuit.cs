@@ -512,12 +512,11 @@ namespace CreatorT2.Belnorex
             else
             {
                 string[] str = comboBoxKanal.SelectedItem.ToString().Split(' ');
-                if (str.Length > 1)
-                {
-                    if (str[1].StartsWith("L"))
-                        str[1] = str[1].Remove(0, 1);
-                    KanalNr = Convert.ToInt16(str[1]);
-                }
+                string ch = str[str.Length - 1];
+                if (ch.StartsWith("L"))
+                    ch = ch.Remove(0, 1);
+                if (int.TryParse(ch, out int parsedKanal))
+                    KanalNr = parsedKanal;
             }
         }
 
@@ -988,12 +987,12 @@ namespace CreatorT2.Belnorex
             }
 
             TypeDictionary.EComponentType newCompType = GetComponentTypeFromString(s);
+            if (myCircuitData == null) return;
             //Typ (TLS, DPÜ,...) wurde geändert->(Kanal-ComboBox initialisieren)
             if (myCircuitData.GetComponentLinkData(nr).ExternComponent != newCompType)
             {
                 InitComboBoxChannel(Convert.ToInt16(nr), newCompType);
             }
-            if (myCircuitData == null) return;
             myCircuitData.GetComponentLinkData(nr).ExternComponent = newCompType;
             myCircuitData.GetComponentLinkData(nr).ComponentNumber = newAddress;
             myCircuitData.CheckLinkDataPossibility();
