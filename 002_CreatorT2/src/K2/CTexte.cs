@@ -2137,18 +2137,18 @@ namespace CreatorT2
             {
                 "Update all Devices",
                 "Bitte alle hier aufgelisteten Anlagen updaten",
-                "Try",
-                "Tentative",
-                "Tentativo",
-                "Próba",
-                "Forsøk",
-                "Forsøg",
-                "Pokus",
-                "Pokušaj",
-                "Poging",
-                "Kísérlet",
-                "Incercare",
-                "Tentativa"
+                "Please update all devices listed here",
+                "Veuillez mettre à jour tous les appareils répertoriés ici",
+                "Si prega di aggiornare tutti i dispositivi elencati qui",
+                "Proszę zaktualizować wszystkie wymienione tutaj urządzenia",
+                "Vennligst oppdater alle enhetene som er oppført her",
+                "Opdater venligst alle enheder, der er angivet her",
+                "Aktualizujte prosím všechna zde uvedená zařízení",
+                "Molimo ažurirajte sve ovdje navedene uređaje",
+                "Werk alle hier vermelde systemen bij",
+                "Kérjük, frissítse az itt felsorolt összes eszközt",
+                "Vă rugăm să actualizați toate dispozitivele enumerate aici",
+                "Por favor, atualize todos os dispositivos listados aqui"
             };
         public static String[] Dict_Verbindung = new String[]
             {
@@ -4040,18 +4040,18 @@ namespace CreatorT2
             {
                 "Achtung, Stromaufnahme des Stromkreises zu hoch!",
                 "Achtung, Stromaufnahme des Stromkreises zu hoch!",
-                "Attention, current consumption of the system too high!",
-                "Attention, la consommation de courant du système trop élevée!",
-                "Attenzione, consumo di corrente del sistema troppo alto!",
-                "Uwaga, pobór prądu przez system jest zbyt wysoki!", 
-                "Oppmerksomhet, dagens forbruk av systemet for høyt!",
-                "OBS! Systemets nuværende forbrug er for højt!",
-                "Pozor, aktuální spotřeba systému je příliš vysoká!", 
-                "Pažnja, trenutna potrošnja sustava previsoka!",
-                "Let op, huidig \u200B\u200Bverbruik van het systeem te hoog!",
-                "Figyelem, a rendszer túlzott fogyasztása!",
-                "Atenție, consumul curent al sistemului este prea mare!",
-                "Atenção, o consumo atual do sistema muito alto!"
+                "Attention, current consumption of the circuit too high!",
+                "Attention, la consommation de courant du circuit trop élevée!",
+                "Attenzione, consumo di corrente del circuito troppo alto!",
+                "Uwaga, pobór prądu przez obwód jest zbyt wysoki!", 
+                "Oppmerksomhet, strømforbruket til kretsen er for høyt!",
+                "OBS! Kredsløbets strømforbrug er for højt!",
+                "Pozor, spotřeba proudu obvodu je příliš vysoká!", 
+                "Pažnja, potrošnja struje strujnog kruga previsoka!",
+                "Let op, stroomverbruik van het circuit te hoog!",
+                "Figyelem, az áramkör áramfelvétele túl magas!",
+                "Atenție, consumul de curent al circuitului este prea mare!",
+                "Atenção, o consumo de corrente do circuito muito alto!"
             };
         public static String[] Dict_Schaltungsart = new String[]
             {
