@@ -82,7 +82,7 @@ namespace CreatorT2.Belnorex
                 }
             }
 
-            comboBoxPlaceType.SelectedIndex = ind;
+            if (comboBoxPlaceType.Items.Count > 0) comboBoxPlaceType.SelectedIndex = ind;
             comboBoxPlaceType.Enabled = true;
 
             if (sortStr == CTexte.AnlKonfig_CBox_TypenSk[9, lang])
