@@ -284,7 +284,12 @@ namespace CreatorT2
 
             doChanges = false;
 
-            IB = 1;
+            if (IB1)
+            {
+                IB = 1;
+                IB2 = false;
+                IB3 = false;
+            }
 
             doChanges = true;
         }
@@ -296,7 +301,12 @@ namespace CreatorT2
 
             doChanges = false;
 
-            IB = 2;
+            if (IB2)
+            {
+                IB = 2;
+                IB1 = false;
+                IB3 = false;
+            }
 
             doChanges = true;
         }
@@ -308,7 +318,12 @@ namespace CreatorT2
 
             doChanges = false;
 
-            IB = 3;
+            if (IB3)
+            {
+                IB = 3;
+                IB1 = false;
+                IB2 = false;
+            }
 
             doChanges = true;
         }
