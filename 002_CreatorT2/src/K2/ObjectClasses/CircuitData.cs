@@ -1103,7 +1103,7 @@ namespace CreatorT2
                     return false;
             }
 
-            return false;
+            return true;
         }
 
         private bool CheckSwitchModeAll()
