@@ -69,7 +69,7 @@ namespace CreatorT2.Komp.KonfKomps
             if (stringText == "") textAsInt = 0;
             else textAsInt = Convert.ToInt16(stringText);
 
-            if (textAsInt >= numericUpDown.Minimum && stringLength > 1)
+            if (textAsInt >= numericUpDown.Minimum && textAsInt <= numericUpDown.Maximum && stringLength > 1)
             {
                 nboxLoader.Value = textAsInt;
                 numericUpDown.Value = Convert.ToDecimal(textAsInt);
