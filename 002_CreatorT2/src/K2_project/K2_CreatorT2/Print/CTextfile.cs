@@ -666,7 +666,7 @@ namespace CreatorT2
                     strbText.AppendLine(strErg);
 
                     strText = CTexte.WndRIF_Kontak_1[GlobalVar.Sprache] + rifKntNr.ToString() + ":";
-                    strbText.AppendLine(strText + new string(' ', constSpalteWert - strText.Length) + ((int)cRIF.RelaisNoNCl[1] == 0 ? CTexte.WndRIF_Öffner[GlobalVar.Sprache] : CTexte.WndRIF_Schließer[GlobalVar.Sprache]));
+                    strbText.AppendLine(strText + new string(' ', constSpalteWert - strText.Length) + ((int)cRIF.RelaisNoNCl[rifKntNr - 1] == 0 ? CTexte.WndRIF_Öffner[GlobalVar.Sprache] : CTexte.WndRIF_Schließer[GlobalVar.Sprache]));
                     StringZeile = new String[9];
 
                 }
