@@ -143,7 +143,13 @@ namespace CreatorT2
 		{
 			if (SkNr > 9)
 			{
-				if (KSnumberCount == 3)
+				if (KSnumberCount == 3 && SkNr > 99)
+				{
+					arSetKennungSk3[2] = (byte)SkNr.ToString()[0];
+					arSetKennungSk3[3] = (byte)SkNr.ToString()[1];
+					arSetKennungSk3[4] = (byte)SkNr.ToString()[2];
+				}
+				else if (KSnumberCount == 3)
 				{
 					arSetKennungSk3[3] = (byte)SkNr.ToString()[0];
 					arSetKennungSk3[4] = (byte)SkNr.ToString()[1];
