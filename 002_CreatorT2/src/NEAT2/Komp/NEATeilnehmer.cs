@@ -472,8 +472,8 @@ namespace CreatorT2.Komp
                 }
                 if (cBoxVerk_2_Kanal.Items.Count == 0)
                 {
-                    string[] arrExtInEin = { strKeineExtKomponenteGewählt };
-                    int j = 1;
+                    string[] arrExtInEin = { };
+                    int j = 0;
                     for (int a = 1; a <= ANZAHL_LSA8_KANAELE; a++)
                     {
                         Array.Resize(ref arrExtInEin, arrExtInEin.Length + 1);
