@@ -157,6 +157,7 @@ namespace CreatorT2
 
                 if(memstrCfgZuletztGespeichert != null) memstrCfgZuletztGespeichert.Dispose();
                 memstrCfgZuletztGespeichert = new MemoryStream();
+                bifo.Serialize(memstrCfgZuletztGespeichert, myconfig);
 
                 bifo.Serialize(EingabeMemStr, myconfig);
             }
