@@ -46,7 +46,9 @@ namespace CreatorT2.Belnorex
             }
             set
             {
-                if (value < this.MinWert)
+                if (MaxWert == 0)
+                    this.propIstWert = value;
+                else if (value < this.MinWert)
                     this.propIstWert = this.MinWert;
                 else if (value > MaxWert)
                     this.propIstWert = this.MaxWert;
@@ -313,7 +315,16 @@ namespace CreatorT2.Belnorex
 
         private void VerarbeitungMitRetAbschluß(byte u8LastChar)
         {
-            Int32 IntWert = System.Convert.ToInt32(this.Text);
+            Int32 IntWert;
+            try
+            {
+                IntWert = System.Convert.ToInt32(this.Text);
+            }
+            catch
+            {
+                IntWert = this.MinWert;
+                this.Text = System.Convert.ToString(IntWert);
+            }
 
 
             if (u8LastChar == 0x0d)
@@ -372,9 +383,9 @@ namespace CreatorT2.Belnorex
             if (e.bCancel == false)
             {
                 this.IstWert = this.EingabeSollwert;
-                return true;
+                return false;
             }
-            else return false;
+            else return true;
 
             
         }
