@@ -799,7 +799,7 @@ namespace CreatorT2
                             string ledPower = words[1];
                             try
                             {
-                                clsLuminFile[clsLuminFile.Count - 1].LedPower = Convert.ToSingle(ledPower);
+                                clsLuminFile[clsLuminFile.Count - 1].LedPower = Convert.ToSingle(ledPower.Replace(',', '.'), CultureInfo.InvariantCulture);
                             }
                             catch
                             {
@@ -3004,7 +3004,7 @@ namespace CreatorT2
 
                 string dateTimeString = $"{btDays}/{btMonth}/{DateTime.UtcNow.Year.ToString()} {btHours}:{btMinutes}";
 
-                if (!DateTime.TryParse(dateTimeString, out DateTime dateTime))
+                if (!DateTime.TryParseExact(dateTimeString, "d/M/yyyy H:m", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dateTime))
                 {
                     dateTime = DateTime.Now;
                 }
@@ -3119,7 +3119,7 @@ namespace CreatorT2
                 {
                     luminaireData lData = cData.GetLuminaireWithIndex(i);
 
-                    if (!lData.Activ)///< avoid inactive luminaires
+                    if (lData == null || !lData.Activ)///< avoid inactive luminaires
                         continue;
 
                     if (lData != null)
@@ -3758,7 +3758,7 @@ namespace CreatorT2
                     continue;
                 if (!cfgCopy.CheckPlacePossibility(oldData))
                     continue;
-                placeList[oldData.PlaceNr - 1 + (oldData.BusNr - 1) * cfgCopy.PlaceCountPerIB] = oldData;
+                placeList[oldData.PlaceNr - 1 + (oldData.BusNr - 1) * PlaceCountPerIB] = oldData;
             }
             lsa3List = cfgCopy.lsa3List;
             lsa8List = cfgCopy.lsa8List;
