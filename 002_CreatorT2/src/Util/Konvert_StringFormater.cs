@@ -102,7 +102,7 @@ namespace CreatorT2.Util
         {
             AnzSpalten = 0;
 
-            if (inAnzSpalten > ArrSpaltenX.Length)
+            if (inAnzSpalten < 0)
             {
                 MessageBox.Show("Array-Overrun - StringFormatter::InitGP()");
             }
