@@ -67,6 +67,10 @@ namespace CreatorT2
       #region Patternsuche
       for (int j = 0; j < strFileInklExt.Length; j++)
       {
+        if (strFileInklExt[j] > 0xFF)
+        {
+          return 5;
+        }
         byte myByte = System.Convert.ToByte(strFileInklExt[j]);
         if (myByte <= 0x2f && !(myByte == ASCII_FULLSTOP))
         {
