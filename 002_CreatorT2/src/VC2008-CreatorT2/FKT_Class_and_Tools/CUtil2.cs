@@ -26,7 +26,7 @@ namespace CreatorT2
           {
             //nehme generisches Zeiche, also 'h'
             if (ParaFile[ArrayLine][i] == Convert.ToByte(Kennung_Zeichen1))
-              if (ParaFile[ArrayLine][i - 1] == 9)
+              if (i == 0 || ParaFile[ArrayLine][i - 1] == 9)
                 return true;
           }
         }
@@ -51,7 +51,7 @@ namespace CreatorT2
     {
       MemoryStream mD = new MemoryStream();
       //Seek nach Kennung, 
-      for (int meterposition = 0; meterposition < Datenblock.Length; meterposition++)
+      for (int meterposition = 0; meterposition < Datenblock.Length - 1; meterposition++)
       {
 
         if (Datenblock[meterposition] == KennungByte_1)
@@ -65,7 +65,7 @@ namespace CreatorT2
               {
                 tempmeterposition++;
                 mD.WriteByte(Datenblock[tempmeterposition]);
-              } while (Datenblock[tempmeterposition] != 9);
+              } while (Datenblock[tempmeterposition] != 9 && tempmeterposition + 1 < Datenblock.Length);
               return mD;
             }
       }
