@@ -297,7 +297,7 @@ namespace CreatorT2.Komp.KonfKomps {
 
         private void Tmp__canStateChanged(int compNr, bool state) {
             LinkData data = this.myConfig.GetLinkData(compNr - 1, this.selectedComponentType);
-            data.CAN = state;
+            if (data != null) data.CAN = state;
         }
 
         private void tmp__tlsTimeChanged(int compNr, int time) {
@@ -305,7 +305,7 @@ namespace CreatorT2.Komp.KonfKomps {
 
             if (this.linkAllComponents) {
                 LinkData data = this.myConfig.GetLinkData(compNr - 1, this.selectedComponentType);
-                int tlsTimeMem = data.TlsTime;
+                int tlsTimeMem = data != null ? data.TlsTime : time;
                 int selectedControls = 0;
 
                 for (int i = 0; i < this.tableLayoutPanel1.Controls.Count; i++) {
@@ -327,17 +327,17 @@ namespace CreatorT2.Komp.KonfKomps {
 
         private void tmp__nauvChanged(int compNr, bool state) {
             LinkData data = this.myConfig.GetLinkData(compNr - 1, this.selectedComponentType);
-            data.NAUV = state;
+            if (data != null) data.NAUV = state;
         }
 
         private void tmp__ibChanged(int compNr, int ib) {
             LinkData data = this.myConfig.GetLinkData(compNr - 1, this.selectedComponentType);
-            data.IB = ib;
+            if (data != null) data.IB = ib;
         }
 
         private void tmp__destinationChanged(int compNr, string str) {
             LinkData data = this.myConfig.GetLinkData(compNr - 1, this.selectedComponentType);
-            data.Destination = str;
+            if (data != null) data.Destination = str;
         }
 
         private void dpue__IBChanged(int number) {
