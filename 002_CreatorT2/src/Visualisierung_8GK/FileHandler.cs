@@ -285,6 +285,8 @@ namespace CreatorT2
 
             GlobalVar.WndMain.toolStripDateiname.Text = GlobalVar.strDateiname;
             WrKonf2GlobVarFileName();
+            if (!System.IO.Directory.Exists(GlobalVar.strPathVonDatei))
+                return false;
             if (bAktualisiereChangeCfgChecker)
             {
                 if (GlobalVar.WndMain.CheckCfgChanged == null)
@@ -364,6 +366,7 @@ namespace CreatorT2
             if (!System.IO.Directory.Exists(GlobalVar.strPathVonDatei))
             {
                 MessageBox.Show("Pfad nicht vorhanden", "Error");
+                return;
             }
             
             List<byte> newConfigurationList;
