@@ -609,6 +609,8 @@ namespace CreatorT2
                 return ELuminType.L_24VEINK;
             else if (str.Contains(L_230V_EINK))
                 return ELuminType.L_230VEINK;
+            else if (str.Contains(L_230V))
+                return ELuminType.L_230V;
             else
                 return ELuminType.L_Empty;
         }
