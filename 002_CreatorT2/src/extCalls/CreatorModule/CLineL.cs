@@ -175,7 +175,7 @@ namespace CreatorT2
             {
                 if (GlobalVar.DeviceKonfiguration.DeviceType == EDeviceType.CPS48)
                 {
-                    ZielOrt += new string(' ', 20 - ZielOrt.Length);
+                    ZielOrt = ZielOrt.PadRight(20).Substring(0, 20);
                 }
                 bZielOrt = (GlobalVar.DeviceKonfiguration.DeviceType == EDeviceType.CLS_Fusion) ? System.Text.Encoding.UTF8.GetBytes(ZielOrt) : System.Text.Encoding.Default.GetBytes(ZielOrt);   //Fusion
             }
