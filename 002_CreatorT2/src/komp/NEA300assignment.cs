@@ -273,7 +273,7 @@ namespace CreatorT2.Komp
             {
                 TreeNodeCollection childNodes = null;
                 foreach (TreeNode node in treeViewLamps.Nodes)
-                    if (node.Text.Contains(line))
+                    if (node.Text == "Line " + line)
                         childNodes = node.Nodes;
 
                 foreach (TreeNode n1 in childNodes)
