@@ -728,7 +728,7 @@ namespace CreatorT2.Komp.KonfKomps
                 {
                     for (int i = -9; i <= 9; i++)
                     {
-                        comboBoxTimezone.Items.Add($"{(i < 0 ? "-" : "+")}{i}"); //push UTC-Time zones
+                        comboBoxTimezone.Items.Add($"{(i < 0 ? "-" : "+")}{Math.Abs(i)}"); //push UTC-Time zones
                     }
                 }
             }
