@@ -264,7 +264,10 @@ namespace CreatorT2
         {
             WebClient webclient = sender as WebClient;
             if (e.Error != null)
+            {
+                this.SetCheckState(TypeDictionary.ECheckState.CHECKING_FAILED);
                 return;
+            }
             byte[] downloadedLog = e.Result;
             this.ProcessLogFile(downloadedLog);
         }
