@@ -11,9 +11,9 @@ using System.Windows.Forms;
         public static System.IO.MemoryStream GetDatensetAusLine(byte[] Datenblock, byte KennungByte_1, byte KenungByte_2) {
             System.IO.MemoryStream MemStr = new System.IO.MemoryStream();
             for (int u = 0; u < Datenblock.Length; u++) {
-                if (Datenblock[u] == KennungByte_1 && Datenblock[u + 1] == KenungByte_2 && Datenblock[u - 1] == 9) {
+                if (u + 1 < Datenblock.Length && Datenblock[u] == KennungByte_1 && Datenblock[u + 1] == KenungByte_2 && (u == 0 || Datenblock[u - 1] == 9)) {
                     int v = u;
-                    while (Datenblock[v] != 9) {
+                    while (Datenblock[v] != 9 && v + 1 < Datenblock.Length) {
                         MemStr.WriteByte(Datenblock[v]);
                         v++;
                     }//end while
