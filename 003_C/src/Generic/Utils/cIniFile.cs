@@ -175,7 +175,7 @@ namespace Selector {
                 if (Regex.IsMatch(line, @"^[ \t]*[" + CommentCharacters + "]") == true)
                     continue;
 
-                if (line.StartsWith(Entry))
+                if (line.StartsWith(Entry) && (line.Length == Entry.Length || line.Substring(Entry.Length).TrimStart().StartsWith("=")))
                     return i;
             }
 
@@ -270,7 +270,7 @@ namespace Selector {
                 // Auskommentierter Eintrag?
                 if ((line < 0) && (Regex.IsMatch(sLine, @"^[ \t]*[" + CommentCharacters + "]") == true)) {
                     string t = sLine.Substring(1).Trim();
-                    if (t.StartsWith(Entry)) {
+                    if (t.StartsWith(Entry) && (t.Length == Entry.Length || t.Substring(Entry.Length).TrimStart().StartsWith("="))) {
                         int pos = t.IndexOf("=");
                         if ((pos > 0) && (Value == t.Substring(pos + 1).Trim())) {
                             // Gleicher Wert nur auskommentiert
@@ -283,7 +283,7 @@ namespace Selector {
                     continue;
                 }
 
-                if (sLine.StartsWith(Entry)) {
+                if (sLine.StartsWith(Entry) && (sLine.Length == Entry.Length || sLine.Substring(Entry.Length).TrimStart().StartsWith("="))) {
                     lines[i] = Entry + "=" + Value;
                     return true;
                 }
@@ -311,7 +311,7 @@ namespace Selector {
                 if (line == "") continue;
 
                 if (!found) {
-                    if (line.ToLower() != "[" + Caption + "]") continue;
+                    if (line.ToLower() != "[" + Caption.ToLower() + "]") continue;
                     found = true;
                     continue;
                 }
@@ -324,11 +324,11 @@ namespace Selector {
 
                 int pos = line.IndexOf("=");
                 if (pos < 0) {
-                    captionValues.Add(line, "");
+                    captionValues[line] = "";
                     continue;
                 }
 
-                captionValues.Add(line.Substring(0, pos).Trim(), line.Substring(pos + 1).Trim());
+                captionValues[line.Substring(0, pos).Trim()] = line.Substring(pos + 1).Trim();
             }
 
             return captionValues;
@@ -365,11 +365,11 @@ namespace Selector {
                 Match caption = regCaption.Match(lines[i]);
 
                 if (caption.Success) {
-                    lastCaptionElem = xmlDoc.CreateElement(caption.Groups["caption"].Value.Trim());
+                    lastCaptionElem = xmlDoc.CreateElement(System.Xml.XmlConvert.EncodeName(caption.Groups["caption"].Value.Trim()));
                     root.AppendChild(lastCaptionElem);
                 } else if (entry.Success) {
-                    System.Xml.XmlElement entryElem = xmlDoc.CreateElement(entry.Groups["entry"].Value.Trim());
-                    entryElem.InnerXml = entry.Groups["value"].Value.Trim();
+                    System.Xml.XmlElement entryElem = xmlDoc.CreateElement(System.Xml.XmlConvert.EncodeName(entry.Groups["entry"].Value.Trim()));
+                    entryElem.InnerText = entry.Groups["value"].Value.Trim();
                     if (lastCaptionElem == null) {
                         root.AppendChild(entryElem);
                     } else {
