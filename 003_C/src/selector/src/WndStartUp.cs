@@ -697,6 +697,8 @@ namespace Selector
             if (selectedType == CreatorT2.TypeDictionary.EDeviceType.Unknown)
             {
                 MessageBox.Show(FileCreator.Sprache.CTexte.Dict_MsgBox_UnbekannterGeraeteTyp[globVar.Sprache] + " : " + CKonfFileAccess.getDeviceByte(fileContent).ToString("X2"), FileCreator.Sprache.CTexte.Dict_Fehler[globVar.Sprache], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                CloseLoadingWindow();
+                this.Show();
                 return;
             }
             else
