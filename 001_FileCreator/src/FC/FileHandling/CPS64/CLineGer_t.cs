@@ -278,7 +278,7 @@ namespace FileCreator.FileHandling.CPS64
         private int GetEinfügeIndexInSet(byte[] Prä)
         {
             int nIndex;
-            int nIndexEinfügen = 0;
+            int nIndexEinfügen = arSetKennung.Length;
 
             int nIndexPrä = ReihenfolgeSets.IndexOf(Prä);
 
