@@ -147,6 +147,7 @@ namespace FileCreator.FileHandling.CLS
             //Listenverwaltung:
             //Einfügeposition ist Position 0, da der Platz immer an 1. Stelle eingefügt wird
 
+            aL.RemoveRange(0, arSet.Length);
             aL.InsertRange(0, arSet);
         }
 
