@@ -167,6 +167,7 @@ namespace CreatorT2
             arSetPlatz.CopyTo(tempArray, 0); // arSetPlatz wird in temp Array abgelegt
             tempArray[2] |= Platz;
 
+            aL.RemoveRange(0, tempArray.Length);
             aL.InsertRange(0, tempArray);
         }
         public void WrTyp(byte Typ) 
