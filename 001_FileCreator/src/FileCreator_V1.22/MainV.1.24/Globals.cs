@@ -36,7 +36,7 @@ namespace FileCreator
             CUtil2.GetAnlagentypAusByteArray(ba, ref pos);
             ba[pos.Value] = 130;            // 0x82
 
-            Checksum.BerechneCRCneu( ba );
+            ba = Checksum.BerechneCRCneu( ba );
 
             // FileData schreiben
             System.IO.File.WriteAllBytes(PathFilename, ba);
@@ -51,7 +51,7 @@ namespace FileCreator
             CUtil2.GetAnlagentypAusByteArray(ba, ref pos);
             ba[pos.Value] = 140;            // 0x8C
 
-            Checksum.BerechneCRCneu( ba );
+            ba = Checksum.BerechneCRCneu( ba );
 
             // FileData schreiben
             System.IO.File.WriteAllBytes( PathFilename, ba );
