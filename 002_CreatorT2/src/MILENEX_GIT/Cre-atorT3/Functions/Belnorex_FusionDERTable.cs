@@ -58,6 +58,11 @@ namespace CreatorT2.Belnorex
         public void InitDERTable(int quantity)
         {
             TableQuantity = quantity;
+            foreach (FusionDERAssignment old in AssignmentList)
+            {
+                Controls.Remove(old);
+                old.Dispose();
+            }
             AssignmentList.Clear();
             int yLocationCounter = 0;
             for (int i = 0; i < TableQuantity; i++)
