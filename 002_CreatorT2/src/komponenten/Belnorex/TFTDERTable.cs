@@ -81,6 +81,7 @@ namespace CreatorT2.Belnorex {
 
             foreach (TFTDERAssignment old in AssignmentList) {
                 this.Controls.Remove(old);
+                old.Dispose();
             }
             AssignmentList.Clear();
             int top = 0;
