@@ -96,7 +96,7 @@ namespace FileCreator
         public static System.IO.MemoryStream GetDatensetAusLine(byte[] Datenblock, byte KennungByte_1, byte KenungByte_2)
         {
             System.IO.MemoryStream ret = new MemoryStream();
-            for (int i = 0; i < Datenblock.Length; i++)
+            for (int i = 0; i < Datenblock.Length - 1; i++)
             {
                 if (Datenblock[i] == KennungByte_1)
                     if (Datenblock[i + 1] == KenungByte_2)
@@ -110,7 +110,7 @@ namespace FileCreator
                                 j++;
                                 Dat = Datenblock[j];
                                 ret.WriteByte(Datenblock[j]);
-                            } while (Datenblock[j] != 0x09);
+                            } while (Datenblock[j] != 0x09 && j + 1 < Datenblock.Length);
                             return ret;
                         }
             }
