@@ -127,7 +127,13 @@ namespace FileCreator.FileHandling.BNS
 
 		public void Init()
 		{
-			if(SkNr > 9)//zweistellig
+			if(SkNr > 99)//dreistellig
+			{
+				arSetKennungSk[2] = (Byte)SkNr.ToString()[0];
+				arSetKennungSk[3] = (Byte)SkNr.ToString()[1];
+				arSetKennungSk[4] = (Byte)SkNr.ToString()[2];
+			}
+			else if(SkNr > 9)//zweistellig
 			{
 				arSetKennungSk[3] = (Byte)SkNr.ToString()[0];
 				arSetKennungSk[4] = (Byte)SkNr.ToString()[1];
