@@ -125,6 +125,8 @@ namespace FileCreator.KonfigLineEncoder.CPS64
 			{
 				MemoryStream stream = new MemoryStream();
 
+				if (i >= LineLsa8.Length)
+					return;
 				byte Buchstabe = LineLsa8[i];
 
 				while (true)
