@@ -297,6 +297,14 @@ namespace Konfigurator.Tests
             Assert.Equal(new[] { FileCreator.Sprache.CTexte.Dict_Fehler[w.globVar.Sprache] }, boxes);
             Assert.True(w.Visible);
             Assert.True(T1(w) == null && T2(w) == null);
+
+            // only the head of it (under 20 bytes, a new config): the same, and the loading window it showed is gone
+            File.WriteAllBytes(path, file.Take(18).ToArray());
+            boxes = Answering(f => f.GetType().Name == "MessageBoxForm", f => f.Close(), () => w = Start(path));
+            Assert.Equal(new[] { FileCreator.Sprache.CTexte.Dict_Fehler[w.globVar.Sprache] }, boxes);
+            Assert.True(w.Visible);
+            Assert.True(T1(w) == null && T2(w) == null);
+            Assert.DoesNotContain(Application.OpenForms.OfType<FileCreator.WndDateiLadenFortschritt>(), f => f.Visible);
         }
 
         // issue 14.3: the first FileCreator window of a run marks an edit with "*" and Datei > Neu asks to save (Abbrechen keeps it)
