@@ -244,6 +244,7 @@ namespace Konfigurator.Tests
             ledType.Focus();        // the focus stays in the IB page
             ledType.SelectedItem = "CLS LED";
             Assert.Equal("CLS LED", GlobalVar.DeviceKonfiguration.GetPlace(1).GetCircuit(1).GetLuminaire(1).energieData.name);
+            Assert.Equal(1.5f, GlobalVar.DeviceKonfiguration.GetPlace(1).GetCircuit(1).GetLuminaire(1).energieData.LedPower);     // the list's "1.5" under de-DE
             DateiNeu("rBtnNEAFusion", "btnOk");
             Assert.Equal(TD.EDeviceType.NEA_Fusion, GlobalVar.DeviceKonfiguration.DeviceType);
             TabControl tabs = GlobalVar.DeviceConfigView.Controls.OfType<TabControl>().Single();

@@ -103,6 +103,22 @@ namespace Konfigurator.Tests
             return timer;
         }
 
+        // the save or open dialog, answered with path (Mono's file dialog: the form with a "Save" or "Open" button)
+        static System.Windows.Forms.Timer AnswerFileDialog(string button, string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Controls.OfType<Button>().Any(b => b.Text == button));
+                if (dlg == null) return;
+                timer.Stop();
+                dlg.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dlg.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
         [Fact]
         public void UpdateFromTheFileCreatorMenuWritesTheServedListWhoseTypesTheClsCalculationUses()
         {
@@ -149,6 +165,42 @@ namespace Konfigurator.Tests
             finally
             {
                 timer.Dispose();
+            }
+        }
+
+        // the luminaire types chosen in a CLS go into its .pwr file (Datei > Speichern Leistungsaufnahme) and come back with
+        // Datei > Öffnen, also a type whose name holds '_' and the ones after it
+        [Fact]
+        public void ClsLuminaireTypesWithAnUnderscoreComeBackFromThePwrFile()
+        {
+            File.WriteAllLines(lumin, new[] { "[Leuchtentypen_CLS]",
+                "Leuchte_1_Name=LED_3W", "Leuchte_1_LedLeistung=3", "Leuchte_1_LedAnzahl=1", "Leuchte_1_Strom=125",
+                "Leuchte_2_Name=LED 8W", "Leuchte_2_LedLeistung=8", "Leuchte_2_LedAnzahl=2", "Leuchte_2_Strom=350" });
+            string path = Path.Combine(Directory.CreateDirectory(Path.Combine(TestEnv.Dir, Path.GetRandomFileName())).FullName, "CLS.CFG");
+            var boxes = new List<string>();
+            using (AnswerBoxes(boxes))
+            {
+                w = new WndStartUp(null);
+                w.Show();
+                Pump();
+                Click(w, "rbtnCLS", "btnOk");
+                MainForm mf = w.globVar.InterfaceTyp1.MainForm_AnlTyp1;
+                // circuit 1: luminaire 1 of type LED_3W, luminaire 2 of type LED 8W
+                FileCreatorTests.C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "chkBoxLeuchte_1.1.1").Checked = true;
+                FileCreatorTests.C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "chkBoxLeuchte_1.1.2").Checked = true;
+                Func<int, ComboBox> typ = nr => FileCreatorTests.C<ComboBox>(GlobalVar.WndLeuchteCLS[0].pnlLeuchten, "comBoxLeuchtentyp_" + nr);
+                typ(1).SelectedItem = "LED_3W";
+                typ(2).SelectedItem = "LED 8W";
+
+                using (AnswerFileDialog("Save", path))
+                    Menu(mf, "MenuDateiSpeichernUnter").PerformClick();
+                Menu(mf, "MenuSpeichernLeistungsaufnahme").PerformClick();
+                Assert.True(File.Exists(Path.ChangeExtension(path, ".pwr")));
+                using (AnswerFileDialog("Open", path))
+                    Menu(mf, "MenuDateiÖffnen").PerformClick();
+                Pump();
+                Assert.NotSame(mf, w.globVar.InterfaceTyp1.MainForm_AnlTyp1);
+                Assert.Equal(new object[] { "LED_3W", "LED 8W" }, new[] { typ(1).SelectedItem, typ(2).SelectedItem });
             }
         }
 
