@@ -68,6 +68,29 @@ namespace Konfigurator.Tests
         }
 
         [Fact]
+        public void Cps48LuminaireDestinationLongerThan20IsSavedAsItsFirst20Characters()
+        {
+            string dir = TestEnv.Dir;
+            string path = Path.Combine(dir, "CPS48L.CFG");
+            DeviceConfig cfg = new DeviceConfig(TD.EDeviceType.CPS48) { Controller = TD.EControllerType.Standard };
+            cfg.GetPlace(1).PlaceType = TD.EPlaceType.SU_SKU_1x6A;
+            cfg.GetPlace(1).GetCircuit(1).AddLuminaire(1, TD.ELuminType.L_230V);
+            cfg.GetPlace(1).GetCircuit(1).GetLuminaire(1).Destination = "Treppenhaus Nord OG12 Ost";
+            byte[] bytes;
+            try
+            {
+                GlobalVar.DeviceKonfiguration = cfg;    // die geöffnete Anlage, wie beim Speichern
+                bytes = cfg.GetConfigByteList(false).ToArray();
+            }
+            finally
+            {
+                GlobalVar.DeviceKonfiguration = null;
+            }
+            DeviceConfig back = new DeviceConfig(path, bytes, TD.EDeviceType.CPS48);
+            Assert.Equal("Treppenhaus Nord OG1", back.GetPlace(1).GetCircuit(1).GetLuminaire(1).Destination);
+        }
+
+        [Fact]
         public void NeaConfigFileOpensAndSavesByteForByte()
         {
             string dir = TestEnv.Dir;
@@ -79,6 +102,7 @@ namespace Konfigurator.Tests
             anl.Gerät.setFTDay((int)CAnlNEA_Ger.eDayOfTheWeek.Fr, true);
             anl.Gerät.BlockiertArt = eBlockiertArten.DLundNL;
             anl.Gerät.bDHCPaktiv = false;
+            anl.Gerät.passwordActiv = true; anl.Gerät.password = "47";
             anl.LineBelegungNeu(1, CLine.eLineTyp.baud300);
             anl.Line[0].Zielort = "Line eins";
             anl.LineBelegungNeu(3, CLine.eLineTyp.RTGpassiv);
@@ -104,6 +128,7 @@ namespace Konfigurator.Tests
                 main.RestauriereRIFandLSA8forNEA();
                 CAnlNEA back = GlobalVar.AnlNEA;
                 Assert.Equal(("ICU Keller", 5, eSprache.Englisch), (back.Gerät.Zielort, back.Gerät.Adr, back.Gerät.Sprache));
+                Assert.Equal((true, "47"), (back.Gerät.passwordActiv, back.Gerät.password));
                 Assert.Equal((CLine.eLineTyp.baud300, "Line eins"), (back.Line[0].myTyp, back.Line[0].Zielort));
                 Assert.Equal((CLine.eLineTyp.none, CLine.eLineTyp.RTGpassiv), (back.Line[1].myTyp, back.Line[2].myTyp));
                 Assert.Equal(("L7", CNEAteilnehmer.eSchaltungsArt.gDL), (back.Leuchten[0][6].Zielort, back.Leuchten[0][6].sArt));
@@ -189,6 +214,13 @@ namespace Konfigurator.Tests
             Assert.Equal("Flur", wrong.GetPlace(1).GetCircuit(1).GetLuminaire(2).Destination);
             Assert.Equal((TD.EDeviceType.CPSMIX, TD.EPlaceType.CF_4x1A), (mix.DeviceType, mix.GetPlace(4).PlaceType));
             Assert.Equal(TD.EPlaceType.CP_US_24V2x25, mix.GetPlace(17).PlaceType);
+        }
+
+        [Fact]
+        public void SaveAsFileNameWithACharacterBeyondLatin1IsRefused()
+        {
+            // die Prüfung von Speichern unter: 5 = Sonderzeichen
+            Assert.Equal(5, EingabePrüfung.IsPathFileNameOk(Path.Combine(TestEnv.Dir, "A€.CFG")));
         }
 
         [Fact]
