@@ -280,6 +280,47 @@ namespace Konfigurator.Tests
         }
 
         [Fact]
+        public void DaliLuminaireShownAfterAnotherKeepsItsOwnDimmValues()
+        {
+            // CPS ZB Fusion, CF 4x1A on place 1: DALI luminaire 1 dimmed to 100 %/80 %, luminaire 2 to 50 %/30 %
+            DeviceConfig src = new DeviceConfig(TD.EDeviceType.CPS_ZB_Fusion) { Controller = TD.EControllerType.TFT };
+            src.GetPlace(1).PlaceType = TD.EPlaceType.CF_4x1A;
+            foreach (var (nr, dimm, shutDown) in new[] { (1, 10, 8), (2, 5, 3) })
+            {
+                src.GetPlace(1).GetCircuit(1).AddLuminaire(nr, TD.ELuminType.L_FusionDali);
+                luminaireData l = src.GetPlace(1).GetCircuit(1).GetLuminaire(nr);
+                (l.ShutDownTimeDC, l.DimmValueDC, l.DimmValueShutDownDC) = (1, dimm, shutDown);
+            }
+            DeviceConfig cfg = OpenFile(src, "DALI.CFG");
+            SettingPlace place = All(All(GlobalVar.DeviceConfigView).OfType<BusControl>().First()).OfType<SettingPlace>().Single();
+            foreach (int nr in new[] { 1, 2 })      // luminaire 1 clicked, then luminaire 2
+                All(place.belegungLeuchte24V).OfType<Button>().Single(b => b.Name == "btnL_" + nr).PerformClick();
+            Assert.Equal(30, place.panelLumin.Controls.OfType<LuminLED>().Single().numDimmShutdownDC.Value);
+            luminaireData back = Reload(cfg).GetPlace(1).GetCircuit(1).GetLuminaire(2);
+            Assert.Equal((5, 3), (back.DimmValueDC, back.DimmValueShutDownDC));
+        }
+
+        [Fact]
+        public void DerTftDimmValueTypedAboveHundredIsSetToHundred()
+        {
+            // a D.E.R. TFT 24V luminaire as number 2 in circuit 1, its first link dimmed to 50 %
+            DeviceConfig src = Cps64();
+            src.GetPlace(1).GetCircuit(1).AddLuminaire(2, TD.ELuminType.L_24VDERTFT);
+            src.GetPlace(1).GetCircuit(1).GetLuminaire(2).ComponentLinks[0].DimmLvl = 5;
+            DeviceConfig cfg = OpenFile(src, "DERTFT.CFG");
+            SettingPlace place = All(All(GlobalVar.DeviceConfigView).OfType<BusControl>().First()).OfType<SettingPlace>().Single();
+            All(place.belegungLeuchte24V).OfType<Button>().Single(b => b.Name == "btnL_2").PerformClick();
+            // the dimm value of its first row in the D.E.R. table, typed
+            TFTDERAssignment row = All(place.panelLumin).OfType<TFTDERAssignment>().First();
+            Assert.Equal(50, row.nudDim.Value);
+            TextBox edit = (TextBox)row.nudDim.Controls[1];
+            Assert.True(edit.Focus());
+            edit.Text = "150";
+            Assert.Equal(100, row.nudDim.Value);
+            Assert.Equal(10, Reload(cfg).GetPlace(1).GetCircuit(1).GetLuminaire(2).ComponentLinks[0].DimmLvl);
+        }
+
+        [Fact]
         public void DeviceSettingsPagesWriteTheirValuesToTheBytes()
         {
             DeviceConfig cfg = OpenFile(Cps64(), "SETTINGS.CFG");
@@ -311,6 +352,21 @@ namespace Konfigurator.Tests
             vms.canParameter.numCanAdr.Value = 77;
             DeviceConfig clsBack = Reload(cls);
             Assert.Equal((true, 77), (clsBack.CanActive, clsBack.CanAdress));
+        }
+
+        [Fact]
+        public void LoaderCountTypedAboveItsMaximumIsSetToTheMaximum()
+        {
+            // the number of chargers typed on the battery page
+            DeviceConfig cfg = OpenFile(Cps64(), "LOADER.CFG");
+            ViewMainDeviceSettings vms = ShowParameters();
+            vms.batteryBtn.PerformClick();
+            NumericUpDown loader = vms.batteryParameter.nboxLoader;
+            TextBox edit = (TextBox)loader.Controls[1];
+            Assert.True(edit.Focus());
+            edit.Text = "99";       // the box goes up to 63
+            Assert.Equal(63, loader.Value);
+            Assert.Equal(63, Reload(cfg).NumberOfChargers);
         }
 
         [Fact]
@@ -378,6 +434,33 @@ namespace Konfigurator.Tests
             central.Focus();
             central.PerformClick();
             Assert.Equal((true, false), (All(group).OfType<CentralDimmingComponent>().Single().Visible, All(group).OfType<ExternComponentCAN>().Single().Visible));
+        }
+
+        [Fact]
+        public void CanAddressOfAComponentTakesOnlyDigits()
+        {
+            // a CAN project with one CLS Fusion whose LSA8 sends on CAN address 5
+            string folder = Directory.CreateDirectory(Path.Combine(dir, "canadr")).FullName;
+            DeviceConfig cls = new DeviceConfig(TD.EDeviceType.CLS_FUSION) { Controller = TD.EControllerType.TFT };
+            cls.SetExternComponentNumber(TD.EComponentType.LSA8, 1);
+            LinkData lsa8 = cls.GetLinkData(0, TD.EComponentType.LSA8);
+            (lsa8.CAN, lsa8.Sender, lsa8.CANAdr) = (true, true, 5);
+            File.WriteAllBytes(Path.Combine(folder, "CLS1.CFG"), cls.GetConfigByteList(false).ToArray());
+            IniFileHelper.UpdateSelectedFolderCAN(folder);
+            StartAs(TD.EDeviceType.CLS_FUSION, TD.EControllerType.TFT);
+            main.ShowGroupConfiguration(false);
+            GroupKonfigDragAndDrop group = main.MdiChildren.OfType<GroupKonfigDragAndDrop>().Single();
+            Pump();
+            RadioButton lsa8Btn = (RadioButton)group.Controls.Find("btn_LSA8", true).Single();
+            lsa8Btn.Focus();
+            lsa8Btn.PerformClick();
+
+            // "12a" typed into the LSA8's CAN address in the list of senders: both lists show 12
+            List<TextBox> canAdr = All(group).OfType<ComponentListItem>().Select(c => (TextBox)c.Controls.Find("textBoxCAN", true).Single()).ToList();
+            TextBox sender = canAdr.Single(t => t.Enabled);
+            Assert.True(sender.Focus());
+            sender.Text = "12a";
+            Assert.Equal(new[] { "12", "12" }, canAdr.Select(t => t.Text));
         }
     }
 }
