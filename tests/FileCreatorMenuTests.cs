@@ -137,6 +137,21 @@ namespace Konfigurator.Tests
             Assert.Equal(Selector.CTexte.WndStartUp_AbbruchBtn[1], start.Controls.Find("btnAbbruch", true).Single().Text);
         }
 
+        // CPS64 with the TFT control unit: a fixed IP address (DHCP off) is kept by Sprache > Englisch and is the one exported
+        [Fact]
+        public void FixedIpAddressIsKeptAfterALanguageSwitchAndExported()
+        {
+            MainForm mf = NewConfig(eAnlage.CPS64);
+            WndGerätEinstellungCPS64 einst = GlobalVar.WndCPS64Einst;
+            GlobalVar.WndCPS64Konf.radBtnTFTDisplay.Checked = true;
+            einst.cBoxDHCP.Checked = false;
+            einst.UpDownIPAdr_part1.Value = 10; einst.UpDownIPAdr_part2.Value = 1; einst.UpDownIPAdr_part3.Value = 2; einst.UpDownIPAdr_part4.Value = 42;
+            mf.MenuSpracheEnglisch.PerformClick();
+            Assert.False(einst.cBoxDHCP.Checked);
+            Assert.True(einst.UpDownIPAdr_part1.Enabled);
+            Assert.Equal("10.1.2.42", Value(ExportText(mf, "CPS64.txt"), "IP"));
+        }
+
         [Fact]
         public void PrintingTheConfigurationWithTheLuminaireCalculationOffShowsThePrintPreview()
         {

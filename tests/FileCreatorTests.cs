@@ -80,6 +80,35 @@ namespace Konfigurator.Tests
             return Path.Combine(dir, name.ToUpper());
         }
 
+        // `open` shows Mono's file dialog (its window has the file name box); `user` answers it from inside its modal loop
+        static void InFileDialog(Action open, Action<Form> user)
+        {
+            bool seen = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (dlg == null) return;
+                timer.Stop();
+                seen = true;
+                user(dlg);
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); }
+            Assert.True(seen);
+        }
+
+        static bool PumpUntil(Func<bool> done, int seconds)
+        {
+            for (DateTime t = DateTime.Now; !done(); System.Threading.Thread.Sleep(50))
+            {
+                if (DateTime.Now - t > TimeSpan.FromSeconds(seconds)) return false;
+                Application.DoEvents();
+            }
+            return true;
+        }
+
         // WndStartUp.OpenFCdevice: new MainForm(eTypExternStart.CPS64, typ, fromInoView) + CFileHandlerLoad.ProcessNewKonfigFile
         void Open(string path, eAnlage typ)
         {
@@ -140,6 +169,19 @@ namespace Konfigurator.Tests
             Assert.Equal("Ausgang Nord", C<TextBox>(l123.pnlLeuchten, "tBoxZielortL3").Text);
         }
 
+        // "24V US" lists Joker and gesch. Joker only, the other Sku types BL, DL, gesch. DL, Joker, gesch. Joker
+        [Fact]
+        public void Cps64SwitchingModeStaysWhenTheSkuTypeChanges()
+        {
+            NewConfig(eAnlage.CPS64);
+            WndPlatzAndSk p1 = GlobalVar.WndPlatz[0];
+            string geschJoker = FileCreator.Sprache.CTexte.KompSkKonfig_CBox_Schaltungsart24V[1, GlobalVar.Sprache];
+            p1.comBoxSkuTyp.Text = "24V US";
+            p1.comBoxSchaltungsartSk1.Text = geschJoker;
+            p1.comBoxSkuTyp.Text = "4x2A";
+            Assert.Equal(geschJoker, p1.comBoxSchaltungsartSk1.Text);
+        }
+
         [Fact]
         public void ClsSavedFromTheWindowsOpensWithTheWindowsFilled()
         {
@@ -170,6 +212,43 @@ namespace Konfigurator.Tests
             Menu(opened.Last(), "MenuDateiSpeichern");
             Open(path, eAnlage.CLS);
             Assert.Equal("CLS Halle", GlobalVar.WndCLSEinst.tBoxZielort.Text);
+        }
+
+        // Datei > Speichern unter with the save dialog cancelled, then Datei > Speichern (no file name after the cancel, so the
+        // dialog again) cancelled: the edit stays marked "*", which WndStartUp asks for before close, new and open
+        [Fact]
+        public void ClsEditStaysMarkedWhenTheSaveDialogIsCancelled()
+        {
+            CUtility.safeTheConfig = true;      // as WndStartUp sets it when the program has loaded
+            MainForm mf = NewConfig(eAnlage.CLS);
+            PumpUntil(() => false, 3);          // MainForm takes the saved state 2 s after it opens (timStartDelay5s)
+            GlobalVar.WndCLSEinst.tBoxZielort.Text = "CLS Lager";
+            Assert.True(PumpUntil(mf.checkForChanges, 5), "no changed marker");
+            foreach (string menu in new[] { "MenuDateiSpeichernUnter", "MenuDateiSpeichern" })
+            {
+                InFileDialog(() => Menu(mf, menu), dlg => dlg.Controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick());
+                PumpUntil(() => !mf.checkForChanges(), 3);
+                Assert.True(mf.checkForChanges(), menu);
+            }
+            CUtility.safeTheConfig = false;
+        }
+
+        // the circuit's Import button: luminaire addresses from a text file of lines "Leuchte_<n> = <address>"
+        [Fact]
+        public void ClsImportedAddressesGoToTheLuminairesNamedInTheFile()
+        {
+            NewConfig(eAnlage.CLS);
+            string file = Path.Combine(TestEnv.Dir, "adressen.txt");
+            File.WriteAllText(file, "Leuchte_10 = 7\r\nLeuchte_20 = 5");        // no luminaire 1; the last line without an end of line
+            InFileDialog(() => C<Button>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "btnImportAdr_Sk1").PerformClick(), dlg =>
+            {
+                dlg.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                ((Button)dlg.AcceptButton).PerformClick();
+            });
+            Func<int, bool> on = n => C<CheckBox>(GlobalVar.WndCLSPlatz, "pnlSkNr1", "chkBoxLeuchte_1.1." + n).Checked;
+            Func<int, string> adr = n => C<TextBox>(GlobalVar.WndLeuchteCLS[0].pnlLeuchten, "tBoxIndivAdrL_" + n).Text;
+            Assert.Equal(new[] { false, true, true }, new[] { on(1), on(10), on(20) });
+            Assert.Equal(new[] { "7", "5" }, new[] { adr(10), adr(20) });
         }
 
         [Fact]
