@@ -462,5 +462,132 @@ namespace Konfigurator.Tests
             sender.Text = "12a";
             Assert.Equal(new[] { "12", "12" }, canAdr.Select(t => t.Text));
         }
+
+        // start window "CAN Projekt anlegen/öffnen" on a folder with the CLS Fusions A.CFG and B.CFG (fixed IP): the group window
+        GroupKonfigDragAndDrop Group(string name, out string folder)
+        {
+            folder = Directory.CreateDirectory(Path.Combine(dir, name)).FullName;
+            foreach (var (file, can) in new[] { ("A.CFG", 1), ("B.CFG", 2) })
+                File.WriteAllBytes(Path.Combine(folder, file), new DeviceConfig(TD.EDeviceType.CLS_FUSION) { Controller = TD.EControllerType.TFT, CanAdress = can, DHCP = false }.GetConfigByteList(false).ToArray());
+            IniFileHelper.UpdateSelectedFolderCAN(folder);
+            StartAs(TD.EDeviceType.CLS_FUSION, TD.EControllerType.TFT);
+            main.ShowGroupConfiguration(false);
+            Pump();
+            return main.MdiChildren.OfType<GroupKonfigDragAndDrop>().Single();
+        }
+
+        // the group window's view "zentrales Dimmen" and its list of all devices
+        static DataGridView DeviceList(GroupKonfigDragAndDrop group)
+        {
+            RadioButton central = (RadioButton)group.Controls.Find("btn_centralDimming", true).Single();
+            central.Focus();
+            central.PerformClick();
+            return (DataGridView)group.Controls.Find("dataGridViewAllDevices", true).Single();
+        }
+
+        // a click on the cell in column `col` of row `row`: its settings (3) or delete (4) button
+        static void ClickCell(DataGridView grid, int col, int row)
+        {
+            grid.CurrentCell = grid[col, row];
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+        }
+
+        // runs `act`, answering the move-or-delete dialog it opens as a user: `button` pressed, a folder dialog answered with
+        // `folder` and OK, the dialog closed if it stays open
+        static void AnsweringMoveOrDelete(Action act, string button, string folder = null)
+        {
+            int state = 0;      // 1: button pressed, 2: its click returned
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                Form folders = open.FirstOrDefault(f => f.GetType().Name == "DialogForm");     // Mono's form of a FolderBrowserDialog
+                ConfigMoveOrDeleteDialog dlg = open.OfType<ConfigMoveOrDeleteDialog>().FirstOrDefault();
+                if (folders != null)
+                {
+                    FolderBrowserDialog fb = (FolderBrowserDialog)Field(folders, "owner");
+                    fb.SelectedPath = folder;
+                    ((Button)Field(fb, "okButton")).PerformClick();
+                }
+                else if (dlg != null && state == 0)
+                {
+                    state = 1;      // pressed from the message loop, so that this timer answers the folder dialog; a failed move shows in the files
+                    dlg.BeginInvoke((Action)(() => { try { ((Button)dlg.Controls.Find(button, true).Single()).PerformClick(); } catch (IOException) { } state = 2; }));
+                }
+                else if (dlg != null && state == 2)
+                    dlg.Close();
+            };
+            timer.Start();
+            act();
+            timer.Dispose();
+        }
+
+        [Fact]
+        public void ConfigurationMovedIntoItsOwnFolderIsKept()
+        {
+            DataGridView grid = DeviceList(Group("verschieben", out string folder));
+            string file = Path.Combine(folder, (string)grid[0, 0].Value);
+            byte[] bytes = File.ReadAllBytes(file);
+            // its delete button, "Verschieben", the project folder itself chosen: the dialog stays open for another one, then cancelled
+            AnsweringMoveOrDelete(() => ClickCell(grid, 4, 0), "btnMove", folder);
+            Assert.Equal(bytes, File.ReadAllBytes(file));
+        }
+
+        [Fact]
+        public void ButtonsOfTheSortedDeviceListActOnTheirRowsConfiguration()
+        {
+            DataGridView grid = DeviceList(Group("sortiert", out string folder));
+            // header "Dateiname" clicked so that the list's second configuration comes first
+            grid.Sort(grid.Columns[0], (string)grid[0, 0].Value == "A.CFG" ? System.ComponentModel.ListSortDirection.Descending : System.ComponentModel.ListSortDirection.Ascending);
+            string top = (string)grid[0, 0].Value, other = (string)grid[0, 1].Value;
+            ClickCell(grid, 3, 0);      // settings: the main window shows that configuration
+            Assert.Equal(Path.Combine(folder, top), GlobalVar.DeviceKonfiguration.FilePath);
+            AnsweringMoveOrDelete(() => ClickCell(grid, 4, 0), "btnDelete");
+            Assert.Equal((false, true), (File.Exists(Path.Combine(folder, top)), File.Exists(Path.Combine(folder, other))));
+        }
+
+        [Fact]
+        public void CancelledCanAddressLinksNoComponents()
+        {
+            // the group window's view LSA8: its button shown by Shift+E, clicked
+            GroupKonfigDragAndDrop group = Group("canlink", out string folder);
+            RadioButton lsa8 = (RadioButton)group.Controls.Find("btn_LSA8", true).Single();
+            lsa8.Visible = true;
+            lsa8.Focus();
+            lsa8.PerformClick();
+            ExternComponentCAN ext = All(group).OfType<ExternComponentCAN>().Single();
+            List<DeviceListItem> left = ext.Controls.Find("tLP_DeviceListOne", true).Single().Controls.OfType<DeviceListItem>().ToList();
+            // a second LSA8 typed in for the first device: the one the user links
+            NumericUpDown number = (NumericUpDown)left[0].Controls.Find("numUpDownNumberOfComponents", true).Single();
+            number.Focus();
+            number.Value = 2;
+            // dropped on the second device's LSA8 in the right list, the dialog for its new CAN address cancelled
+            ComponentListItem target = ext.Controls.Find("tLP_DeviceListTwo", true).Single().Controls.OfType<DeviceListItem>().ElementAt(1).GetComponentListItem(0);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Application.OpenForms.OfType<CreatorT2.Komp.DialogControls.CanInputDialog>().FirstOrDefault(f => f.Visible)?.Close();
+            timer.Start();
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic)
+                           .Invoke(target, new object[] { new DragEventArgs(new DataObject(target), 1, 0, 0, DragDropEffects.Link, DragDropEffects.Link) });
+            timer.Dispose();
+            // Datei > Gruppenkonfiguration speichern
+            Assert.Single(Answering(() => Menu("MenuGroupConfigSave")));
+            DeviceConfig a = new DeviceConfig(Path.Combine(folder, "A.CFG")), b = new DeviceConfig(Path.Combine(folder, "B.CFG"));
+            Assert.Equal((2, false, false), (a.GetUsedComponentQuantity(TD.EComponentType.LSA8), a.GetLinkData(1, TD.EComponentType.LSA8).CAN, b.GetLinkData(0, TD.EComponentType.LSA8).CAN));
+        }
+
+        [Fact]
+        public void UploadWindowTakesANewListWhileARowIsSelected()
+        {
+            // created and filled as the group window's button "Hochladen" does it: the devices with a fixed IP
+            var files = new List<DeviceConfig> { new DeviceConfig(TD.EDeviceType.CLS_FUSION) { DHCP = false }, new DeviceConfig(TD.EDeviceType.CLS_FUSION) { DHCP = false } };
+            using (var up = new CreatorT2.Komp.UploadListControl())
+            {
+                up.SetFiles(files);
+                DataGridView list = (DataGridView)up.Controls.Find("dataGridView", true).Single();
+                list.Rows[1].Selected = true;       // the second device selected
+                up.SetFiles(files);
+                Assert.Equal(2, list.RowCount);
+            }
+        }
     }
 }
