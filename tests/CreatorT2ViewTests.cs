@@ -280,6 +280,47 @@ namespace Konfigurator.Tests
         }
 
         [Fact]
+        public void DaliLuminaireShownAfterAnotherKeepsItsOwnDimmValues()
+        {
+            // CPS ZB Fusion, CF 4x1A on place 1: DALI luminaire 1 dimmed to 100 %/80 %, luminaire 2 to 50 %/30 %
+            DeviceConfig src = new DeviceConfig(TD.EDeviceType.CPS_ZB_Fusion) { Controller = TD.EControllerType.TFT };
+            src.GetPlace(1).PlaceType = TD.EPlaceType.CF_4x1A;
+            foreach (var (nr, dimm, shutDown) in new[] { (1, 10, 8), (2, 5, 3) })
+            {
+                src.GetPlace(1).GetCircuit(1).AddLuminaire(nr, TD.ELuminType.L_FusionDali);
+                luminaireData l = src.GetPlace(1).GetCircuit(1).GetLuminaire(nr);
+                (l.ShutDownTimeDC, l.DimmValueDC, l.DimmValueShutDownDC) = (1, dimm, shutDown);
+            }
+            DeviceConfig cfg = OpenFile(src, "DALI.CFG");
+            SettingPlace place = All(All(GlobalVar.DeviceConfigView).OfType<BusControl>().First()).OfType<SettingPlace>().Single();
+            foreach (int nr in new[] { 1, 2 })      // luminaire 1 clicked, then luminaire 2
+                All(place.belegungLeuchte24V).OfType<Button>().Single(b => b.Name == "btnL_" + nr).PerformClick();
+            Assert.Equal(30, place.panelLumin.Controls.OfType<LuminLED>().Single().numDimmShutdownDC.Value);
+            luminaireData back = Reload(cfg).GetPlace(1).GetCircuit(1).GetLuminaire(2);
+            Assert.Equal((5, 3), (back.DimmValueDC, back.DimmValueShutDownDC));
+        }
+
+        [Fact]
+        public void DerTftDimmValueTypedAboveHundredIsSetToHundred()
+        {
+            // a D.E.R. TFT 24V luminaire as number 2 in circuit 1, its first link dimmed to 50 %
+            DeviceConfig src = Cps64();
+            src.GetPlace(1).GetCircuit(1).AddLuminaire(2, TD.ELuminType.L_24VDERTFT);
+            src.GetPlace(1).GetCircuit(1).GetLuminaire(2).ComponentLinks[0].DimmLvl = 5;
+            DeviceConfig cfg = OpenFile(src, "DERTFT.CFG");
+            SettingPlace place = All(All(GlobalVar.DeviceConfigView).OfType<BusControl>().First()).OfType<SettingPlace>().Single();
+            All(place.belegungLeuchte24V).OfType<Button>().Single(b => b.Name == "btnL_2").PerformClick();
+            // the dimm value of its first row in the D.E.R. table, typed
+            TFTDERAssignment row = All(place.panelLumin).OfType<TFTDERAssignment>().First();
+            Assert.Equal(50, row.nudDim.Value);
+            TextBox edit = (TextBox)row.nudDim.Controls[1];
+            Assert.True(edit.Focus());
+            edit.Text = "150";
+            Assert.Equal(100, row.nudDim.Value);
+            Assert.Equal(10, Reload(cfg).GetPlace(1).GetCircuit(1).GetLuminaire(2).ComponentLinks[0].DimmLvl);
+        }
+
+        [Fact]
         public void DeviceSettingsPagesWriteTheirValuesToTheBytes()
         {
             DeviceConfig cfg = OpenFile(Cps64(), "SETTINGS.CFG");
@@ -311,6 +352,21 @@ namespace Konfigurator.Tests
             vms.canParameter.numCanAdr.Value = 77;
             DeviceConfig clsBack = Reload(cls);
             Assert.Equal((true, 77), (clsBack.CanActive, clsBack.CanAdress));
+        }
+
+        [Fact]
+        public void LoaderCountTypedAboveItsMaximumIsSetToTheMaximum()
+        {
+            // the number of chargers typed on the battery page
+            DeviceConfig cfg = OpenFile(Cps64(), "LOADER.CFG");
+            ViewMainDeviceSettings vms = ShowParameters();
+            vms.batteryBtn.PerformClick();
+            NumericUpDown loader = vms.batteryParameter.nboxLoader;
+            TextBox edit = (TextBox)loader.Controls[1];
+            Assert.True(edit.Focus());
+            edit.Text = "99";       // the box goes up to 63
+            Assert.Equal(63, loader.Value);
+            Assert.Equal(63, Reload(cfg).NumberOfChargers);
         }
 
         [Fact]
@@ -378,6 +434,160 @@ namespace Konfigurator.Tests
             central.Focus();
             central.PerformClick();
             Assert.Equal((true, false), (All(group).OfType<CentralDimmingComponent>().Single().Visible, All(group).OfType<ExternComponentCAN>().Single().Visible));
+        }
+
+        [Fact]
+        public void CanAddressOfAComponentTakesOnlyDigits()
+        {
+            // a CAN project with one CLS Fusion whose LSA8 sends on CAN address 5
+            string folder = Directory.CreateDirectory(Path.Combine(dir, "canadr")).FullName;
+            DeviceConfig cls = new DeviceConfig(TD.EDeviceType.CLS_FUSION) { Controller = TD.EControllerType.TFT };
+            cls.SetExternComponentNumber(TD.EComponentType.LSA8, 1);
+            LinkData lsa8 = cls.GetLinkData(0, TD.EComponentType.LSA8);
+            (lsa8.CAN, lsa8.Sender, lsa8.CANAdr) = (true, true, 5);
+            File.WriteAllBytes(Path.Combine(folder, "CLS1.CFG"), cls.GetConfigByteList(false).ToArray());
+            IniFileHelper.UpdateSelectedFolderCAN(folder);
+            StartAs(TD.EDeviceType.CLS_FUSION, TD.EControllerType.TFT);
+            main.ShowGroupConfiguration(false);
+            GroupKonfigDragAndDrop group = main.MdiChildren.OfType<GroupKonfigDragAndDrop>().Single();
+            Pump();
+            RadioButton lsa8Btn = (RadioButton)group.Controls.Find("btn_LSA8", true).Single();
+            lsa8Btn.Focus();
+            lsa8Btn.PerformClick();
+
+            // "12a" typed into the LSA8's CAN address in the list of senders: both lists show 12
+            List<TextBox> canAdr = All(group).OfType<ComponentListItem>().Select(c => (TextBox)c.Controls.Find("textBoxCAN", true).Single()).ToList();
+            TextBox sender = canAdr.Single(t => t.Enabled);
+            Assert.True(sender.Focus());
+            sender.Text = "12a";
+            Assert.Equal(new[] { "12", "12" }, canAdr.Select(t => t.Text));
+        }
+
+        // start window "CAN Projekt anlegen/öffnen" on a folder with the CLS Fusions A.CFG and B.CFG (fixed IP): the group window
+        GroupKonfigDragAndDrop Group(string name, out string folder)
+        {
+            folder = Directory.CreateDirectory(Path.Combine(dir, name)).FullName;
+            foreach (var (file, can) in new[] { ("A.CFG", 1), ("B.CFG", 2) })
+                File.WriteAllBytes(Path.Combine(folder, file), new DeviceConfig(TD.EDeviceType.CLS_FUSION) { Controller = TD.EControllerType.TFT, CanAdress = can, DHCP = false }.GetConfigByteList(false).ToArray());
+            IniFileHelper.UpdateSelectedFolderCAN(folder);
+            StartAs(TD.EDeviceType.CLS_FUSION, TD.EControllerType.TFT);
+            main.ShowGroupConfiguration(false);
+            Pump();
+            return main.MdiChildren.OfType<GroupKonfigDragAndDrop>().Single();
+        }
+
+        // the group window's view "zentrales Dimmen" and its list of all devices
+        static DataGridView DeviceList(GroupKonfigDragAndDrop group)
+        {
+            RadioButton central = (RadioButton)group.Controls.Find("btn_centralDimming", true).Single();
+            central.Focus();
+            central.PerformClick();
+            return (DataGridView)group.Controls.Find("dataGridViewAllDevices", true).Single();
+        }
+
+        // a click on the cell in column `col` of row `row`: its settings (3) or delete (4) button
+        static void ClickCell(DataGridView grid, int col, int row)
+        {
+            grid.CurrentCell = grid[col, row];
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+        }
+
+        // runs `act`, answering the move-or-delete dialog it opens as a user: `button` pressed, a folder dialog answered with
+        // `folder` and OK, the dialog closed if it stays open
+        static void AnsweringMoveOrDelete(Action act, string button, string folder = null)
+        {
+            int state = 0;      // 1: button pressed, 2: its click returned
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                Form folders = open.FirstOrDefault(f => f.GetType().Name == "DialogForm");     // Mono's form of a FolderBrowserDialog
+                ConfigMoveOrDeleteDialog dlg = open.OfType<ConfigMoveOrDeleteDialog>().FirstOrDefault();
+                if (folders != null)
+                {
+                    FolderBrowserDialog fb = (FolderBrowserDialog)Field(folders, "owner");
+                    fb.SelectedPath = folder;
+                    ((Button)Field(fb, "okButton")).PerformClick();
+                }
+                else if (dlg != null && state == 0)
+                {
+                    state = 1;      // pressed from the message loop, so that this timer answers the folder dialog; a failed move shows in the files
+                    dlg.BeginInvoke((Action)(() => { try { ((Button)dlg.Controls.Find(button, true).Single()).PerformClick(); } catch (IOException) { } state = 2; }));
+                }
+                else if (dlg != null && state == 2)
+                    dlg.Close();
+            };
+            timer.Start();
+            act();
+            timer.Dispose();
+        }
+
+        [Fact]
+        public void ConfigurationMovedIntoItsOwnFolderIsKept()
+        {
+            DataGridView grid = DeviceList(Group("verschieben", out string folder));
+            string file = Path.Combine(folder, (string)grid[0, 0].Value);
+            byte[] bytes = File.ReadAllBytes(file);
+            // its delete button, "Verschieben", the project folder itself chosen: the dialog stays open for another one, then cancelled
+            AnsweringMoveOrDelete(() => ClickCell(grid, 4, 0), "btnMove", folder);
+            Assert.Equal(bytes, File.ReadAllBytes(file));
+        }
+
+        [Fact]
+        public void ButtonsOfTheSortedDeviceListActOnTheirRowsConfiguration()
+        {
+            DataGridView grid = DeviceList(Group("sortiert", out string folder));
+            // header "Dateiname" clicked so that the list's second configuration comes first
+            grid.Sort(grid.Columns[0], (string)grid[0, 0].Value == "A.CFG" ? System.ComponentModel.ListSortDirection.Descending : System.ComponentModel.ListSortDirection.Ascending);
+            string top = (string)grid[0, 0].Value, other = (string)grid[0, 1].Value;
+            ClickCell(grid, 3, 0);      // settings: the main window shows that configuration
+            Assert.Equal(Path.Combine(folder, top), GlobalVar.DeviceKonfiguration.FilePath);
+            AnsweringMoveOrDelete(() => ClickCell(grid, 4, 0), "btnDelete");
+            Assert.Equal((false, true), (File.Exists(Path.Combine(folder, top)), File.Exists(Path.Combine(folder, other))));
+        }
+
+        [Fact]
+        public void CancelledCanAddressLinksNoComponents()
+        {
+            // the group window's view LSA8: its button shown by Shift+E, clicked
+            GroupKonfigDragAndDrop group = Group("canlink", out string folder);
+            RadioButton lsa8 = (RadioButton)group.Controls.Find("btn_LSA8", true).Single();
+            lsa8.Visible = true;
+            lsa8.Focus();
+            lsa8.PerformClick();
+            ExternComponentCAN ext = All(group).OfType<ExternComponentCAN>().Single();
+            List<DeviceListItem> left = ext.Controls.Find("tLP_DeviceListOne", true).Single().Controls.OfType<DeviceListItem>().ToList();
+            // a second LSA8 typed in for the first device: the one the user links
+            NumericUpDown number = (NumericUpDown)left[0].Controls.Find("numUpDownNumberOfComponents", true).Single();
+            number.Focus();
+            number.Value = 2;
+            // dropped on the second device's LSA8 in the right list, the dialog for its new CAN address cancelled
+            ComponentListItem target = ext.Controls.Find("tLP_DeviceListTwo", true).Single().Controls.OfType<DeviceListItem>().ElementAt(1).GetComponentListItem(0);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Application.OpenForms.OfType<CreatorT2.Komp.DialogControls.CanInputDialog>().FirstOrDefault(f => f.Visible)?.Close();
+            timer.Start();
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic)
+                           .Invoke(target, new object[] { new DragEventArgs(new DataObject(target), 1, 0, 0, DragDropEffects.Link, DragDropEffects.Link) });
+            timer.Dispose();
+            // Datei > Gruppenkonfiguration speichern
+            Assert.Single(Answering(() => Menu("MenuGroupConfigSave")));
+            DeviceConfig a = new DeviceConfig(Path.Combine(folder, "A.CFG")), b = new DeviceConfig(Path.Combine(folder, "B.CFG"));
+            Assert.Equal((2, false, false), (a.GetUsedComponentQuantity(TD.EComponentType.LSA8), a.GetLinkData(1, TD.EComponentType.LSA8).CAN, b.GetLinkData(0, TD.EComponentType.LSA8).CAN));
+        }
+
+        [Fact]
+        public void UploadWindowTakesANewListWhileARowIsSelected()
+        {
+            // created and filled as the group window's button "Hochladen" does it: the devices with a fixed IP
+            var files = new List<DeviceConfig> { new DeviceConfig(TD.EDeviceType.CLS_FUSION) { DHCP = false }, new DeviceConfig(TD.EDeviceType.CLS_FUSION) { DHCP = false } };
+            using (var up = new CreatorT2.Komp.UploadListControl())
+            {
+                up.SetFiles(files);
+                DataGridView list = (DataGridView)up.Controls.Find("dataGridView", true).Single();
+                list.Rows[1].Selected = true;       // the second device selected
+                up.SetFiles(files);
+                Assert.Equal(2, list.RowCount);
+            }
         }
     }
 }

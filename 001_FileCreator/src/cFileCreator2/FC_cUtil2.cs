@@ -21,7 +21,7 @@ namespace FileCreator
             {
                 if (arru8[i] == System.Convert.ToByte('K'))
                     if (arru8[i + 1] == System.Convert.ToByte('G'))
-                        if (arru8[i - 1] == 0x09 || arru8[i - 1] == Checksum.EOL)
+                        if (i == 0 || arru8[i - 1] == 0x09 || arru8[i - 1] == Checksum.EOL)
                         {
                             for (int j = i + 1; j < arru8.Length; j++)
                             {
@@ -78,7 +78,7 @@ namespace FileCreator
                     for (int j = 0; j < Set.Length; j++)
                     {
                         if (Set[j] == System.Convert.ToByte(Kennung_Zeichen1))
-                            if (Set[j - 1] == 0x09)
+                            if (j == 0 || Set[j - 1] == 0x09)
                                 return true;
                     }
                 }
@@ -96,7 +96,7 @@ namespace FileCreator
         public static System.IO.MemoryStream GetDatensetAusLine(byte[] Datenblock, byte KennungByte_1, byte KenungByte_2)
         {
             System.IO.MemoryStream ret = new MemoryStream();
-            for (int i = 0; i < Datenblock.Length; i++)
+            for (int i = 0; i < Datenblock.Length - 1; i++)
             {
                 if (Datenblock[i] == KennungByte_1)
                     if (Datenblock[i + 1] == KenungByte_2)
@@ -110,7 +110,7 @@ namespace FileCreator
                                 j++;
                                 Dat = Datenblock[j];
                                 ret.WriteByte(Datenblock[j]);
-                            } while (Datenblock[j] != 0x09);
+                            } while (Datenblock[j] != 0x09 && j + 1 < Datenblock.Length);
                             return ret;
                         }
             }
