@@ -335,21 +335,21 @@ namespace CreatorT2
         private void SendFtpDatei_EndGetResponseCBack(IAsyncResult cAsyncPara)
         {
 		    CFtpZustandsDpr FtpZustandDpr = (CFtpZustandsDpr)cAsyncPara.AsyncState;
-            FtpWebResponse giResponse =null;
+            FtpWebResponse response =null;
 
             try
             {
-                giResponse = (FtpWebResponse)FtpZustandDpr.ftpClient.EndGetResponse(cAsyncPara);
+                response = (FtpWebResponse)FtpZustandDpr.ftpClient.EndGetResponse(cAsyncPara);
 
-                System.IO.Stream GetStream = giResponse.GetResponseStream();
-                string asd = giResponse.BannerMessage;
-                string fdg = giResponse.ContentLength.ToString();
-                string ojmomo = giResponse.ExitMessage;
-                var vdasf = giResponse.StatusCode;
-                DateTime bb = giResponse.LastModified;
-                giResponse.Close();
+                System.IO.Stream responseStream = response.GetResponseStream();
+                string strBannerMsg = response.BannerMessage;
+                string strContentLength = response.ContentLength.ToString();
+                string strExitMsg = response.ExitMessage;
+                var ftpStatus = response.StatusCode;
+                DateTime lastModifyDate = response.LastModified;
+                response.Close();
 
-                FtpZustandDpr.strStatusText += giResponse.StatusDescription + Environment.NewLine;
+                FtpZustandDpr.strStatusText += response.StatusDescription + Environment.NewLine;
                 FtpZustandDpr.ManResEvt_Sig.Set();
             }
             catch (Exception e)
