@@ -338,10 +338,10 @@ namespace FileCreator
         public static bool CheckLSAChannel(ComboBox comBox, int chNr)
         {
 
-            int priiN = comBox.Name.Contains("L2") ? 2 : 1;
+            int iSchalteingangNr = comBox.Name.Contains("L2") ? 2 : 1;
 
             int iChannel = comBox.SelectedIndex;
-            if (priiN == 2)
+            if (iSchalteingangNr == 2)
                 iChannel--;
 
             if (iChannel == chNr)
@@ -353,10 +353,10 @@ namespace FileCreator
 
         public static bool IsInternLSAKanal1(ComboBox comBox)
         {
-            int priiN = comBox.Name.Contains("L2") ? 2 : 1;
+            int iSchalteingangNr = comBox.Name.Contains("L2") ? 2 : 1;
 
             int iChannel = comBox.SelectedIndex;
-            if (priiN == 2)
+            if (iSchalteingangNr == 2)
                 iChannel--;
 
             if (iChannel == 0)
@@ -368,10 +368,10 @@ namespace FileCreator
 
         public static bool IsInternLSAKanal2(ComboBox comBox)
         {
-            int priiN = comBox.Name.Contains("L2") ? 2 : 1;
+            int iSchalteingangNr = comBox.Name.Contains("L2") ? 2 : 1;
 
             int iChannel = comBox.SelectedIndex;
-            if (priiN == 2)
+            if (iSchalteingangNr == 2)
                 iChannel--;
 
             if (iChannel == 1)
@@ -383,10 +383,10 @@ namespace FileCreator
 
         public static bool IsInternLSAKanal3(ComboBox comBox)
         {
-            int priiN = comBox.Name.Contains("L2") ? 2 : 1;
+            int iSchalteingangNr = comBox.Name.Contains("L2") ? 2 : 1;
 
             int iChannel = comBox.SelectedIndex;
-            if (priiN == 2)
+            if (iSchalteingangNr == 2)
                 iChannel--;
 
             if (iChannel == 2)
@@ -398,10 +398,10 @@ namespace FileCreator
 
         public static bool IsInternLSAKanal4(ComboBox comBox)
         {
-            int priiN = comBox.Name.Contains("L2") ? 2 : 1;
+            int iSchalteingangNr = comBox.Name.Contains("L2") ? 2 : 1;
 
             int iChannel = comBox.SelectedIndex;
-            if (priiN == 2)
+            if (iSchalteingangNr == 2)
                 iChannel--;
 
             if (iChannel == 3)
