@@ -78,30 +78,30 @@ namespace CreatorT2
           LineBuffer.CopyTo(35, ByteArryArray[2], 0, 15);
 
 
-          for (int lsa3 = 0; lsa3 < 3; lsa3++)
+          for (int iLinie = 0; iLinie < 3; iLinie++)
           {
-            byte[] ByteArray = ByteArryArray[lsa3];
-            for (int Platenplace = 0; Platenplace < 15; Platenplace++)
+            byte[] ByteArray = ByteArryArray[iLinie];
+            for (int iByte = 0; iByte < 15; iByte++)
             {
-              if (ByteArray[Platenplace] != EMPTY_MASK)
+              if (ByteArray[iByte] != EMPTY_MASK)
               {
-                RefNEAkonfig.Line[lsa3].ZustandPlatz = CLine.eZustandLine.Belegt;
+                RefNEAkonfig.Line[iLinie].ZustandPlatz = CLine.eZustandLine.Belegt;
 
-                int startPlace = Platenplace * 7;
-                if ((ByteArray[Platenplace] & 0x01) != 0)
-                  RefNEAkonfig.Leuchten[lsa3][startPlace + 0].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
-                if ((ByteArray[Platenplace] & 0x02) != 0)
-                  RefNEAkonfig.Leuchten[lsa3][startPlace + 1].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
-                if ((ByteArray[Platenplace] & 0x04) != 0)
-                  RefNEAkonfig.Leuchten[lsa3][startPlace + 2].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
-                if ((ByteArray[Platenplace] & 0x08) != 0)
-                  RefNEAkonfig.Leuchten[lsa3][startPlace + 3].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
-                if ((ByteArray[Platenplace] & 0x10) != 0)
-                  RefNEAkonfig.Leuchten[lsa3][startPlace + 4].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
-                if ((ByteArray[Platenplace] & 0x20) != 0)
-                  RefNEAkonfig.Leuchten[lsa3][startPlace + 5].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
-                if ((ByteArray[Platenplace] & 0x40) != 0)
-                  RefNEAkonfig.Leuchten[lsa3][startPlace + 6].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
+                int startPlace = iByte * 7;
+                if ((ByteArray[iByte] & 0x01) != 0)
+                  RefNEAkonfig.Leuchten[iLinie][startPlace + 0].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
+                if ((ByteArray[iByte] & 0x02) != 0)
+                  RefNEAkonfig.Leuchten[iLinie][startPlace + 1].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
+                if ((ByteArray[iByte] & 0x04) != 0)
+                  RefNEAkonfig.Leuchten[iLinie][startPlace + 2].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
+                if ((ByteArray[iByte] & 0x08) != 0)
+                  RefNEAkonfig.Leuchten[iLinie][startPlace + 3].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
+                if ((ByteArray[iByte] & 0x10) != 0)
+                  RefNEAkonfig.Leuchten[iLinie][startPlace + 4].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
+                if ((ByteArray[iByte] & 0x20) != 0)
+                  RefNEAkonfig.Leuchten[iLinie][startPlace + 5].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
+                if ((ByteArray[iByte] & 0x40) != 0)
+                  RefNEAkonfig.Leuchten[iLinie][startPlace + 6].Ltyp = CNEAteilnehmer.eTyp.TeilnehmerNEA;
               }
             }
           }
