@@ -811,7 +811,7 @@ namespace FileCreator.KonfigLineEncoder.CPS64
         static public void Encoder(byte[] LineSk, int _PlatzNr)
         {
             int index = 0;
-            string krnnz = "";
+            string sKennung = "";
            PlatzNr =  _PlatzNr;
             while (true)
             {
@@ -827,88 +827,88 @@ namespace FileCreator.KonfigLineEncoder.CPS64
                             switch (kennung)
                             {
                                 case 75:
-                                    krnnz = "KS";
+                                    sKennung = "KS";
                                     stream.Capacity = (int)stream.Length;
                                     EncKennung(stream);
                                     index++;
                                     break;
                                 case 84: // typen
-                                    krnnz = "TS";
+                                    sKennung = "TS";
                                     stream.Capacity = (int)stream.Length;
                                     EncTyp(stream);
                                     index++;
                                     break;
                                 case 65:
-                                    krnnz = "AS";
+                                    sKennung = "AS";
                                     stream.Capacity = (int)stream.Length;
                                     EncAktiv(stream);
                                     index++;
                                     break;
                                 case 90:
-                                    krnnz = "ZS";
+                                    sKennung = "ZS";
                                     stream.Capacity = (int)stream.Length;
                                     EncZielort(stream);
                                     index++;
                                     break;
                                 case 83:
-                                    krnnz = "SS";
+                                    sKennung = "SS";
                                     stream.Capacity = (int)stream.Length;
                                     EncSchaltungsart(stream);
                                     index++;
                                     break;
                                 case 85:
-                                    krnnz = "US";
+                                    sKennung = "US";
                                     stream.Capacity = (int)stream.Length;
                                     EncÜberwachung(stream);
                                     index++;
                                     break;
                                 case 80:
-                                    krnnz = "PS";
+                                    sKennung = "PS";
                                     stream.Capacity = (int)stream.Length;
                                     EncProzentStromabw(stream);
                                     index++;
                                     break;
                                 case 77:
-                                    krnnz = "MS";
+                                    sKennung = "MS";
                                     stream.Capacity = (int)stream.Length;
                                     EncTimer(stream);
                                     index++;
                                     break;
                                 case 49:
-                                    krnnz = "1S";
+                                    sKennung = "1S";
                                     stream.Capacity = (int)stream.Length;
                                     EncVerknüpfung1(stream);
                                     index++;
                                     break;
                                 case 50:
-                                    krnnz = "2S";
+                                    sKennung = "2S";
                                     stream.Capacity = (int)stream.Length;
                                     index++;
                                     break;
                                 case 51:
-                                    krnnz = "3S";
+                                    sKennung = "3S";
                                     stream.Capacity = (int)stream.Length;
                                     EncVerknüpfung2(stream);
                                     index++;
                                     break;
                                 case 52:
-                                    krnnz = "4S";
+                                    sKennung = "4S";
                                     stream.Capacity = (int)stream.Length;
                                     index++;
                                     break;
                                 case 53:
-                                    krnnz = "5S";
+                                    sKennung = "5S";
                                     stream.Capacity = (int)stream.Length;
                                     EncVerknüpfung3(stream);
                                     index++;
                                     break;
                                 case 54:
-                                    krnnz = "6S";
+                                    sKennung = "6S";
                                     stream.Capacity = (int)stream.Length;
                                     index++;
                                     break;
                                 case 81:
-                                    krnnz = "QS";
+                                    sKennung = "QS";
                                     stream.Capacity = (int)stream.Length;
                                     EncHtmlLink(stream);
                                     index++;
@@ -927,7 +927,7 @@ namespace FileCreator.KonfigLineEncoder.CPS64
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(FileCreator.Sprache.CTexte.Dict_Kennung_fehlerhaft[GlobalVar.Sprache] +  " >> " + krnnz + " <<" + System.Environment.NewLine + ex.Message, CTexte.Dict_Fehler[GlobalVar.Sprache], MessageBoxButtons.OK);                    
+                        MessageBox.Show(FileCreator.Sprache.CTexte.Dict_Kennung_fehlerhaft[GlobalVar.Sprache] +  " >> " + sKennung + " <<" + System.Environment.NewLine + ex.Message, CTexte.Dict_Fehler[GlobalVar.Sprache], MessageBoxButtons.OK);                    
                         return;
                     }
                 }
