@@ -567,35 +567,35 @@ namespace CreatorT2
                 RIFBlock[0].WrZielort(cRIF.strZielort);
 
 
-            byte ktkt4 = 0x00, ktkt5 = 0x00;
+            byte dat1 = 0x00, dat2 = 0x00;
             // Kontakt 1
             if (cRIF.RelaisNoNCl[0] == eRelaisNoNCl.Öffner)
-                ktkt4 |= 0x01;
-            if (cRIF.IsLadestörungSet(1)) ktkt4 |= 0x02;
-            if (cRIF.IsBlockiertSet(1)) ktkt4 |= 0x04;
-            if (cRIF.IsLüftersteuerungSet(1)) ktkt4 |= 0x08;
-            if (cRIF.IsNetzausfall_UVSet(1)) ktkt4 |= 0x10;
-            if (cRIF.IsNetzausfall_HVSet(1)) ktkt4 |= 0x20;
-            if (cRIF.IsStromkreisstörungSet(1)) ktkt5 |= 0x01;
-            if (cRIF.IsStörung_ext_ModuleSet(1)) ktkt5 |= 0x02;
-            if (cRIF.IsBatteriebetrSet(1)) ktkt5 |= 0x04;
+                dat1 |= 0x01;
+            if (cRIF.IsLadestörungSet(1)) dat1 |= 0x02;
+            if (cRIF.IsBlockiertSet(1)) dat1 |= 0x04;
+            if (cRIF.IsLüftersteuerungSet(1)) dat1 |= 0x08;
+            if (cRIF.IsNetzausfall_UVSet(1)) dat1 |= 0x10;
+            if (cRIF.IsNetzausfall_HVSet(1)) dat1 |= 0x20;
+            if (cRIF.IsStromkreisstörungSet(1)) dat2 |= 0x01;
+            if (cRIF.IsStörung_ext_ModuleSet(1)) dat2 |= 0x02;
+            if (cRIF.IsBatteriebetrSet(1)) dat2 |= 0x04;
 
-            RIFBlock[0].WrKontakt4(ktkt4, ktkt5);
+            RIFBlock[0].WrKontakt4(dat1, dat2);
 
-            ktkt5 = 0x00; ktkt4 = 0x00;
+            dat2 = 0x00; dat1 = 0x00;
             // Kontakt 2
             if (cRIF.RelaisNoNCl[1] == eRelaisNoNCl.Öffner)
-                ktkt4 |= 0x01;
-            if (cRIF.IsLadestörungSet(2)) ktkt4 |= 0x02;
-            if (cRIF.IsBlockiertSet(2)) ktkt4 |= 0x04;
-            if (cRIF.IsLüftersteuerungSet(2)) ktkt4 |= 0x08;
-            if (cRIF.IsNetzausfall_UVSet(2)) ktkt4 |= 0x10;
-            if (cRIF.IsNetzausfall_HVSet(2)) ktkt4 |= 0x20;
-            if (cRIF.IsStromkreisstörungSet(2)) ktkt5 |= 0x01;
-            if (cRIF.IsStörung_ext_ModuleSet(2)) ktkt5 |= 0x02;
-            if (cRIF.IsBatteriebetrSet(2)) ktkt5 |= 0x04;
+                dat1 |= 0x01;
+            if (cRIF.IsLadestörungSet(2)) dat1 |= 0x02;
+            if (cRIF.IsBlockiertSet(2)) dat1 |= 0x04;
+            if (cRIF.IsLüftersteuerungSet(2)) dat1 |= 0x08;
+            if (cRIF.IsNetzausfall_UVSet(2)) dat1 |= 0x10;
+            if (cRIF.IsNetzausfall_HVSet(2)) dat1 |= 0x20;
+            if (cRIF.IsStromkreisstörungSet(2)) dat2 |= 0x01;
+            if (cRIF.IsStörung_ext_ModuleSet(2)) dat2 |= 0x02;
+            if (cRIF.IsBatteriebetrSet(2)) dat2 |= 0x04;
 
-            RIFBlock[0].WrKontakt5(ktkt4, ktkt5);
+            RIFBlock[0].WrKontakt5(dat1, dat2);
 
             MajorList.AddRange(RIFBlock[0].aL);
         }
