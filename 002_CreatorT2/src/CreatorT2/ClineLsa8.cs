@@ -151,8 +151,8 @@ namespace CreatorT2
             {
                 tempArray[2] |= 0x08;
             }
-            int IndexReck = GetEinfügeIndexInSet(PräAktiv);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und wrAktiv eingefügt            
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräAktiv);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und wrAktiv eingefügt            
         }
         public void WrIbNr(byte IbNr)
         {
@@ -160,8 +160,8 @@ namespace CreatorT2
             arSetIbNr.CopyTo(tempArray, 0); // arSetIb wird in temp Array abgelegt                
             tempArray[2] |= IbNr;            
 
-            int IndexReck = GetEinfügeIndexInSet(PräIbNr);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und wrIb eingefügt
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräIbNr);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und wrIb eingefügt
         }                 
      
         public void WrZielort(string strZielort)
@@ -182,8 +182,8 @@ namespace CreatorT2
             arBytesStrZielort.CopyTo(tempArray, 2); // strZielort hinter das SetZielort
             tempArray[tempArray.Length - 1] = arSetZielort[arSetZielort.Length - 1];
 
-            int IndexReck = GetEinfügeIndexInSet(PräZielort);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und arSetZielort eingefügt    
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräZielort);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und arSetZielort eingefügt    
 
         }
 

@@ -184,8 +184,8 @@ namespace CreatorT2
             arSetAktiv.CopyTo(tempArray, 0); // arSetAktiv wird in temp Array abgelegt                
             tempArray[2] |= Aktiv;
 
-            int IndexReck = GetEinfügeIndexInSet(PräAktiv);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und wrAktiv eingefügt            
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräAktiv);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und wrAktiv eingefügt            
         }
         public void WrIbNr(byte IbNr)
         {
@@ -193,8 +193,8 @@ namespace CreatorT2
             arSetIbNr.CopyTo(tempArray, 0); // arSetIb wird in temp Array abgelegt                
             tempArray[2] |= IbNr;
 
-            int IndexReck = GetEinfügeIndexInSet(PräIbNr);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und wrIb eingefügt
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräIbNr);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und wrIb eingefügt
         }
 
         public void WrZielort(string strZielort)
@@ -206,8 +206,8 @@ namespace CreatorT2
             arBytesStrZielort.CopyTo(tempArray, 2); // strZielort hinter das SetZielort
             tempArray[tempArray.Length - 1] = arSetZielort[arSetZielort.Length - 1];
 
-            int IndexReck = GetEinfügeIndexInSet(PräZielort);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und arSetZielort eingefügt    
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräZielort);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und arSetZielort eingefügt    
 
         }
 
@@ -219,8 +219,8 @@ namespace CreatorT2
             arSetKontakt1.CopyTo(tempArray, 0); // arSetKontakt1 wird in temp Array abgelegt                
             tempArray[2] |= Dat;
 
-            int IndexReck = GetEinfügeIndexInSet(PräKontakt1);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und WrKontakt eingefügt
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräKontakt1);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und WrKontakt eingefügt
 
         }
 
@@ -230,8 +230,8 @@ namespace CreatorT2
             arSetKontakt2.CopyTo(tempArray, 0); // arSetKontakt2 wird in temp Array abgelegt                
             tempArray[2] |= Dat;
 
-            int IndexReck = GetEinfügeIndexInSet(PräKontakt2);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und arSetKontakt2 eingefügt
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräKontakt2);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und arSetKontakt2 eingefügt
         }
 
         public void WrKontakt3(byte Dat)
@@ -240,8 +240,8 @@ namespace CreatorT2
             arSetKontakt3.CopyTo(tempArray, 0); // arSetKontakt3 wird in temp Array abgelegt                
             tempArray[2] |= Dat;
 
-            int IndexReck = GetEinfügeIndexInSet(PräKontakt3);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und WrKontakt eingefügt
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräKontakt3);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und WrKontakt eingefügt
         }
 
         public void WrKontakt4(byte Dat1, byte Dat2)
@@ -251,8 +251,8 @@ namespace CreatorT2
             tempArray[2] |= Dat1;
             tempArray[3] |= Dat2;
 
-            int IndexReck = GetEinfügeIndexInSet(PräKontakt4);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und WrKontakt eingefügt
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräKontakt4);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und WrKontakt eingefügt
         }
 
         public void WrKontakt5(byte Dat1, byte Dat2)
@@ -262,8 +262,8 @@ namespace CreatorT2
             tempArray[2] |= Dat1;
             tempArray[3] |= Dat2;
 
-            int IndexReck = GetEinfügeIndexInSet(PräKontakt5);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und WrKontakt eingefügt
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräKontakt5);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und WrKontakt eingefügt
         }
 
         public void WrSummer(byte Dat1, byte Dat2)
@@ -273,8 +273,8 @@ namespace CreatorT2
             tempArray[2] |= Dat1;
             tempArray[3] |= Dat2;
     
-            int IndexReck = GetEinfügeIndexInSet(PräSummer);
-            aL.InsertRange(IndexReck, tempArray); // Liste wird unter der Prä geöffnet und WrSummer eingefügt
+            int EinfügeIndexInSet = GetEinfügeIndexInSet(PräSummer);
+            aL.InsertRange(EinfügeIndexInSet, tempArray); // Liste wird unter der Prä geöffnet und WrSummer eingefügt
 
         }
 
