@@ -208,31 +208,31 @@ namespace CreatorT2.Belnorex
                 return;
             dimmControlLeave = false;
 
-            NumericUpDown ctrlone = sender as NumericUpDown;
+            NumericUpDown numDimmWert = sender as NumericUpDown;
 
-            if (ctrlone.Text == String.Empty)
-                ctrlone.Text = ctrlone.Minimum.ToString();
-            else if (Convert.ToInt16(ctrlone.Text) < ctrlone.Minimum)
-                ctrlone.Text = ctrlone.Minimum.ToString();
-            else if (Convert.ToInt16(ctrlone.Text) >= ctrlone.Maximum)
-                ctrlone.Text = ctrlone.Maximum.ToString();
+            if (numDimmWert.Text == String.Empty)
+                numDimmWert.Text = numDimmWert.Minimum.ToString();
+            else if (Convert.ToInt16(numDimmWert.Text) < numDimmWert.Minimum)
+                numDimmWert.Text = numDimmWert.Minimum.ToString();
+            else if (Convert.ToInt16(numDimmWert.Text) >= numDimmWert.Maximum)
+                numDimmWert.Text = numDimmWert.Maximum.ToString();
             else
             {
-                int i = Convert.ToInt16(ctrlone.Text.Substring(0, 1));
-                if (ctrlone.Text.Length > 1)
+                int i = Convert.ToInt16(numDimmWert.Text.Substring(0, 1));
+                if (numDimmWert.Text.Length > 1)
                 {
-                    int j = Convert.ToInt16(ctrlone.Text.Substring(1, 1));
+                    int j = Convert.ToInt16(numDimmWert.Text.Substring(1, 1));
                     if (j >= 5)
                         i++;
                     i = i * 10;
                 }
-                else if (ctrlone.Text.Length == 1)
+                else if (numDimmWert.Text.Length == 1)
                 {
-                    if (i >= 5 || ctrlone.Minimum != 0)
+                    if (i >= 5 || numDimmWert.Minimum != 0)
                         i = 10;
                     else i = 0;
                 }
-                ctrlone.Text = i.ToString();
+                numDimmWert.Text = i.ToString();
             }
         }
         /// <summary>
