@@ -550,7 +550,7 @@ namespace FileCreator
             float YL2 = 4.5f;
             StringBuilder strSK = new StringBuilder();
 
-            int ILederZeile = 3;        //AnzahlZeilen
+            int zeilenCount = 3;        //AnzahlZeilen
 
             //SK stromebehandlung
             Control WndInnenPanel = null;
@@ -661,39 +661,39 @@ namespace FileCreator
                 if ((cbox != null) && (((CheckBox)cbox).Checked))
                 {
                     graphObj.DrawString("L " + i
-                    , new Font("Arial", (10) * fSkalierung, FontStyle.Bold), Brushes.Black, XAusgangspunkt, Convert.ToSingle(YAusgangspunkt + (ILederZeile * YL2) + 2));
+                    , new Font("Arial", (10) * fSkalierung, FontStyle.Bold), Brushes.Black, XAusgangspunkt, Convert.ToSingle(YAusgangspunkt + (zeilenCount * YL2) + 2));
 
                     //Typ + Strom berechnet
                     CUtilSearchFkt.SucheControl(WndLeuchtenberechnung.Controls["pnlLBerechnung_" + i], "comBoxLeuchtentyp_" + i, out cbox);
                     CUtilSearchFkt.SucheControl(WndLeuchtenberechnung.Controls["pnlLBerechnung_" + i], "lblLeuchtenstromWert_" + i, out Strom);
 
                     graphObj.DrawString(((ComboBox)cbox).Text
-                    , new Font("Arial", (10) * fSkalierung, FontStyle.Regular), Brushes.Black, XAusgangspunkt + 15, Convert.ToSingle(YAusgangspunkt + (ILederZeile * YL2) + 4));
+                    , new Font("Arial", (10) * fSkalierung, FontStyle.Regular), Brushes.Black, XAusgangspunkt + 15, Convert.ToSingle(YAusgangspunkt + (zeilenCount * YL2) + 4));
 
                     graphObj.DrawString(((Label)Strom).Text                     
-                    , new Font("Arial", (10) * fSkalierung, FontStyle.Regular), Brushes.Black, XAusgangspunkt + (XL * 2) + 6, Convert.ToSingle(YAusgangspunkt + (ILederZeile * YL2) + 4));
+                    , new Font("Arial", (10) * fSkalierung, FontStyle.Regular), Brushes.Black, XAusgangspunkt + (XL * 2) + 6, Convert.ToSingle(YAusgangspunkt + (zeilenCount * YL2) + 4));
 
-                    graphObj.DrawImage(imgLampe, XAusgangspunkt + 8, Convert.ToSingle(YAusgangspunkt + (ILederZeile * YL2) + 1), (6), (6));
+                    graphObj.DrawImage(imgLampe, XAusgangspunkt + 8, Convert.ToSingle(YAusgangspunkt + (zeilenCount * YL2) + 1), (6), (6));
 
                     //Ort der Leuchte
                     CUtilSearchFkt.SucheControl(WndLeuchtenberechnung.Controls["pnlLeuchte_" + i], "tBoxZielortL" + i, out cbox);
                     graphObj.DrawString(((TextBox)cbox).Text
-                      , new Font("Arial", (10) * fSkalierung, FontStyle.Bold), Brushes.Black, XAusgangspunkt + 20, Convert.ToSingle(YAusgangspunkt + (ILederZeile * YL2)));
+                      , new Font("Arial", (10) * fSkalierung, FontStyle.Bold), Brushes.Black, XAusgangspunkt + 20, Convert.ToSingle(YAusgangspunkt + (zeilenCount * YL2)));
 
                     //Schaltungsart
                     CUtilSearchFkt.SucheControl(WndLeuchtenberechnung.Controls["pnlLeuchte_" + i], "comBoxSchaltugsartL_" + i, out cbox);
-                    DrawLeuchte(graphObj, cbox, WndLeuchtenberechnung, XAusgangspunkt + (XL), Convert.ToSingle(YAusgangspunkt + (ILederZeile * YL2)), i, ref ILederZeile);
+                    DrawLeuchte(graphObj, cbox, WndLeuchtenberechnung, XAusgangspunkt + (XL), Convert.ToSingle(YAusgangspunkt + (zeilenCount * YL2)), i, ref zeilenCount);
                 }
                 else
                 {
                     //Textzeile fuer Leuchte falls nicht ausgewaehlt
                     graphObj.DrawString("L " + i
-                    , new Font("Arial", (10) * fSkalierung, FontStyle.Bold), Brushes.Black, XAusgangspunkt, Convert.ToSingle(YAusgangspunkt + (ILederZeile * YL2) + 2));
+                    , new Font("Arial", (10) * fSkalierung, FontStyle.Bold), Brushes.Black, XAusgangspunkt, Convert.ToSingle(YAusgangspunkt + (zeilenCount * YL2) + 2));
                 }
 
                 graphObj.DrawString("_____________________________________________________________________________________"
-                   , new Font("Arial", (10) * fSkalierung, FontStyle.Bold), Brushes.Black, XAusgangspunkt, Convert.ToSingle(YAusgangspunkt + YL2 + (YL2 * ILederZeile)));
-                ILederZeile = ILederZeile + 2;
+                   , new Font("Arial", (10) * fSkalierung, FontStyle.Bold), Brushes.Black, XAusgangspunkt, Convert.ToSingle(YAusgangspunkt + YL2 + (YL2 * zeilenCount)));
+                zeilenCount = zeilenCount + 2;
             }
         }
 
