@@ -130,38 +130,38 @@ namespace FileCreator.CLS
 
             double dIst_prozentual = Laststrom / BatNennKapaz;
 
-            double dLuftwiederstand = 0.99;
+            double dKorrFaktor = 0.99;
 
             if (KorrelierungAktiv)
             {
                 if (Korrel_stark == false)
                 {
                     if (dIst_prozentual < 0.01)
-                        dLuftwiederstand = 0.95;
+                        dKorrFaktor = 0.95;
                     else if (dIst_prozentual < 0.05) // 560mA bei 10Ah
-                        dLuftwiederstand = 0.97;
+                        dKorrFaktor = 0.97;
                     else if (dIst_prozentual < 0.1) // 1.1A
-                        dLuftwiederstand = 0.985;
+                        dKorrFaktor = 0.985;
                     else if (dIst_prozentual < 0.18) // ca. 1.8A
-                        dLuftwiederstand = 1.000;
+                        dKorrFaktor = 1.000;
                     else if (dIst_prozentual < 0.25) // 2.5A
-                        dLuftwiederstand = 1.000;
+                        dKorrFaktor = 1.000;
                     else if (dIst_prozentual < 0.33) // 3.3A
-                        dLuftwiederstand = 1.005;
+                        dKorrFaktor = 1.005;
                     else if (dIst_prozentual < 0.4) // 4A
-                        dLuftwiederstand = 1.010;
+                        dKorrFaktor = 1.010;
                     else if (dIst_prozentual < 0.5) // 5A
-                        dLuftwiederstand = 1.015;
+                        dKorrFaktor = 1.015;
                     else if (dIst_prozentual < 0.6)
-                        dLuftwiederstand = 1.020;
+                        dKorrFaktor = 1.020;
                     else if (dIst_prozentual < 0.7)
-                        dLuftwiederstand = 1.020;
+                        dKorrFaktor = 1.020;
                     else if (dIst_prozentual < 0.8)
-                        dLuftwiederstand = 1.020;
+                        dKorrFaktor = 1.020;
                     else if (dIst_prozentual < 0.9)
-                        dLuftwiederstand = 1.020;
+                        dKorrFaktor = 1.020;
                     else
-                        dLuftwiederstand = 1.025;
+                        dKorrFaktor = 1.025;
 
                 }
                 else
@@ -169,42 +169,42 @@ namespace FileCreator.CLS
                     // stark
 
                     if (dIst_prozentual < 0.01)
-                        dLuftwiederstand = 0.9;
+                        dKorrFaktor = 0.9;
                     else if (dIst_prozentual < 0.05) // 560mA bei 10Ah
-                        dLuftwiederstand = 0.95;
+                        dKorrFaktor = 0.95;
                     else if (dIst_prozentual < 0.1) // 1.1A
-                        dLuftwiederstand = 0.99;
+                        dKorrFaktor = 0.99;
                     else if (dIst_prozentual < 0.18) // ca. 1.8A
-                        dLuftwiederstand = 1.000;
+                        dKorrFaktor = 1.000;
                     else if (dIst_prozentual < 0.25) // 2.5A
-                        dLuftwiederstand = 1.010;
+                        dKorrFaktor = 1.010;
                     else if (dIst_prozentual < 0.33) // 3.3A
-                        dLuftwiederstand = 1.020;
+                        dKorrFaktor = 1.020;
                     else if (dIst_prozentual < 0.4) // 4A
-                        dLuftwiederstand = 1.030;
+                        dKorrFaktor = 1.030;
                     else if (dIst_prozentual < 0.5) // 5A
-                        dLuftwiederstand = 1.040;
+                        dKorrFaktor = 1.040;
                     else if (dIst_prozentual < 0.6)
-                        dLuftwiederstand = 1.050;
+                        dKorrFaktor = 1.050;
                     else if (dIst_prozentual < 0.7)
-                        dLuftwiederstand = 1.060;
+                        dKorrFaktor = 1.060;
                     else if (dIst_prozentual < 0.8)
-                        dLuftwiederstand = 1.070;
+                        dKorrFaktor = 1.070;
                     else if (dIst_prozentual < 0.9)
-                        dLuftwiederstand = 1.080;
+                        dKorrFaktor = 1.080;
                     else
-                        dLuftwiederstand = 1.090;
+                        dKorrFaktor = 1.090;
                 }
             }
             else
-                dLuftwiederstand = 1d;
+                dKorrFaktor = 1d;
 
 
             // Ln entspricht dem natürlichen Logarithmus
 
-            double dionenrate = -dLuftwiederstand * 2.041 * (Math.Log(dIst_prozentual, Math.Exp(1d)) - 1.5755);
+            double dExponent = -dKorrFaktor * 2.041 * (Math.Log(dIst_prozentual, Math.Exp(1d)) - 1.5755);
 
-            double Betriebsdauer_berechnet = 4.4 * Math.Exp(0.612 * dionenrate);
+            double Betriebsdauer_berechnet = 4.4 * Math.Exp(0.612 * dExponent);
  
             if ( BatNennKapaz == 7)
             {
