@@ -113,19 +113,19 @@ namespace CreatorT2.Komp
 
             Double d_BatNennKapaz = BatNennKapaz;
 
-            Double einend = Laststrom / d_BatNennKapaz;
+            Double battConstantCA = Laststrom / d_BatNennKapaz;
 
             Double korrFaktor = 0.99;
             if (true == KorrelierungAktiv)
             {
                 if (false == Korrel_stark)
-                    korrFaktor = this.GetKorrFactorWeak(einend);
+                    korrFaktor = this.GetKorrFactorWeak(battConstantCA);
                 else
-                    korrFaktor = this.GetKorrFactorStrong(einend);
+                    korrFaktor = this.GetKorrFactorStrong(battConstantCA);
             }
             else korrFaktor = 1;
 
-            Double exponent = -korrFaktor * 2.041 * (Math.Log(einend, Math.Exp(1)) - 1.5755);
+            Double exponent = -korrFaktor * 2.041 * (Math.Log(battConstantCA, Math.Exp(1)) - 1.5755);
             Double erg = 4.4 * Math.Exp(0.612 * exponent);
 
             if (Double.IsInfinity(erg)) return 0;
