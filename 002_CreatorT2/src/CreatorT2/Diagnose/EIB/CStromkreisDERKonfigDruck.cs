@@ -198,7 +198,7 @@ namespace CreatorT2
 
                 else if (Sk.GetRefSchaltungsart().ToString() == "CreatorT2.CgeschJoker")
                 {
-                    CgeschJoker Gescahltet = Sk.GetRefSchaltungsart() as CgeschJoker;
+                    CgeschJoker Geschaltet = Sk.GetRefSchaltungsart() as CgeschJoker;
 
                     graphObj.DrawString(CTexte.KompCircuitKonfig_CBox_Schaltungsart24V[1, GlobalVar.Sprache],
                         new Font("Arial", 10 * fSkalierung, FontStyle.Regular),
@@ -213,21 +213,21 @@ namespace CreatorT2
                     for (int i = 0; i < 3; i++)
                     {
 
-                        if (Gescahltet.Verknüpfung[i] != null)
+                        if (Geschaltet.Verknüpfung[i] != null)
                         {
-                            if (Gescahltet.Verknüpfung[i].Komponente.GetExtKomponenteTyp() !=
+                            if (Geschaltet.Verknüpfung[i].Komponente.GetExtKomponenteTyp() !=
                                 CKomponente.ETyp.KeineKomponente)
                             {
                                 graphObj.DrawString(
-                                    Gescahltet.Verknüpfung[i].Komponente.GetExtKomponenteTyp().ToString(),
+                                    Geschaltet.Verknüpfung[i].Komponente.GetExtKomponenteTyp().ToString(),
                                     new Font("Arial", 10 * fSkalierung, FontStyle.Regular),
                                     Brushes.Black, 80f, textY - 2 + 4 * (i + 1));
 
-                                if (Gescahltet.Verknüpfung[i].Komponente.VerkettKanäle == eVerkettKanäle.OFF)
+                                if (Geschaltet.Verknüpfung[i].Komponente.VerkettKanäle == eVerkettKanäle.OFF)
                                 {
-                                    if (!Gescahltet.Verknüpfung[i].Komponente.IsKeinKanalVerkn())
+                                    if (!Geschaltet.Verknüpfung[i].Komponente.IsKeinKanalVerkn())
                                         graphObj.DrawString(
-                                            Gescahltet.Verknüpfung[i].Komponente.GetKanalNrDesVerknKanal()
+                                            Geschaltet.Verknüpfung[i].Komponente.GetKanalNrDesVerknKanal()
                                                 .ToString(),
                                             new Font("Arial", 10 * fSkalierung, FontStyle.Regular),
                                             Brushes.Black, 100f, textY - 2 + 4 * (i + 1));
@@ -242,7 +242,7 @@ namespace CreatorT2
                                 }
 
                                 graphObj.DrawString(
-                                    "Inv: " + Gescahltet.Verknüpfung[i].Komponente.InvertEingangssignal.ToString(),
+                                    "Inv: " + Geschaltet.Verknüpfung[i].Komponente.InvertEingangssignal.ToString(),
                                     new Font("Arial", 10 * fSkalierung, FontStyle.Regular),
                                     Brushes.Black, 110f, textY - 2 + 4 * (i + 1));
                             }
