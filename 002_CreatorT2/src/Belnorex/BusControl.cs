@@ -221,8 +221,8 @@ namespace CreatorT2.Belnorex
         private void CheckPlaceList()
         {
             bool isdoublePlace = false;
-            int plcct = this.myConfig.PlaceCountPerIB;
-            for (int i = 0; i < plcct; i++)
+            int placeCount = this.myConfig.PlaceCountPerIB;
+            for (int i = 0; i < placeCount; i++)
             {
                 if (i >= this.placeList.Count)
                     return;
