@@ -42,8 +42,8 @@ namespace CreatorT2
 
       try
       {
-        Encoding utf8 = Encoding.Default;
-        string strSt = utf8.GetString(Buffer, 2, Buffer.Length - 3);
+        Encoding enc = Encoding.Default;
+        string strSt = enc.GetString(Buffer, 2, Buffer.Length - 3);
 
 
       }
@@ -142,8 +142,8 @@ namespace CreatorT2
 
       try
       {
-        Encoding utf8 = Encoding.Default;
-        string strZielort = utf8.GetString(Buffer, 2, Buffer.Length - 3);
+        Encoding enc = Encoding.Default;
+        string strZielort = enc.GetString(Buffer, 2, Buffer.Length - 3);
 
         if (RefNEAkonfig != null)
         {
@@ -288,8 +288,8 @@ namespace CreatorT2
 
       try
       {
-        Encoding utf8 = Encoding.Default;
-        string strSerienernummer = utf8.GetString(Buffer, 2, Buffer.Length - 3);
+        Encoding enc = Encoding.Default;
+        string strSerienernummer = enc.GetString(Buffer, 2, Buffer.Length - 3);
 
         if (RefNEAkonfig != null)
         {
@@ -428,10 +428,10 @@ namespace CreatorT2
 
       try
       {
-        Encoding utf8 = Encoding.Default;
+        Encoding enc = Encoding.Default;
         if (GlobalVar.AnlNEA != null)
         {
-          string strPasswort = utf8.GetString(Buffer, 2, Buffer.Length - 3);
+          string strPasswort = enc.GetString(Buffer, 2, Buffer.Length - 3);
 
           if (strPasswort != string.Empty)
           {
@@ -457,8 +457,8 @@ namespace CreatorT2
 
       try
       {
-        Encoding utf8 = Encoding.ASCII;
-        string strIPNummer = utf8.GetString(Buffer, 2, Buffer.Length - 3);
+        Encoding enc = Encoding.ASCII;
+        string strIPNummer = enc.GetString(Buffer, 2, Buffer.Length - 3);
 
         if (strIPNummer.Length == 0)
         {
@@ -506,8 +506,8 @@ namespace CreatorT2
 
       try
       {
-        Encoding utf8 = Encoding.ASCII;
-        string strAdr = utf8.GetString(Buffer, 2, Buffer.Length - 3);
+        Encoding enc = Encoding.ASCII;
+        string strAdr = enc.GetString(Buffer, 2, Buffer.Length - 3);
 
         if (strAdr.Length == 0)
         {
@@ -542,8 +542,8 @@ namespace CreatorT2
 
       try
       {
-        Encoding utf8 = Encoding.ASCII;
-        string strAdr = utf8.GetString(Buffer, 2, Buffer.Length - 3);
+        Encoding enc = Encoding.ASCII;
+        string strAdr = enc.GetString(Buffer, 2, Buffer.Length - 3);
 
         if (strAdr.Length == 0)
         {
@@ -581,8 +581,8 @@ namespace CreatorT2
 
       try
       {
-        Encoding utf8 = Encoding.Default;
-        string strAdr = utf8.GetString(Buffer, 2, Buffer.Length - 3);
+        Encoding enc = Encoding.Default;
+        string strAdr = enc.GetString(Buffer, 2, Buffer.Length - 3);
 
         if (RefNEAkonfig != null)
         {

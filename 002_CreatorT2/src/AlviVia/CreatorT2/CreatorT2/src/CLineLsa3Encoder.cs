@@ -111,8 +111,8 @@ namespace CreatorT2
 
       try
       {
-        Encoding utf8 = Encoding.Default;
-        string strZielort = utf8.GetString(Buffer, 2, Buffer.Length - 3);
+        Encoding enc = Encoding.Default;
+        string strZielort = enc.GetString(Buffer, 2, Buffer.Length - 3);
 
         CKomponente Komponente = null;
         if (GlobalVar.AnlNEA != null)
