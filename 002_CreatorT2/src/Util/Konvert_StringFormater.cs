@@ -147,9 +147,9 @@ namespace CreatorT2.Util
             return (privTempStrB.ToString());
         }
 
-        public static string GetWrStrTabGP(int inAnzSpalten, int[] inArrSpaltus, string[] strTxt)
+        public static string GetWrStrTabGP(int inAnzSpalten, int[] inArrSpaltenX, string[] strTxt)
         {
-            InitGP(inAnzSpalten, inArrSpaltus);
+            InitGP(inAnzSpalten, inArrSpaltenX);
             WrLnStrTabGP(strTxt);
             return (privTempStrB.ToString());
         }
