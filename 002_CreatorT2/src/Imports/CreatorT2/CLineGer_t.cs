@@ -676,8 +676,8 @@ namespace CreatorT2
         {
             byte[] tmp = new byte[arSetSerienNr.Length + strSerienNr.Length];
             arSetSerienNr.CopyTo(tmp, 0);
-            Encoding ascihENC = Encoding.Default;
-            ascihENC.GetBytes(strSerienNr).CopyTo(tmp, 2);
+            Encoding encoding = Encoding.Default;
+            encoding.GetBytes(strSerienNr).CopyTo(tmp, 2);
             tmp[tmp.Length - 1] = arSetSerienNr[arSetSerienNr.Length - 1];
             aL.InsertRange(aL.Count - 1, tmp);
         }
@@ -773,8 +773,8 @@ namespace CreatorT2
             byte[] tmp = new byte[arSetZielortBat.Length + ZielortBat.Length];
 
             arSetZielortBat.CopyTo(tmp, 0);
-            Encoding ascihENC = Encoding.Default;
-            ascihENC.GetBytes(ZielortBat).CopyTo(tmp, 2); // Für UFT8 Sonderzeichen hat man hier ein Problem du 
+            Encoding encoding = Encoding.Default;
+            encoding.GetBytes(ZielortBat).CopyTo(tmp, 2); // Für UFT8 Sonderzeichen hat man hier ein Problem du 
             // die Anzahl der Bytes und Zeichen nicht gleich sind
             tmp[tmp.Length - 1] = arSetZielort[arSetZielortBat.Length - 1];
 
@@ -787,8 +787,8 @@ namespace CreatorT2
             byte[] tmp = new byte[arSetKapazität.Length - 3 + password.Length];
 
             Array.Copy(arSetKapazität, tmp, 2);
-            Encoding ascihENC = Encoding.Default;
-            ascihENC.GetBytes(password).CopyTo(tmp, 2);
+            Encoding encoding = Encoding.Default;
+            encoding.GetBytes(password).CopyTo(tmp, 2);
             tmp[tmp.Length - 1] = arSetKapazität[arSetKapazität.Length - 1];
 
             //insert vor EOL
@@ -808,8 +808,8 @@ namespace CreatorT2
             byte[] tmp = new byte[arSetUTC.Length + UTCstr.Length];
 
             arSetUTC.CopyTo(tmp, 0);
-            Encoding ascihENC = Encoding.Default;
-            ascihENC.GetBytes(UTCstr).CopyTo(tmp, 2);
+            Encoding encoding = Encoding.Default;
+            encoding.GetBytes(UTCstr).CopyTo(tmp, 2);
             tmp[tmp.Length - 1] = arSetZielort[arSetUTC.Length - 1];
 
             //insert vor EOL
@@ -940,8 +940,8 @@ namespace CreatorT2
         {
             byte[] tmp = new byte[arSetDHCP.Length + strDHCP.Length];
             arSetDHCP.CopyTo(tmp, 0);
-            Encoding ascihENC = Encoding.Default;
-            ascihENC.GetBytes(strDHCP).CopyTo(tmp, 2);
+            Encoding encoding = Encoding.Default;
+            encoding.GetBytes(strDHCP).CopyTo(tmp, 2);
             tmp[tmp.Length - 1] = arSetDHCP[arSetDHCP.Length - 1];
             aL.InsertRange(aL.Count - 1, tmp);
         }
@@ -956,8 +956,8 @@ namespace CreatorT2
             byte[] tmp = new byte[arSetIPNummer.Length + strIP.Length];
             arSetIPNummer.CopyTo(tmp, 0);
 
-            Encoding ascihENC = Encoding.ASCII;
-            ascihENC.GetBytes(strIP).CopyTo(tmp, 2);
+            Encoding encoding = Encoding.ASCII;
+            encoding.GetBytes(strIP).CopyTo(tmp, 2);
             tmp[tmp.Length - 1] = EOSET;
             aL.InsertRange(aL.Count - 1, tmp);
         }
@@ -1022,8 +1022,8 @@ namespace CreatorT2
             byte[] tmp = new byte[arSetSubnet.Length + strSubNet.Length];
             arSetSubnet.CopyTo(tmp, 0);
 
-            Encoding ascihENC = Encoding.ASCII;
-            ascihENC.GetBytes(strSubNet).CopyTo(tmp, 2);
+            Encoding encoding = Encoding.ASCII;
+            encoding.GetBytes(strSubNet).CopyTo(tmp, 2);
             tmp[tmp.Length - 1] = EOSET;
             aL.InsertRange(aL.Count - 1, tmp);
         }
@@ -1088,8 +1088,8 @@ namespace CreatorT2
             byte[] tmp = new byte[arSetGateway.Length + strGateway.Length];
             arSetGateway.CopyTo(tmp, 0);
 
-            Encoding ascihENC = Encoding.ASCII;
-            ascihENC.GetBytes(strGateway).CopyTo(tmp, 2);
+            Encoding encoding = Encoding.ASCII;
+            encoding.GetBytes(strGateway).CopyTo(tmp, 2);
             tmp[tmp.Length - 1] = EOSET;
             aL.InsertRange(aL.Count - 1, tmp);
         }
