@@ -31,14 +31,14 @@ namespace CreatorT2
         {   // NEA-Config-Memstream erstellen um Vergleichs-Memstream zum Zustand der Konfig bei Fileöffnung zu erstellen.
             CAnlNEA KonfCfgClone = VerglCfgZurInit.ErstelleKlon();
 
-            BinaryFormatter bifo = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
 
             if(memstrCfgZuletztGespeichert != null)
                 memstrCfgZuletztGespeichert.Dispose();
             
             memstrCfgZuletztGespeichert = new MemoryStream();
 
-            bifo.Serialize(memstrCfgZuletztGespeichert, KonfCfgClone as CAnlNEA);
+            formatter.Serialize(memstrCfgZuletztGespeichert, KonfCfgClone as CAnlNEA);
         }
 
 
@@ -46,14 +46,14 @@ namespace CreatorT2
         public CCheckerCfgChange(DeviceConfig VerglCfgZurInit)
         {   //K2-Config-Memstream erstellen um Vergleichs-Memstream zum Zustand der Konfig bei Fileöffnung zu erstellen.
             string myconfig = VerglCfgZurInit.GetConfigAsString();
-            BinaryFormatter bifo = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
 
             if (memstrCfgZuletztGespeichert != null)
                 memstrCfgZuletztGespeichert.Dispose();
 
             memstrCfgZuletztGespeichert = new MemoryStream();
 
-            bifo.Serialize(memstrCfgZuletztGespeichert, myconfig);
+            formatter.Serialize(memstrCfgZuletztGespeichert, myconfig);
         }
 
 
@@ -69,11 +69,11 @@ namespace CreatorT2
         {  // Zustand der Konfig, die verglichen werden soll in MemStream speichern.
             CAnlNEA KonfCfgClone = CfgToCompare.ErstelleKlon();
 
-            BinaryFormatter bifo = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
 
             MemoryStream memForComparision = new MemoryStream();
        
-            bifo.Serialize(memForComparision, KonfCfgClone as CAnlNEA);
+            formatter.Serialize(memForComparision, KonfCfgClone as CAnlNEA);
 
             bool bIsIdentisch = CreatorT2.Classes.Compare.Stream(memstrCfgZuletztGespeichert, memForComparision);
 
@@ -97,11 +97,11 @@ namespace CreatorT2
             // Zustand der Konfig, die verglichen werden soll in MemStream speichern.
             string myconfig = CfgToCompare.GetConfigAsString() as string;
 
-            BinaryFormatter bifo = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
 
             MemoryStream myMemStream = new MemoryStream();
       
-            bifo.Serialize(myMemStream, myconfig);
+            formatter.Serialize(myMemStream, myconfig);
 
             bool bIsIdentisch = CreatorT2.Classes.Compare.Stream(memstrCfgZuletztGespeichert, myMemStream);
 
@@ -124,14 +124,14 @@ namespace CreatorT2
         public void SetNewVerglKonfig(DeviceConfig conf)
         {   //K2-Config-Memstream erstellen um Vergleichs-Memstream zum Zustand der Konfig bei Fileöffnung zu erstellen.
             string myconfig = conf.GetConfigAsString();
-            BinaryFormatter bifo = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
 
             if (memstrCfgZuletztGespeichert != null)
                 memstrCfgZuletztGespeichert.Dispose();
 
             memstrCfgZuletztGespeichert = new MemoryStream();
 
-            bifo.Serialize(memstrCfgZuletztGespeichert, myconfig);
+            formatter.Serialize(memstrCfgZuletztGespeichert, myconfig);
         }
 
 
@@ -139,14 +139,14 @@ namespace CreatorT2
         public MemoryStream GetAnlKonfigAsMemStr()
         {   // FileSave: Dat übernimmt nur das Ergebnis.
             MemoryStream EingabeMemStr = new MemoryStream();
-            BinaryFormatter bifo = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
 
             // wenn KonfigInfo enthält das eine Konfig geladen ist, wird nur dann die Config serialisiert.
             if (GlobalVar.AnlNEA != null)
             {
                 //Kommt von der NEA
                 CAnlNEA KonfCfgClone = GlobalVar.AnlNEA.ErstelleKlon();
-                bifo.Serialize(EingabeMemStr, KonfCfgClone);
+                formatter.Serialize(EingabeMemStr, KonfCfgClone);
             }
             
             else if (GlobalVar.DeviceKonfiguration != null)  // keine Konfig geladen/gezeichnet.
@@ -157,9 +157,9 @@ namespace CreatorT2
 
                 if(memstrCfgZuletztGespeichert != null) memstrCfgZuletztGespeichert.Dispose();
                 memstrCfgZuletztGespeichert = new MemoryStream();
-                bifo.Serialize(memstrCfgZuletztGespeichert, myconfig);
+                formatter.Serialize(memstrCfgZuletztGespeichert, myconfig);
 
-                bifo.Serialize(EingabeMemStr, myconfig);
+                formatter.Serialize(EingabeMemStr, myconfig);
             }
 
              return EingabeMemStr;  //Achtung: ggf. ist eingegebener Memory-Stream für den Aufrufer noch leer!
@@ -175,9 +175,9 @@ namespace CreatorT2
             CAnlNEA KonfCfgClone = GlobalVar.AnlNEA.ErstelleKlon();
 
             MemoryStream EingabeMemStr = new MemoryStream();
-            BinaryFormatter bifo = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
 
-            bifo.Serialize(EingabeMemStr, KonfCfgClone);
+            formatter.Serialize(EingabeMemStr, KonfCfgClone);
 
             return EingabeMemStr;
         }
@@ -191,9 +191,9 @@ namespace CreatorT2
             DeviceConfig KonfCfgClone = GlobalVar.DeviceKonfiguration.CopyCfg();
 
             MemoryStream EingabeMemStr = new MemoryStream();
-            BinaryFormatter bifo = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
 
-            bifo.Serialize(EingabeMemStr, KonfCfgClone);
+            formatter.Serialize(EingabeMemStr, KonfCfgClone);
             return EingabeMemStr;
         }
         
