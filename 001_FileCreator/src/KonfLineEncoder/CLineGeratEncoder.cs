@@ -28,7 +28,7 @@ namespace FileCreator.KonfigLineEncoder.BNS
         private static void EncAdrAnlage(MemoryStream stream)
         {
             Byte[] LineGerät = stream.GetBuffer();
-            Byte bAdrAnlage = System.Convert.ToByte(LineGerät[2] & 0x7F);
+            Byte bAdrAnlage = System.Convert.ToByte(LineGerät[2] & DATEN_MASK);
 
             if (bAdrAnlage != 0x00)
                 GlobalVar.WndBNSEinst.UpDownSVPCAdresse.Value = bAdrAnlage;
@@ -40,8 +40,8 @@ namespace FileCreator.KonfigLineEncoder.BNS
         private static void EncBelegPlatz(MemoryStream stream)
         {
             Byte[] LineGerät = stream.GetBuffer();
-            Byte bBelegStr2 = System.Convert.ToByte(LineGerät[2] & 0x7F);
-            Byte bBelegStr1 = System.Convert.ToByte(LineGerät[3] & 0x7F);
+            Byte bBelegStr2 = System.Convert.ToByte(LineGerät[2] & DATEN_MASK);
+            Byte bBelegStr1 = System.Convert.ToByte(LineGerät[3] & DATEN_MASK);
 
             Byte bData = bBelegStr2;
             switch (bBelegStr1)
@@ -74,8 +74,8 @@ namespace FileCreator.KonfigLineEncoder.BNS
             
             GlobalVar.WndBNSEinst.chkBoxFtaktiv.Checked = true;
 
-            GlobalVar.WndBNSEinst.UpDownFTstd.Value = LineGerät[2] & 0x7F;
-            GlobalVar.WndBNSEinst.UpDownFTmin.Value = LineGerät[3] & 0x7F;
+            GlobalVar.WndBNSEinst.UpDownFTstd.Value = LineGerät[2] & DATEN_MASK;
+            GlobalVar.WndBNSEinst.UpDownFTmin.Value = LineGerät[3] & DATEN_MASK;
             
 
             // Wochentage
@@ -100,16 +100,16 @@ namespace FileCreator.KonfigLineEncoder.BNS
 
             GlobalVar.WndBNSEinst.chkBoxBtaktiv.Checked = true;
 
-            GlobalVar.WndBNSEinst.UpDownBTstd.Value = LineGerät[2] & 0x7F;
-            GlobalVar.WndBNSEinst.UpDownBTmin.Value = LineGerät[3] & 0x7F;
-            GlobalVar.WndBNSEinst.UpDownBTtag.Value = LineGerät[4] & 0x7F;
-            GlobalVar.WndBNSEinst.UpDownBTMonat.Value = LineGerät[5] & 0x7F;
+            GlobalVar.WndBNSEinst.UpDownBTstd.Value = LineGerät[2] & DATEN_MASK;
+            GlobalVar.WndBNSEinst.UpDownBTmin.Value = LineGerät[3] & DATEN_MASK;
+            GlobalVar.WndBNSEinst.UpDownBTtag.Value = LineGerät[4] & DATEN_MASK;
+            GlobalVar.WndBNSEinst.UpDownBTMonat.Value = LineGerät[5] & DATEN_MASK;
         }
         
         private static void EncSprache(MemoryStream stream)
         {
             Byte[] LineGerät = stream.GetBuffer();
-            Byte bSprache = (Byte)(LineGerät[2] & 0x7F);
+            Byte bSprache = (Byte)(LineGerät[2] & DATEN_MASK);
 
             switch (bSprache)
             {
@@ -153,7 +153,7 @@ namespace FileCreator.KonfigLineEncoder.BNS
                     // Inhalt kopieren
                     memStream.WriteByte(LineGerät[BufferPos]);
 
-                    if (LineGerät[BufferPos] == 0x09)
+                    if (LineGerät[BufferPos] == EOSET)
                     {
                         switch (eLine)
                         {
@@ -212,7 +212,7 @@ namespace FileCreator.KonfigLineEncoder.BNS
 
                         break;
                     }
-                    if (LineGerät[BufferPos] == 0x0A)
+                    if (LineGerät[BufferPos] == EOL)
                     {
                         return;
                     }

@@ -483,8 +483,8 @@ namespace CreatorT2
             // LSA8-konfig
             if (NEAkonf.LSA8activ)
             {
-                ckfLineLSA8 = new CLineLSA8[3];
-                for (int LSABusAdr = 1; LSABusAdr <= 3; LSABusAdr++)
+                ckfLineLSA8 = new CLineLSA8[CFileHandler.MAX_ANZ_LSA8];
+                for (int LSABusAdr = 1; LSABusAdr <= CFileHandler.MAX_ANZ_LSA8; LSABusAdr++)
                     WrKonfLSA8Block(LSABusAdr, ref ckfLineLSA8);
 
             }// LSA3

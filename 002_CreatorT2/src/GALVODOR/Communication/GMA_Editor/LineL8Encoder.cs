@@ -71,7 +71,7 @@ namespace CreatorT2
 					return;
 				CLSA8 lsa8 = lsa8Ref as CLSA8;
                 lsa8.activ = true;
-                b2 = (byte)(streamBuf[2] & 0x7F); // nur die unteren 7 bit
+                b2 = (byte)(streamBuf[2] & DATEN_MASK); // nur die unteren 7 bit
 
                 if (BitFkt8.bit1(streamBuf[2]) == true)
                     lsa8.NAUV = true;
@@ -94,7 +94,7 @@ namespace CreatorT2
 				else
 					return;
 				CLSA8 lsa8 = lsa8Ref as CLSA8;
-                b2 = (byte)(streamBuf[2] & 0x7F); // nur die unteren 7 bit
+                b2 = (byte)(streamBuf[2] & DATEN_MASK); // nur die unteren 7 bit
                 if (GlobalVar.AnlNEA != null)
                     lsa8.IB = eIB.IB1;
                 else                    

@@ -166,7 +166,7 @@ namespace CreatorT2
                         if (destArr.Length > iPointer)
                         {
                             byte bBelegt = destArr[iPointer];
-                            if (bBelegt != 0x80) // wenn Platz belegt
+                            if (bBelegt != EMPTY_MASK) // wenn Platz belegt
                             {
                                 RefNEAkonfig.Line[PlatzNr-1].ZustandPlatz = CLine.eZustandLine.Belegt;
                                 int idx = iPointer * 7;

@@ -51,7 +51,7 @@ namespace CreatorT2
         private static void EncAktiv(MemoryStream stream)
         {
             byte[] streamBuf = stream.GetBuffer();
-            byte initByte = (byte)( streamBuf[2] & 0x7F); // nur die unteren 7 bit
+            byte initByte = (byte)( streamBuf[2] & DATEN_MASK); // nur die unteren 7 bit
             try
             {
                 if (RefNEAkonfig != null)
@@ -73,7 +73,7 @@ namespace CreatorT2
             byte[] streamBuf = stream.GetBuffer();
             try
             {
-                byte initByte = (byte)(streamBuf[2] & 0x7F); // nur die unteren 7 bit
+                byte initByte = (byte)(streamBuf[2] & DATEN_MASK); // nur die unteren 7 bit
                 if (RifNr == 1)
                         {
                         CKomponente rifRef = null;
@@ -150,8 +150,8 @@ namespace CreatorT2
 						else
 							return;
 						CRIF rif = rifRef as CRIF;
-						initByte = (byte)(streamBuf[2] & 0x7F); // nur die unteren 7 bit
-                        initByte2 = (byte)(streamBuf[3] & 0x7F); // nur die unteren 7 bit
+						initByte = (byte)(streamBuf[2] & DATEN_MASK); // nur die unteren 7 bit
+                        initByte2 = (byte)(streamBuf[3] & DATEN_MASK); // nur die unteren 7 bit
 
                         if (BitFkt8.bit0(streamBuf[2]) == true)
                             rif.RelaisNoNCl[0] = eRelaisNoNCl.Öffner;
@@ -195,8 +195,8 @@ namespace CreatorT2
 				else
 					return;
 				CRIF rif = rifRef as CRIF;
-                initByte = (byte)(streamBuf[2] & 0x7F); // nur die unteren 7 bit
-                initByte2 = (byte)(streamBuf[3] & 0x7F); // nur die unteren 7 bit
+                initByte = (byte)(streamBuf[2] & DATEN_MASK); // nur die unteren 7 bit
+                initByte2 = (byte)(streamBuf[3] & DATEN_MASK); // nur die unteren 7 bit
                         if (BitFkt8.bit0(streamBuf[2]) == true)
                             rif.RelaisNoNCl[1] = eRelaisNoNCl.Öffner;
                         else

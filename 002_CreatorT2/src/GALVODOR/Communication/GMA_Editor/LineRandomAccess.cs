@@ -59,7 +59,7 @@ namespace CreatorT2
                         if (stream.Length < 4)
                             return (byte)0xFF;
                         byte[] dataBuf = stream.ToArray();
-                        AnlagenTyp = (byte)( dataBuf[2] & 0x7F);
+                        AnlagenTyp = (byte)( dataBuf[2] & DATEN_MASK);
                         return AnlagenTyp;
                     }
 
@@ -169,9 +169,9 @@ namespace CreatorT2
                 {
                     if (SkBlock[i] == 0x54) // T
                         if (SkBlock[i + 1] == 0x53) // S
-                            if(SkBlock[i-1] == 0x09) //EOSET.TS/K
+                            if(SkBlock[i-1] == EOSET) //EOSET.TS/K
                             {
-                                skTyp = (byte)((SkBlock[i + 2])&0x7F); // nur die unteren 7 bits
+                                skTyp = (byte)((SkBlock[i + 2])&DATEN_MASK); // nur die unteren 7 bits
                                 return skTyp;
                             }
                 }

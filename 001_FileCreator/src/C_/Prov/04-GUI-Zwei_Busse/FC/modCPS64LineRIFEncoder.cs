@@ -52,7 +52,7 @@ namespace FileCreator.KonfigLineEncoder.CPS64
         private static void EncIbNr(MemoryStream stream)
         {
             byte[] Stream = stream.GetBuffer();
-            byte TRifIbNr = (byte)(Stream[2] & 127);
+            byte TRifIbNr = (byte)(Stream[2] & DATEN_MASK);
 
             if (RifNr == 1)
             {

@@ -85,7 +85,7 @@ namespace CreatorT2
                 if (RefNEAkonfig != null)
                 {
                     CNEAteilnehmer Leuchte = RefNEAkonfig.Leuchten[PlatzNr - 1][SkNr - 1];
-                    switch (arDaten[2] & (byte)0x7f)
+                    switch (arDaten[2] & DATEN_MASK)
                     {
                         case (byte)0x03: { Leuchte.sArt = CNEAteilnehmer.eSchaltungsArt.DL;break; }
                         case (byte)0x04:
@@ -122,7 +122,7 @@ namespace CreatorT2
                 if (SkTyp == 1 || SkTyp == 6 || SkTyp == 7)
                     return;
 
-                switch (arDaten[2] & (byte)0x7f)
+                switch (arDaten[2] & DATEN_MASK)
                 {
                     case (byte)0x00: { Sk.SetNewÜberwachung(eÜberwachung_CP230V.Keine); break; }
                     case (byte)0x01: { Sk.SetNewÜberwachung(eÜberwachung_CP230V.Einzel); break; }
@@ -144,7 +144,7 @@ namespace CreatorT2
                 if (RefNEAkonfig != null)
                 {
                     CNEAteilnehmer Leuchte = RefNEAkonfig.Leuchten[PlatzNr - 1][SkNr - 1];
-                    Leuchte.Dimmwert = (byte)(arDaten[2] & 0x7f);
+                    Leuchte.Dimmwert = (byte)(arDaten[2] & DATEN_MASK);
                 }
             }
             catch
@@ -243,9 +243,9 @@ namespace CreatorT2
             try
             {
 
-                byte KennzAktiv_InverterEingSignal_typPü = (byte)(SetVerknüpfung[2] & (byte)0x7f);
-                byte KennzBinTyp = (byte)(SetVerknüpfung[3] & (byte)0x7f);
-                byte KennzVerbundEingang = (byte)(SetVerknüpfung[4] & (byte)0x7f);
+                byte KennzAktiv_InverterEingSignal_typPü = (byte)(SetVerknüpfung[2] & DATEN_MASK);
+                byte KennzBinTyp = (byte)(SetVerknüpfung[3] & DATEN_MASK);
+                byte KennzVerbundEingang = (byte)(SetVerknüpfung[4] & DATEN_MASK);
                 bool AllesAktiv = BitFkt8.bit5(KennzVerbundEingang);
                 bool InvertierterEingang = BitFkt8.bit4(KennzVerbundEingang);
                 KennzVerbundEingang &= (byte)0x0F;
