@@ -62,7 +62,7 @@ namespace CreatorT2
             for (int i = strHex.Length - 1; i >= 0; i--)
             {
                 ByteValue[j] = byte.Parse(strHex[i].ToString(), System.Globalization.NumberStyles.HexNumber);
-                ByteValue[j] |= (byte)EMPTY_MASK;
+                ByteValue[j] |= EMPTY_MASK;
                 j++;
             }
 

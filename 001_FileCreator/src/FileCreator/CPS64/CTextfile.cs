@@ -361,7 +361,7 @@ namespace FileCreator.CPS64
             int iPlatzAbIB1 = ((IB_Nr - 1) * 16 + PlatzNr - 1);
             int iPlatzAbIB1Leuchte = ((IB_Nr - 1) * 16 + PlatzNr);
 
-            WndPlatzAndSk usrCtrlPlatz = (WndPlatzAndSk)GlobalVar.WndPlatz[iPlatzAbIB1];
+            WndPlatzAndSk usrCtrlPlatz = GlobalVar.WndPlatz[iPlatzAbIB1];
 
             strbL.Append(Environment.NewLine);
 
@@ -387,7 +387,7 @@ namespace FileCreator.CPS64
 
             int iPlatzAbIB1 = ((IB_Nr - 1) * 16 + PlatzNr - 1);
 
-            WndPlatzAndSk usrCtrlPlatz = (WndPlatzAndSk)GlobalVar.WndPlatz[iPlatzAbIB1];
+            WndPlatzAndSk usrCtrlPlatz = GlobalVar.WndPlatz[iPlatzAbIB1];
 
             strbSk.Append(Environment.NewLine);
 
@@ -573,7 +573,7 @@ namespace FileCreator.CPS64
         {
             int iPlatzAbIB1 = ((IB_Nr - 1) * 16 + PlatzNr - 1);
 
-            WndPlatzAndSk usrCtrlPlatz = (WndPlatzAndSk)GlobalVar.WndPlatz[iPlatzAbIB1];
+            WndPlatzAndSk usrCtrlPlatz = GlobalVar.WndPlatz[iPlatzAbIB1];
 
             strbText.Append(Environment.NewLine);
             strbText.Append('-', constAnzZeichenTrennLinie);

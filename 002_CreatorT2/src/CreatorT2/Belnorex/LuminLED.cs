@@ -174,7 +174,7 @@ namespace CreatorT2.Belnorex
             }
 
             if(index >= 0)
-                _luminExtCompDimmValueChanged?.Invoke((int)index, (Convert.ToInt16(value) / 10));
+                _luminExtCompDimmValueChanged?.Invoke(index, (Convert.ToInt16(value) / 10));
             else
             {
                 if (num == numDimmShutdownDC)

@@ -329,7 +329,7 @@ namespace CreatorT2.Komp
             {
                 if (mylamp.verknListe[number] == null)
                     return;
-                CKomponente myKomponente = (CKomponente)mylamp.verknListe[number].Komponente;
+                CKomponente myKomponente = mylamp.verknListe[number].Komponente;
                 if (myKomponente == null)
                 {
                     cBoxVerk_1_ExtKomp.SelectedIndex = 0;
@@ -376,7 +376,7 @@ namespace CreatorT2.Komp
             {
                 if (mylamp.verknListe[number] == null)
                     return;
-                CKomponente myKomponente = (CKomponente)mylamp.verknListe[number].Komponente;
+                CKomponente myKomponente = mylamp.verknListe[number].Komponente;
                 if (myKomponente == null)
                 {
                     cBoxVerk_2_ExtKomp.SelectedIndex = 0;

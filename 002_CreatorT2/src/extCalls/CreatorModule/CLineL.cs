@@ -152,7 +152,7 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetTyp.Length];
             arSetTyp.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Typ;
+            arSet[2] |= Typ;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -161,7 +161,7 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetAktiv.Length];
             arSetAktiv.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Aktiv;
+            arSet[2] |= Aktiv;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -193,10 +193,10 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetOption.Length];
             arSetOption.CopyTo(arSet, 0);
-            arSet[3] |= (byte)shutdownDC;
-            arSet[4] |= (byte)dimmDC;
+            arSet[3] |= shutdownDC;
+            arSet[4] |= dimmDC;
             if (shutdownDC > 0)
-                arSet[5] |= (byte)dimmShutdownDC;
+                arSet[5] |= dimmShutdownDC;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -205,7 +205,7 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetSchaltungsart.Length];
             arSetSchaltungsart.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Schaltungsart;
+            arSet[2] |= Schaltungsart;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -215,9 +215,9 @@ namespace CreatorT2
             byte[] arSet = GetVerkn_arSet(verknNr);
             if (arSet == null) return;
 
-            arSet[2] |= (byte)Dat1;
-            arSet[3] |= (byte)Dat2;
-            arSet[4] |= (byte)Dat3;
+            arSet[2] |= Dat1;
+            arSet[3] |= Dat2;
+            arSet[4] |= Dat3;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -227,7 +227,7 @@ namespace CreatorT2
             byte[] arSet = GetDimmwertSet(verknNr);
             if (arSet == null) return;
 
-            arSet[2] |= (byte)value;
+            arSet[2] |= value;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -236,9 +236,9 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetVerknüpfung1.Length];
             arSetVerknüpfung1.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Dat1;
-            arSet[3] |= (byte)Dat2;
-            arSet[4] |= (byte)Dat3;
+            arSet[2] |= Dat1;
+            arSet[3] |= Dat2;
+            arSet[4] |= Dat3;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -247,7 +247,7 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetDimmwert1.Length];
             arSetDimmwert1.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Dimmwert1;
+            arSet[2] |= Dimmwert1;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -256,9 +256,9 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetVerknüpfung2.Length];
             arSetVerknüpfung2.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Dat1;
-            arSet[3] |= (byte)Dat2;
-            arSet[4] |= (byte)Dat3;
+            arSet[2] |= Dat1;
+            arSet[3] |= Dat2;
+            arSet[4] |= Dat3;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -267,7 +267,7 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetDimmwert2.Length];
             arSetDimmwert2.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Dimmwert2;
+            arSet[2] |= Dimmwert2;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -276,9 +276,9 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetVerknüpfung3.Length];
             arSetVerknüpfung3.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Dat1;
-            arSet[3] |= (byte)Dat2;
-            arSet[4] |= (byte)Dat3;
+            arSet[2] |= Dat1;
+            arSet[3] |= Dat2;
+            arSet[4] |= Dat3;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -287,7 +287,7 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetDimmwert3.Length];
             arSetDimmwert3.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Dimmwert3;
+            arSet[2] |= Dimmwert3;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -318,11 +318,11 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetDERVerknKKA.Length];
             arSetDERVerknKKA.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Dat1;
-            arSet[3] |= (byte)Dat2;
-            arSet[4] |= (byte)Dat3;
-            arSet[5] |= (byte)Dat4;
-            arSet[6] |= (byte)Dat5;
+            arSet[2] |= Dat1;
+            arSet[3] |= Dat2;
+            arSet[4] |= Dat3;
+            arSet[5] |= Dat4;
+            arSet[6] |= Dat5;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -331,12 +331,12 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetDERVerknKKAnew.Length];
             arSetDERVerknKKAnew.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Dat1;
-            arSet[3] |= (byte)Dat2;
-            arSet[4] |= (byte)Dat3;
-            arSet[5] |= (byte)Dat4;
-            arSet[6] |= (byte)Dat5;
-            arSet[7] |= (byte)Dat6;
+            arSet[2] |= Dat1;
+            arSet[3] |= Dat2;
+            arSet[4] |= Dat3;
+            arSet[5] |= Dat4;
+            arSet[6] |= Dat5;
+            arSet[7] |= Dat6;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -346,11 +346,11 @@ namespace CreatorT2
             byte[] arSet = GetDERVerkn_arSet(VerknNr);
             if (arSet == null) return;
 
-            arSet[2] |= (byte)Dat2;
-            arSet[3] |= (byte)Dat3;
-            arSet[4] |= (byte)Dat4;
-            arSet[5] |= (byte)Dat5;
-            arSet[6] |= (byte)Dat6;
+            arSet[2] |= Dat2;
+            arSet[3] |= Dat3;
+            arSet[4] |= Dat4;
+            arSet[5] |= Dat5;
+            arSet[6] |= Dat6;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }
@@ -360,12 +360,12 @@ namespace CreatorT2
             byte[] arSet = GetDERVerknNew_arSet(VerknNr);
             if (arSet == null) return;
 
-            arSet[2] |= (byte)Dat2;
-            arSet[3] |= (byte)Dat3;
-            arSet[4] |= (byte)Dat4;
-            arSet[5] |= (byte)Dat5;
-            arSet[6] |= (byte)Dat6;
-            arSet[7] |= (byte)Dat7;
+            arSet[2] |= Dat2;
+            arSet[3] |= Dat3;
+            arSet[4] |= Dat4;
+            arSet[5] |= Dat5;
+            arSet[6] |= Dat6;
+            arSet[7] |= Dat7;
 
             aL.InsertRange((aL.Count - 1), arSet);
         }

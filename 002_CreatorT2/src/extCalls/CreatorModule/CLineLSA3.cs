@@ -118,7 +118,7 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetAktiv.Length];
             arSetAktiv.CopyTo(arSet, 0);
-            arSet[2] |= (byte)Aktiv;
+            arSet[2] |= Aktiv;
             if (CAN)
             {
                 arSet[2] |= (byte)4; //set the option byte
@@ -136,7 +136,7 @@ namespace CreatorT2
         {
             byte[] arSet = new byte[arSetIbNr.Length];
             arSetIbNr.CopyTo(arSet, 0);
-            arSet[2] |= (byte)IbNr;
+            arSet[2] |= IbNr;
 
             int nEinfügeIndex = GetEinfügeIndexInSet(PräIbNr);
             aL.InsertRange(nEinfügeIndex, arSet);

@@ -201,9 +201,9 @@ namespace FileCreator.Parameter.CLS
                 return new byte[3];
 
             byte[] Value = new byte[3];
-            byte Eing_1 = (byte)4;
-            byte Eing_2 = (byte)0;
-            byte Verkn = (byte)0;
+            byte Eing_1 = 4;
+            byte Eing_2 = 0;
+            byte Verkn = 0;
 
             if (WndLeuchtenCLS.CheckLSAChannel(CBoxEing, 0))
                 Verkn = 1;
@@ -285,12 +285,12 @@ namespace FileCreator.Parameter.CLS
                 return new byte[3];
 
             byte[] Value = new byte[3];
-            byte Eing_1 = (byte)4;
-            byte Eing_2 = (byte)0;
-            byte Verkn = (byte)0;
+            byte Eing_1 = 4;
+            byte Eing_2 = 0;
+            byte Verkn = 0;
 
             if (WndLeuchtenCLS.IsInternLSAKeinKanal(CBoxEing))
-                Eing_1 = (byte)0;
+                Eing_1 = 0;
 
             if (WndLeuchtenCLS.CheckLSAChannel(CBoxEing, 1))
                 Verkn = 1;

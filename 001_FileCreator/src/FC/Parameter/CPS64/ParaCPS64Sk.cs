@@ -322,27 +322,27 @@ namespace FileCreator.Parameter.CPS64
 
             if (string.Compare(sEingabe, CTexte.KompSkKonfig_CBox_Schaltungsart24V[0, GlobalVar.Sprache]) == 0)
             {
-                b = (byte)1;
+                b = 1;
             }
 
             if (string.Compare(sEingabe, CTexte.KompSkKonfig_CBox_Schaltungsart24V[1, GlobalVar.Sprache]) == 0)
             {
-                b = (byte)2;
+                b = 2;
             }
 
             if (string.Compare(sEingabe, CTexte.WndSk_CBox_Schaltungsart[1, GlobalVar.Sprache]) == 0)
             {
-                b = (byte)3;
+                b = 3;
             }
 
             if (string.Compare(sEingabe, CTexte.WndSk_CBox_Schaltungsart[2, GlobalVar.Sprache]) == 0)
             {
-                b = (byte)4;
+                b = 4;
             }
 
             if (string.Compare(sEingabe, CTexte.WndSk_CBox_Schaltungsart[0, GlobalVar.Sprache]) == 0)
             {
-                b = (byte)5;
+                b = 5;
             }
 
             return b;
@@ -364,17 +364,17 @@ namespace FileCreator.Parameter.CPS64
 
             if (string.Compare(sEingabe, CTexte.WndSk_Keine_Ueberwachung[GlobalVar.Sprache]) == 0)
             {
-                bWert = (byte)0;
+                bWert = 0;
             }
 
             if (string.Compare(sEingabe, CTexte.WndSk_Einzel[GlobalVar.Sprache]) == 0)
             {
-                bWert = (byte)1;
+                bWert = 1;
             }
 
             if (string.Compare(sEingabe, CTexte.Dict_Stromkreis[GlobalVar.Sprache]) == 0)
             {
-                bWert = (byte)2;
+                bWert = 2;
             }
 
             return bWert;
@@ -414,8 +414,8 @@ namespace FileCreator.Parameter.CPS64
             CheckBox cB_T1 = (CheckBox)cBoxTimer[0];
             CheckBox cB_T2 = (CheckBox)cBoxTimer[1];
 
-            if (cB_T1.Checked) bWert |= (byte)1;
-            if (cB_T2.Checked) bWert |= (byte)2;
+            if (cB_T1.Checked) bWert |= 1;
+            if (cB_T2.Checked) bWert |= 2;
             return bWert;
         }
         private void WriteRamFileMethode_Timer(IParaValueFile Ip)

@@ -132,21 +132,21 @@ namespace FileCreator
     private List<byte> getDataAsByteArray()
     {
       List<byte> bData = new List<byte>();
-      bData.AddRange((IEnumerable<byte>)(GlobalVar.cBNS_Konfig.aL[0] as CKonfFileHeader).aL); // LineHeader
-      bData.AddRange((IEnumerable<byte>)(GlobalVar.cBNS_Konfig.aL[1] as CLineGerät).aL); // LineGerät
+      bData.AddRange((GlobalVar.cBNS_Konfig.aL[0] as CKonfFileHeader).aL); // LineHeader
+      bData.AddRange((GlobalVar.cBNS_Konfig.aL[1] as CLineGerät).aL); // LineGerät
 
       int iPlatzCount = (GlobalVar.cBNS_Konfig.aL[2] as List<GlobalStct.BNS.GlobalStct.Platz>).Count;
       for (int iPlatzIndex = 0; iPlatzIndex < iPlatzCount; iPlatzIndex++)
       {
-        bData.AddRange((IEnumerable<byte>)(GlobalVar.cBNS_Konfig.aL[2] as List<GlobalStct.BNS.GlobalStct.Platz>)[iPlatzIndex].LinePlatz.aL);
+        bData.AddRange((GlobalVar.cBNS_Konfig.aL[2] as List<GlobalStct.BNS.GlobalStct.Platz>)[iPlatzIndex].LinePlatz.aL);
         int iSkCount = (GlobalVar.cBNS_Konfig.aL[2] as List<GlobalStct.BNS.GlobalStct.Platz>)[iPlatzIndex].glSk.Count;
         for (int iSkIndex = 0; iSkIndex < iSkCount; iSkIndex++)
         {
-          bData.AddRange((IEnumerable<byte>)(GlobalVar.cBNS_Konfig.aL[2] as List<GlobalStct.BNS.GlobalStct.Platz>)[iPlatzIndex].glSk[iSkIndex].LineSk.aL);
+          bData.AddRange((GlobalVar.cBNS_Konfig.aL[2] as List<GlobalStct.BNS.GlobalStct.Platz>)[iPlatzIndex].glSk[iSkIndex].LineSk.aL);
         }
       }
 
-      bData.AddRange((IEnumerable<byte>)(GlobalVar.cBNS_Konfig.aL[GlobalVar.cBNS_Konfig.aL.Count - 1] as CLineEnde).aL); // LineChecksum und LineEnde
+      bData.AddRange((GlobalVar.cBNS_Konfig.aL[GlobalVar.cBNS_Konfig.aL.Count - 1] as CLineEnde).aL); // LineChecksum und LineEnde
 
       return bData;
     }

@@ -936,12 +936,12 @@ namespace FileCreator.KonfigLineEncoder.CPS64
         static public int GetSkNrAusLine(byte[] LineSk)
         {
             byte erg = CUtil.ConvertAsciiByteToDecimalByte(LineSk[2], LineSk[3], LineSk[4]);
-            return (int)erg;
+            return erg;
         }
         static public int GetSkNrAusSetKennung(byte[] SetKennung)
         {
             byte erg = CUtil.ConvertAsciiByteToDecimalByte(SetKennung[2], SetKennung[3], SetKennung[4]);
-            return (int)erg;
+            return erg;
         }
     }
 }

@@ -623,7 +623,7 @@ namespace CreatorT2.Komp
         private void SetLuminairyData(luminaireData lumin)
         {
             lumin.LuminType = luminType;
-            if (cBoxNumberInDestination.Checked == true) lumin.Destination = string.Format("{0} {1}", destination, numUpDownAnhang.Value + (decimal)lumin.LuminNr - (decimal)1);
+            if (cBoxNumberInDestination.Checked == true) lumin.Destination = string.Format("{0} {1}", destination, numUpDownAnhang.Value + lumin.LuminNr - 1);
             else lumin.Destination = destination;
 
             int startNummerLuminNr = (int)numUpDownVon.Value;

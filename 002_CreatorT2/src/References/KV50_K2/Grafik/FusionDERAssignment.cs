@@ -160,7 +160,7 @@ namespace CreatorT2.Belnorex
                 }
             }
 
-            if ((decimal)intValueToSet >= NUD.Minimum && textLenght > 1)
+            if (intValueToSet >= NUD.Minimum && textLenght > 1)
             {
                 nudDim.Value = intValueToSet;
                 NUD.Value = Convert.ToDecimal(intValueToSet);
@@ -190,9 +190,9 @@ namespace CreatorT2.Belnorex
             // Check if a number like 11 is entered like 1 or 19 like 1 and switch it automatically to 10
             if (numDimmWert.Text == string.Empty)
                 numDimmWert.Text = numDimmWert.Minimum.ToString();
-            else if ((decimal)Convert.ToInt16(numDimmWert.Text) < numDimmWert.Minimum)
+            else if (Convert.ToInt16(numDimmWert.Text) < numDimmWert.Minimum)
                 numDimmWert.Text = numDimmWert.Minimum.ToString();
-            else if ((decimal)Convert.ToInt16(numDimmWert.Text) >= numDimmWert.Maximum)
+            else if (Convert.ToInt16(numDimmWert.Text) >= numDimmWert.Maximum)
                 numDimmWert.Text = numDimmWert.Maximum.ToString();
             else
             {

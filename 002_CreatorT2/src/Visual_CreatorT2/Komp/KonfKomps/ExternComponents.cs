@@ -200,7 +200,7 @@ namespace CreatorT2.Komp.KonfKomps {
                     break;
 
                 case "btnTLS":
-                    this.selectedComponentType = this.myConfig.tlsList.Count > 0 ? (TypeDictionary.EComponentType)this.myConfig.tlsList[0].ExternComponent : TypeDictionary.EComponentType.TLS;
+                    this.selectedComponentType = this.myConfig.tlsList.Count > 0 ? this.myConfig.tlsList[0].ExternComponent : TypeDictionary.EComponentType.TLS;
                     this.maxComponentCount = this.selectedComponentType == TypeDictionary.EComponentType.TLS ? 3 : 1;
                     break;
 

@@ -411,12 +411,12 @@ namespace FileCreator.Parameter.CPS64
             if (!GlobalVar.WndCPS64Konf.IsTFTSteuerteilUsed())
             {
                 CLineGerät objLineGerät1 = (CLineGerät)KfD.aL[1];
-                objLineGerät1.WrBT((byte)Stunde, (byte)Minute, (byte)Tag, (byte)Monat);
+                objLineGerät1.WrBT(Stunde, Minute, Tag, Monat);
             }
             else
             {
                 CLineGerät objLineGerät2 = (CLineGerät)KfD.aL[1];
-                objLineGerät2.WrBT_TFT((byte)Stunde, (byte)Minute, (byte)Tag, (byte)Monat, (byte)Monatabstand);
+                objLineGerät2.WrBT_TFT(Stunde, Minute, Tag, Monat, Monatabstand);
             }
         }
 

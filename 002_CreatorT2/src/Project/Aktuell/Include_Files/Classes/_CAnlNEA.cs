@@ -324,7 +324,7 @@ namespace CreatorT2
                     {
                         if (a.verknListe[0].Komponente is CLSA3)
                         {
-                            CLSA3 aSnd = (CLSA3)(a.verknListe[0].Komponente) as CLSA3;
+                            CLSA3 aSnd = (CLSA3)(a.verknListe[0].Komponente);
                             CDPÜ aNew = new CDPÜ(aSnd.Adr);
                             aNew.InvertEingangssignal = aSnd.InvertEingangssignal;
                             aNew.strZielort = aSnd.strZielort;
@@ -336,7 +336,7 @@ namespace CreatorT2
                     {
                         if (a.verknListe[1].Komponente is CLSA3)
                         {
-                            CLSA3 bSnd = (CLSA3)(a.verknListe[1].Komponente) as CLSA3;
+                            CLSA3 bSnd = (CLSA3)(a.verknListe[1].Komponente);
                             CDPÜ bNew = new CDPÜ(bSnd.Adr);
                             bNew.InvertEingangssignal = bSnd.InvertEingangssignal;
                             bNew.strZielort = bSnd.strZielort;

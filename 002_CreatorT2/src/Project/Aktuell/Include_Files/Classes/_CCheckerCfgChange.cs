@@ -95,7 +95,7 @@ namespace CreatorT2
         public bool bChkIfSavedCfgChanged(DeviceConfig CfgToCompare, out MemoryStream outCfgStream)
         {
             // Zustand der Konfig, die verglichen werden soll in MemStream speichern.
-            string myconfig = CfgToCompare.GetConfigAsString() as string;
+            string myconfig = CfgToCompare.GetConfigAsString();
 
             BinaryFormatter formatter = new BinaryFormatter();
 

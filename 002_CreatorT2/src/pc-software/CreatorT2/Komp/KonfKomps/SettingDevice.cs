@@ -1187,7 +1187,7 @@ namespace CreatorT2.Komp.KonfKomps
             {
                 if (device.Key == deviceTypeString)
                 {
-                    deviceTypeValue = (int)device.Value;
+                    deviceTypeValue = device.Value;
                     break;
                 }
             }
