@@ -436,35 +436,35 @@ namespace CreatorT2
     }
     public static bool bit0(System.Byte Datenbyte)
     {
-      return ((Datenbyte & 0x01) == 0x01) ? true : false;
+      return (Datenbyte & 0x01) == 0x01;
     }//#################################################################################
     public static bool bit1(System.Byte Datenbyte)
     {
-      return ((Datenbyte & 0x02) == 0x02) ? true : false;
+      return (Datenbyte & 0x02) == 0x02;
     }//#################################################################################
     public static bool bit2(System.Byte Datenbyte)
     {
-      return ((Datenbyte & 0x04) == 0x04) ? true : false;
+      return (Datenbyte & 0x04) == 0x04;
     }//#################################################################################
     public static bool bit3(System.Byte Datenbyte)
     {
-      return ((Datenbyte & 0x08) == 0x08) ? true : false;
+      return (Datenbyte & 0x08) == 0x08;
     }//#################################################################################
     public static bool bit4(System.Byte Datenbyte)
     {
-      return ((Datenbyte & 0x10) == 0x10) ? true : false;
+      return (Datenbyte & 0x10) == 0x10;
     }//#################################################################################
     public static bool bit5(System.Byte Datenbyte)
     {
-      return ((Datenbyte & 0x20) == 0x20) ? true : false;
+      return (Datenbyte & 0x20) == 0x20;
     }//#################################################################################
     public static bool bit6(System.Byte Datenbyte)
     {
-      return ((Datenbyte & 0x40) == 0x40) ? true : false;
+      return (Datenbyte & 0x40) == 0x40;
     }//#################################################################################
     public static bool bit7(System.Byte Datenbyte)
     {
-      return ((Datenbyte & 0x80) == 0x80) ? true : false;
+      return (Datenbyte & 0x80) == 0x80;
     }//################################################################################# 
     #endregion  
   }
