@@ -218,14 +218,12 @@ namespace FileCreator
             if ( PlatzNr <= 16 )
             {
                 int i = this.panelIntern.Controls.IndexOfKey( "btnPlatzIntern_" + PlatzNr.ToString() );
-                Button Btn = ( Button )this.panelIntern.Controls[i];
-                return Btn;
+                return ( Button )this.panelIntern.Controls[i];
             }
             else
             {
                 int i = this.panelExtern.Controls.IndexOfKey( "btnPlatzExtern_" + ( PlatzNr - 16 ).ToString() );
-                Button Btn = ( Button )this.panelExtern.Controls[i];
-                return Btn;
+                return ( Button )this.panelExtern.Controls[i];
             }
         }
 
@@ -236,14 +234,12 @@ namespace FileCreator
             if ( PlatzNr <= 16 )
             {
                 int i = this.panelIntern.Controls.IndexOfKey( "cboxPlatzIntern_" + PlatzNr.ToString() );
-                CheckBox Chkbox = ( CheckBox )this.panelIntern.Controls[i];
-                return Chkbox;
+                return ( CheckBox )this.panelIntern.Controls[i];
             }
             else
             {
                 int i = this.panelExtern.Controls.IndexOfKey( "cboxPlatzExtern_" + ( PlatzNr - 16 ).ToString() );
-                CheckBox Chkbox = ( CheckBox )this.panelExtern.Controls[i];
-                return Chkbox;
+                return ( CheckBox )this.panelExtern.Controls[i];
             }
         }
 

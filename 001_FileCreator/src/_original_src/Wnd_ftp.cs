@@ -526,19 +526,16 @@ namespace FileCreator
                 TimeSpan interv = now.Subtract(then);
                 if (interv < new TimeSpan(00, 01, 00))
                 {
-                    int[] returnTimestamp = new int[] { 1, 0, 0 };
-                    return returnTimestamp;
+                    return new int[] { 1, 0, 0 };
                 }
                 else
                 {
-                    int[] returnTimestamp = new int[] { 1, 1, i };
-                    return returnTimestamp;
+                    return new int[] { 1, 1, i };
                 }
             }
             else
             {
-                int[] returnTimestamp = new int[] { 0, 1, i };
-                return returnTimestamp;
+                return new int[] { 0, 1, i };
 
             }
 

@@ -41,9 +41,7 @@ namespace CreatorT2
                 add = 16;
             else
                 add = 0;
-            int plidx = add + (PlatzNr - 1);
-
-            return plidx;
+            return add + (PlatzNr - 1);
         }
 
         public void CloseAndDestroyAllWnds()

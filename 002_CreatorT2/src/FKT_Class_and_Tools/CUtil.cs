@@ -239,8 +239,7 @@ namespace CreatorT2
       temp[temp.Length - 1] = Convert.ToByte(0x00);
       System.Text.Encoding enc = System.Text.Encoding.ASCII;
       string temp2 = enc.GetString(temp);
-      byte Cntdecimal = Byte.Parse(temp2);
-      return Cntdecimal;
+      return Byte.Parse(temp2);
     }
 
     public static int GetNrAusKennungSet(byte[] LineSk)
@@ -265,8 +264,7 @@ namespace CreatorT2
       temp[temp.Length - 1] = Convert.ToByte(0x00);
       System.Text.Encoding enc = System.Text.Encoding.ASCII;
       string temp2 = enc.GetString(temp);
-      int Cntdecimal = int.Parse(temp2);
-      return Cntdecimal;
+      return int.Parse(temp2);
 
     }
     /// <summary>
@@ -307,8 +305,7 @@ namespace CreatorT2
     {
       // AutoScaleValue/96.0  = Taktrate wenn Windows mit DPI96(Punkteanzahl/Display) gestartet ist
       float pixelMaximize = AutoScaleValue / 96.0f;
-      int newWorH = (int)(pixelMaximize * oldWorH);
-      return newWorH;
+      return (int)(pixelMaximize * oldWorH);
     }
 
     /// <summary>
@@ -331,38 +328,32 @@ namespace CreatorT2
 
     public static CRIF getRIF()
     {
-      CRIF ret = null;
-      return ret;
+      return null;
     }
 
     public static CLSA3 getLSA3(int adr)
     {
-      CLSA3 LSA = null;
-      return LSA;
+      return null;
     }
 
     public static CLSA8 getLSA8(int adr)
     {
-      CLSA8 LSA = null;
-      return LSA;
+      return null;
     }
 
     public static CDPÜ getDPUE(int adr)
     {
-      CDPÜ DPUE = null;
-      return DPUE;
+      return null;
     }
 
     public static CEinschub getPlace(int PlatzNr, eIB IB)
     {
-      CEinschub einschub = null;
-      return einschub;
+      return null;
     }
 
     public static CStromkreis getSk(int PlatzNr, int SkNr, eIB IB)
     {
-      CStromkreis sk = null;
-      return sk;
+      return null;
     }
 
     public static string GetComponentTypeAsString(TypeDictionary.EComponentType cType)

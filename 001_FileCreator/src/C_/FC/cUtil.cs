@@ -96,8 +96,7 @@ namespace FileCreator
             Encoding enc = Encoding.ASCII;
             string strDe = enc.GetString(on);
 
-            byte wert = byte.Parse(strDe);
-            return wert;
+            return byte.Parse(strDe);
         }
 
         public static int GetNrAusKennungSet(byte[] LineSk)
@@ -123,8 +122,7 @@ namespace FileCreator
             Encoding enc = Encoding.ASCII;
             string strDe = enc.GetString(on);
 
-            int wert = int.Parse(strDe);
-            return wert;
+            return int.Parse(strDe);
         }
 
         public static int DPI(Form FormsWnd, int X)

@@ -272,8 +272,7 @@ namespace FileCreator.Parameter.CLS
         // ---------  Zielort
         private Object GetValueMask_Zielort(IParaValueFile Ip)
         {
-           string Zielo = ((TextBox)Ip.Eingabefeld).Text; 
-           return Zielo;
+           return ((TextBox)Ip.Eingabefeld).Text;
         }
         private void WriteRamFileMethode_Zielort(IParaValueFile Ip)
         {
