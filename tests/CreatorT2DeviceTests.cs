@@ -13,7 +13,7 @@ using TD = CreatorT2.TypeDictionary;
 
 namespace Konfigurator.Tests
 {
-    // Issue 16: CreatorT2 devices as a new user meets them from the start window: places, battery, duration test, NEA
+    // CreatorT2 devices as a new user meets them from the start window: places, battery, duration test, NEA
     // participants and Datei > Neu from one device to another.
     public class CreatorT2DeviceTests : IDisposable
     {

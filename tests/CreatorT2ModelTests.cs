@@ -9,7 +9,7 @@ using TD = CreatorT2.TypeDictionary;
 
 namespace Konfigurator.Tests
 {
-    // Issue 7: the CreatorT2 device and NEA (ICU) model. The code builds paths with '\', which on Linux is a
+    // the CreatorT2 device and NEA (ICU) model. The code builds paths with '\', which on Linux is a
     // file-name character: Path.Combine(dir, @"a\b") names the file where it lands on Linux and on Windows alike.
     public class CreatorT2ModelTests
     {

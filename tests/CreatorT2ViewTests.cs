@@ -13,7 +13,7 @@ using TD = CreatorT2.TypeDictionary;
 
 namespace Konfigurator.Tests
 {
-    // Issues 8 and 9: CreatorT2's main window, its device views and the controls they host, driven under Xvfb the
+    // CreatorT2's main window, its device views and the controls they host, driven under Xvfb the
     // way 003's WndStartUp starts them and a user edits them.
     public class CreatorT2ViewTests : IDisposable
     {

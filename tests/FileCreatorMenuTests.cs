@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Konfigurator.Tests
 {
-    // Issue 15: FileCreator's menus (Datei > Speichern Textdatei, Datei > Drucken > Konfiguration, Sprache) on the
+    // FileCreator's menus (Datei > Speichern Textdatei, Datei > Drucken > Konfiguration, Sprache) on the
     // MainForm that 003's WndStartUp creates for a new configuration, under Xvfb.
     public class FileCreatorMenuTests : IDisposable
     {
@@ -110,7 +110,7 @@ namespace Konfigurator.Tests
             Assert.Equal(1, GlobalVar.Sprache);
             Assert.StartsWith(CTexte.Dict_Leuchten[1] + " ", GlobalVar.WndLeuchteCLS[1].Text);
 
-            // issue 21: BNS, Sprache > Englisch: the text export's header in English
+            // BNS, Sprache > Englisch: the text export's header in English
             mf = NewConfig(eAnlage.BNS);
             mf.MenuSpracheEnglisch.PerformClick();
             Assert.Contains(CTexte.Dict_Konfiguration[2] + " BNS-MTB", ExportText(mf, "BNS.txt"));

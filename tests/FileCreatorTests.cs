@@ -11,9 +11,9 @@ using Xunit;
 
 namespace Konfigurator.Tests
 {
-    // Issues 5 and 6: FileCreator's configurations saved the way MainForm saves them (SaveCFG -> CFileHandlerCPS64 /
+    // FileCreator's configurations saved the way MainForm saves them (SaveCFG -> CFileHandlerCPS64 /
     // CFileHandlerCLS / CFileHandlerBNS) and opened the way 003's WndStartUp opens them (OpenFCdevice), under Xvfb.
-    // Issue 12: CLS and BNS saved with Datei > Speichern unter into a folder with lower-case letters, and Speichern after Öffnen.
+    // CLS and BNS saved with Datei > Speichern unter into a folder with lower-case letters, and Speichern after Öffnen.
     public class FileCreatorTests : IDisposable
     {
         static readonly Encoding Latin1 = Encoding.GetEncoding(28591);   // one char per file byte

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Konfigurator.Tests
 {
-    // Issue 17: "Aktualisierung CLS Leuchtendatei" downloads CLS_Leuchten.txt from www.lighting-vendor.example; .ci/run
+    // "Aktualisierung CLS Leuchtendatei" downloads CLS_Leuchten.txt from www.lighting-vendor.example; .ci/run
     // maps that host to 127.0.0.1, trusts its certificate (cert-sync --user) and starts stubs/lumin/serve.py, which
     // serves stubs/lumin/CLS_Leuchten.txt.
     public class LuminFileUpdateTests : IDisposable
@@ -204,7 +204,7 @@ namespace Konfigurator.Tests
             }
         }
 
-        // Issue 22: CreatorT2 reads the list where the update writes it
+        // CreatorT2 reads the list where the update writes it
         [Fact]
         public void AClsFusionMadeAfterTheUpdateOffersTheServedTypesAndItsCurrentFollowsThem()
         {

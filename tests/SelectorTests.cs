@@ -10,7 +10,7 @@ using TD = CreatorT2.TypeDictionary;
 
 namespace Konfigurator.Tests
 {
-    // Issue 3: the program's start window Selector.WndStartUp, built as Program.Main builds it and driven through its own
+    // the program's start window Selector.WndStartUp, built as Program.Main builds it and driven through its own
     // controls: it opens FileCreator.MainForm (CLS, BNS) or CreatorT2.MainForm (CPS, NEA ICU), for a choice or a .cfg file.
     public class SelectorTests : IDisposable
     {
@@ -271,7 +271,7 @@ namespace Konfigurator.Tests
             Assert.Equal(TD.EPlaceType.EMPTY, cfg.GetPlace(1).PlaceType);
         }
 
-        // issue 14.1: CPS 220/48 checks "Standard"; CPS FUSION then checks TFT and must open with the TFT controller
+        // CPS 220/48 checks "Standard"; CPS FUSION then checks TFT and must open with the TFT controller
         [Fact]
         public void Cps220_48ThenCpsFusionAndOkOpensWithTheTftController()
         {
@@ -283,7 +283,7 @@ namespace Konfigurator.Tests
             Assert.Equal(TD.EControllerType.TFT, CreatorT2.GlobalVar.DeviceKonfiguration.Controller);
         }
 
-        // issue 14.2: `Konfigurator.exe BAD.CFG` with a device byte that names no device: the error box, then the start window
+        // `Konfigurator.exe BAD.CFG` with a device byte that names no device: the error box, then the start window
         [Fact]
         public void StartingWithAFileOfAnUnknownDeviceShowsTheStartWindowAfterTheError()
         {
@@ -307,7 +307,7 @@ namespace Konfigurator.Tests
             Assert.DoesNotContain(Application.OpenForms.OfType<FileCreator.WndDateiLadenFortschritt>(), f => f.Visible);
         }
 
-        // issue 14.3: the first FileCreator window of a run marks an edit with "*" and Datei > Neu asks to save (Abbrechen keeps it)
+        // the first FileCreator window of a run marks an edit with "*" and Datei > Neu asks to save (Abbrechen keeps it)
         [Fact]
         public void AnEditInTheFirstClsWindowIsMarkedAndDateiNeuAsksToSave()
         {
@@ -326,7 +326,7 @@ namespace Konfigurator.Tests
             Assert.Equal("CLS Lager", FileCreator.GlobalVar.WndCLSEinst.tBoxZielort.Text);
         }
 
-        // issue 21.1: Datei > Beenden after an edit asks while FileCreator's windows are there: Abbruch keeps them with the edit,
+        // Datei > Beenden after an edit asks while FileCreator's windows are there: Abbruch keeps them with the edit,
         // Speichern (Save As answered) writes the file with the edit and ends the program
         [Fact]
         public void DateiBeendenAfterAnEditAsksBeforeTheWindowsGoAndSpeichernWritesTheEdit()

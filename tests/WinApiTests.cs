@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Konfigurator.Tests
 {
-    // Issue 4: the kernel32 INI calls of FileCreator.cIniFile and CreatorT2.NativeMethods run on the stubs/winapi stand-ins.
+    // the kernel32 INI calls of FileCreator.cIniFile and CreatorT2.NativeMethods run on the stubs/winapi stand-ins.
     public class WinApiTests
     {
         [Fact]
