@@ -182,6 +182,20 @@ namespace Konfigurator.Tests
             Assert.Equal(geschJoker, p1.comBoxSchaltungsartSk1.Text);
         }
 
+        // the device language's code in the LG set: 7 Dänisch, 8 Tschechisch (as the reader takes them back)
+        [Fact]
+        public void Cps64DeviceLanguageIsSavedWithItsCode()
+        {
+            WndLngGerätEinstellungCPS64 lng = GlobalVar.ctrlLngGerätEinstellungCPS64;
+            foreach (var (sprache, code) in new[] { (lng.lblLngSpracheItemDänisch.Text, '\x87'), (lng.lblLngSpracheItemTschechisch.Text, '\x88') })
+            {
+                MainForm mf = NewConfig(eAnlage.CPS64);
+                GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(sprache);
+                Save(mf, "SPRACHE.CFG", out List<string> lines);
+                Assert.Contains("\tLG" + code + "\t", lines.Single(l => l.StartsWith("KG")));
+            }
+        }
+
         [Fact]
         public void ClsSavedFromTheWindowsOpensWithTheWindowsFilled()
         {

@@ -465,7 +465,7 @@ namespace FileCreator.Parameter.CPS64
                 sprachByte = 7;
             }
 
-            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemDänisch.Text) == 0)
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemTschechisch.Text) == 0)
             {
                 sprachByte = 8;
             }
