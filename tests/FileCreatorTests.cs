@@ -182,18 +182,25 @@ namespace Konfigurator.Tests
             Assert.Equal(geschJoker, p1.comBoxSchaltungsartSk1.Text);
         }
 
-        // the device language's code in the LG set: 7 Dänisch, 8 Tschechisch (as the reader takes them back)
+        // the device language picked from the list (rows as in the window) gets its code in the LG set and comes back on opening:
+        // Dänisch 7, Tschechisch 8; Danish again with Sprache > Englisch, where the list holds the English names
         [Fact]
-        public void Cps64DeviceLanguageIsSavedWithItsCode()
+        public void Cps64DeviceLanguageIsSavedWithItsCodeAndOpensAgain()
         {
-            WndLngGerätEinstellungCPS64 lng = GlobalVar.ctrlLngGerätEinstellungCPS64;
-            foreach (var (sprache, code) in new[] { (lng.lblLngSpracheItemDänisch.Text, '\x87'), (lng.lblLngSpracheItemTschechisch.Text, '\x88') })
+            try
             {
-                MainForm mf = NewConfig(eAnlage.CPS64);
-                GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(sprache);
-                Save(mf, "SPRACHE.CFG", out List<string> lines);
-                Assert.Contains("\tLG" + code + "\t", lines.Single(l => l.StartsWith("KG")));
+                foreach (var (zeile, code, englisch) in new[] { (8, '\x87', false), (7, '\x88', false), (8, '\x87', true) })
+                {
+                    MainForm mf = NewConfig(eAnlage.CPS64);
+                    if (englisch) mf.MenuSpracheEnglisch.PerformClick();
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = zeile;
+                    string path = Save(mf, "SPRACHE.CFG", out List<string> lines);
+                    Assert.Contains("\tLG" + code + "\t", lines.Single(l => l.StartsWith("KG")));
+                    Open(path, eAnlage.CPS220_64);
+                    Assert.Equal(zeile, GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex);
+                }
             }
+            finally { opened.Last().MenuSpracheDeutsch.PerformClick(); }
         }
 
         [Fact]

@@ -126,31 +126,31 @@ namespace FileCreator.KonfigLineEncoder.CPS64
             switch (array[2] & DATEN_MASK)
             {
                 case 1:
-                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemDeutsch.Text);
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[0, GlobalVar.Sprache]);
                     break;
                 case 2:
-                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemEnglisch.Text);
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[1, GlobalVar.Sprache]);
                     break;
                 case 3:
-                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemFranzösisch.Text);
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[2, GlobalVar.Sprache]);
                     break;
                 case 4:
-                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemItalienisch.Text);
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[3, GlobalVar.Sprache]);
                     break;
                 case 5:
-                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemPolnisch.Text);
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[6, GlobalVar.Sprache]);
                     break;
                 case 6:
-                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemNorwegisch.Text);
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[5, GlobalVar.Sprache]);
                     break;
                 case 7:
-                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemDänisch.Text);
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[8, GlobalVar.Sprache]);
                     break;
                 case 8:
-                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemTschechisch.Text);
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[7, GlobalVar.Sprache]);
                     break;
                 case 9:
-                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemKroatisch.Text);
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[4, GlobalVar.Sprache]);
                     break;
                 default:
                     try

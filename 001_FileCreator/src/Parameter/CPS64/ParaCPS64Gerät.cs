@@ -5,6 +5,7 @@ namespace FileCreator.Parameter.CPS64
     using System.Collections.Generic;
     using System.Windows.Forms;
     using FileCreator.FileHandling.CPS64;
+    using FileCreator.Sprache;
 
     public class ParaCPS64Gerät
     {
@@ -426,7 +427,7 @@ namespace FileCreator.Parameter.CPS64
 
         private object GetValueMask_Sprache(IParaValueFile Ip)
         {
-            string Sprache = ((ComboBox)Ip.Eingabefeld).Text;
+            string Sprache = CTexte.AnlEinstel_CBox_Sprache[((ComboBox)Ip.Eingabefeld).SelectedIndex, 1];   // deutscher Name, wie in den Labels
 
             byte sprachByte = 1;// Sprachbyte für Sprache
 
