@@ -183,13 +183,13 @@ namespace Konfigurator.Tests
         }
 
         // the device language picked from the list (rows as in the window) gets its code in the LG set and comes back on opening:
-        // Dänisch 7, Tschechisch 8; Danish again with Sprache > Englisch, where the list holds the English names
+        // Tschechisch 8, Niederländisch 10, and Danish 7 with Sprache > Englisch, where the list holds the English names
         [Fact]
         public void Cps64DeviceLanguageIsSavedWithItsCodeAndOpensAgain()
         {
             try
             {
-                foreach (var (zeile, code, englisch) in new[] { (8, '\x87', false), (7, '\x88', false), (8, '\x87', true) })
+                foreach (var (zeile, code, englisch) in new[] { (7, '\x88', false), (9, '\x8A', false), (8, '\x87', true) })
                 {
                     MainForm mf = NewConfig(eAnlage.CPS64);
                     if (englisch) mf.MenuSpracheEnglisch.PerformClick();

@@ -152,6 +152,18 @@ namespace FileCreator.KonfigLineEncoder.CPS64
                 case 9:
                     GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[4, GlobalVar.Sprache]);
                     break;
+                case 10:
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[9, GlobalVar.Sprache]);
+                    break;
+                case 11:
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[10, GlobalVar.Sprache]);
+                    break;
+                case 12:
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[11, GlobalVar.Sprache]);
+                    break;
+                case 13:
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = GlobalVar.WndCPS64Einst.cBoxSprache.FindStringExact(CTexte.AnlEinstel_CBox_Sprache[12, GlobalVar.Sprache]);
+                    break;
                 default:
                     try
                     {

@@ -476,6 +476,26 @@ namespace FileCreator.Parameter.CPS64
                 sprachByte = 9;
             }
 
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemHolland.Text) == 0)
+            {
+                sprachByte = 10;
+            }
+
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemUngarisch.Text) == 0)
+            {
+                sprachByte = 11;
+            }
+
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemRumänisch.Text) == 0)
+            {
+                sprachByte = 12;
+            }
+
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemPortugiesisch.Text) == 0)
+            {
+                sprachByte = 13;
+            }
+
             return sprachByte;
         }
 
