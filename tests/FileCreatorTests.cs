@@ -182,6 +182,27 @@ namespace Konfigurator.Tests
             Assert.Equal(geschJoker, p1.comBoxSchaltungsartSk1.Text);
         }
 
+        // the device language picked from the list (rows as in the window) gets its code in the LG set and comes back on opening:
+        // Tschechisch 8, Niederländisch 10, and Danish 7 with Sprache > Englisch, where the list holds the English names
+        [Fact]
+        public void Cps64DeviceLanguageIsSavedWithItsCodeAndOpensAgain()
+        {
+            try
+            {
+                foreach (var (zeile, code, englisch) in new[] { (7, '\x88', false), (9, '\x8A', false), (8, '\x87', true) })
+                {
+                    MainForm mf = NewConfig(eAnlage.CPS64);
+                    if (englisch) mf.MenuSpracheEnglisch.PerformClick();
+                    GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex = zeile;
+                    string path = Save(mf, "SPRACHE.CFG", out List<string> lines);
+                    Assert.Contains("\tLG" + code + "\t", lines.Single(l => l.StartsWith("KG")));
+                    Open(path, eAnlage.CPS220_64);
+                    Assert.Equal(zeile, GlobalVar.WndCPS64Einst.cBoxSprache.SelectedIndex);
+                }
+            }
+            finally { opened.Last().MenuSpracheDeutsch.PerformClick(); }
+        }
+
         [Fact]
         public void ClsSavedFromTheWindowsOpensWithTheWindowsFilled()
         {

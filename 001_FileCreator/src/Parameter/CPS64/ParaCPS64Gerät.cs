@@ -5,6 +5,7 @@ namespace FileCreator.Parameter.CPS64
     using System.Collections.Generic;
     using System.Windows.Forms;
     using FileCreator.FileHandling.CPS64;
+    using FileCreator.Sprache;
 
     public class ParaCPS64Gerät
     {
@@ -426,7 +427,7 @@ namespace FileCreator.Parameter.CPS64
 
         private object GetValueMask_Sprache(IParaValueFile Ip)
         {
-            string Sprache = ((ComboBox)Ip.Eingabefeld).Text;
+            string Sprache = CTexte.AnlEinstel_CBox_Sprache[((ComboBox)Ip.Eingabefeld).SelectedIndex, 1];   // deutscher Name, wie in den Labels
 
             byte sprachByte = 1;// Sprachbyte für Sprache
 
@@ -465,7 +466,7 @@ namespace FileCreator.Parameter.CPS64
                 sprachByte = 7;
             }
 
-            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemDänisch.Text) == 0)
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemTschechisch.Text) == 0)
             {
                 sprachByte = 8;
             }
@@ -473,6 +474,26 @@ namespace FileCreator.Parameter.CPS64
             if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemKroatisch.Text) == 0)
             {
                 sprachByte = 9;
+            }
+
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemHolland.Text) == 0)
+            {
+                sprachByte = 10;
+            }
+
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemUngarisch.Text) == 0)
+            {
+                sprachByte = 11;
+            }
+
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemRumänisch.Text) == 0)
+            {
+                sprachByte = 12;
+            }
+
+            if (String.Compare(Sprache, GlobalVar.ctrlLngGerätEinstellungCPS64.lblLngSpracheItemPortugiesisch.Text) == 0)
+            {
+                sprachByte = 13;
             }
 
             return sprachByte;
