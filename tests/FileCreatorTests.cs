@@ -272,6 +272,20 @@ namespace Konfigurator.Tests
             Assert.Equal(new[] { "7", "5" }, new[] { adr(10), adr(20) });
         }
 
+        // a luminaire's first switch input lists LSA input 1..4, its second "no input" first, then LSA input 1..4
+        [Fact]
+        public void ClsSecondSwitchInputGivesTheLsaChannelItShows()
+        {
+            NewConfig(eAnlage.CLS);
+            WndLeuchtenCLS l = GlobalVar.WndLeuchteCLS[0];
+            l.comBoxSchalteingang1L_1.SelectedIndex = 0;
+            l.comBoxSchalteingang2L_1.SelectedIndex = 1;
+            Assert.True(WndLeuchtenCLS.IsInternLSAKanal1(l.comBoxSchalteingang1L_1));
+            Assert.True(WndLeuchtenCLS.IsInternLSAKanal1(l.comBoxSchalteingang2L_1));
+            l.comBoxSchalteingang2L_1.SelectedIndex = 4;
+            Assert.True(WndLeuchtenCLS.IsInternLSAKanal4(l.comBoxSchalteingang2L_1));
+        }
+
         [Fact]
         public void Cls2CircuitsSavedFromTheWindowsOpensWithTheWindowsFilled()
         {

@@ -353,7 +353,7 @@ namespace FileCreator
 
         public static bool IsInternLSAKanal1(ComboBox comBox)
         {
-            int iSchalteingangNr = comBox.Name.Contains("L2") ? 2 : 1;
+            int iSchalteingangNr = comBox.Name.Contains("2L_") ? 2 : 1;
 
             int iChannel = comBox.SelectedIndex;
             if (iSchalteingangNr == 2)
@@ -368,7 +368,7 @@ namespace FileCreator
 
         public static bool IsInternLSAKanal2(ComboBox comBox)
         {
-            int iSchalteingangNr = comBox.Name.Contains("L2") ? 2 : 1;
+            int iSchalteingangNr = comBox.Name.Contains("2L_") ? 2 : 1;
 
             int iChannel = comBox.SelectedIndex;
             if (iSchalteingangNr == 2)
@@ -383,7 +383,7 @@ namespace FileCreator
 
         public static bool IsInternLSAKanal3(ComboBox comBox)
         {
-            int iSchalteingangNr = comBox.Name.Contains("L2") ? 2 : 1;
+            int iSchalteingangNr = comBox.Name.Contains("2L_") ? 2 : 1;
 
             int iChannel = comBox.SelectedIndex;
             if (iSchalteingangNr == 2)
@@ -398,7 +398,7 @@ namespace FileCreator
 
         public static bool IsInternLSAKanal4(ComboBox comBox)
         {
-            int iSchalteingangNr = comBox.Name.Contains("L2") ? 2 : 1;
+            int iSchalteingangNr = comBox.Name.Contains("2L_") ? 2 : 1;
 
             int iChannel = comBox.SelectedIndex;
             if (iSchalteingangNr == 2)
