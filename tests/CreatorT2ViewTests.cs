@@ -422,6 +422,23 @@ namespace Konfigurator.Tests
         }
 
         [Fact]
+        public void NeaTextFileListsFanControlForTheRifContactThatHasIt()
+        {
+            // a new NEA whose RIF, as a device's file brings it, has fan control on contact 1 and main-db. failure on contact 2
+            StartAs(TD.EDeviceType.NEA_ICU, TD.EControllerType.ICU);
+            CRIF rif = (CRIF)GlobalVar.AnlNEA.RIF;
+            rif.activ = true;
+            rif.ProgrKontakt[0] = CRIF.EProgrKontakt.Lüftersteuerung;
+            rif.ProgrKontakt[1] = CRIF.EProgrKontakt.Netzausfall_HV;
+            string path = Path.Combine(dir, "nearif.txt");
+            Assert.Empty(Answering(() => Menu("MenuSpeichernTextdatei"), path));
+
+            string fan = CTexte.WndRIF_Lüftersteuerung[GlobalVar.Sprache], hv = CTexte.WndRIF_Netzausfall_HV[GlobalVar.Sprache];
+            string[] lines = File.ReadAllLines(path);
+            Assert.Equal(new[] { fan + ", ", hv + ", " }, lines.Where(l => l.Contains(fan) || l.Contains(hv)));
+        }
+
+        [Fact]
         public void GroupWindowSwitchesToCentralLightOnAClick()
         {
             // start window "CAN Projekt anlegen/öffnen": the group window, then a click on "Zentrales Licht ein"

@@ -659,7 +659,7 @@ namespace CreatorT2
                         StringZeile[6] = CTexte.WndRIF_Störung_ext_Module[GlobalVar.Sprache];
                     if (cRIF.IsBlockiertSet(rifKntNr) == true)
                         StringZeile[7] = CTexte.WndRIF_Blockierung[GlobalVar.Sprache];
-                    if (cRIF.IsNetzausfall_HVSet(rifKntNr) == true)
+                    if (cRIF.IsLüftersteuerungSet(rifKntNr) == true)
                         StringZeile[8] = CTexte.WndRIF_Lüftersteuerung[GlobalVar.Sprache];
                     string strErg = String.Empty;
                     CStringFormaterTabelarus.StrCat_LineBegrenzung(StringZeile, ", ", 70, ref strErg);
