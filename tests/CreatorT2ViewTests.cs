@@ -424,7 +424,7 @@ namespace Konfigurator.Tests
         [Fact]
         public void NeaTextFileListsFanControlForTheRifContactThatHasIt()
         {
-            // a new NEA whose RIF, as a device's file brings it, has fan control on contact 1 and main-db. failure on contact 2
+            // a new NEA whose RIF, as a device's file brings it, has fan control on contact 1 and mains failure on contact 2
             StartAs(TD.EDeviceType.NEA_ICU, TD.EControllerType.ICU);
             CRIF rif = (CRIF)GlobalVar.AnlNEA.RIF;
             rif.activ = true;
