@@ -352,7 +352,7 @@ namespace Konfigurator.Tests
             }
         }
 
-        // the device line (as CKonfigBNS, CKonfigCPS64 and CPostProcessSaveFile create it) holds its Kennung set once when WrKennung writes it
+        // the device line (as CKonfigBNS, CKonfigCPS64, CPostProcessSaveFile and 002's DeviceConfig create it) holds its Kennung set once when WrKennung writes it
         // again, so WrTyp's set still follows it at byte 5
         [Fact]
         public void DeviceLineKeepsOneKennungSetWhenItIsWrittenAgain()
@@ -360,10 +360,12 @@ namespace Konfigurator.Tests
             var bns = new FileCreator.FileHandling.BNS.CLineGerät();
             var cls = new FileCreator.FileHandling.CLS.CLineGerät();
             var cps64 = new FileCreator.FileHandling.CPS64.CLineGerät();
+            var t2 = new CreatorT2.CLineGerät();
             bns.WrKennung(); bns.WrTyp(1);
             cls.WrKennung(); cls.WrTyp(1);
             cps64.WrKennung(); cps64.WrTyp(1);
-            foreach (List<byte> line in new[] { bns.aL, cls.aL, cps64.aL })
+            t2.WrKennung(); t2.WrTyp(1);
+            foreach (List<byte> line in new[] { bns.aL, cls.aL, cps64.aL, t2.aL })
                 Assert.Equal("KGG\tTG\x81\t\n", Latin1.GetString(line.ToArray()));
         }
 

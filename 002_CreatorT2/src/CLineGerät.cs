@@ -451,7 +451,9 @@ namespace CreatorT2
 
         public void WrKennung()
         {
-            aL.InsertRange(0,arSetKennung);
+            //Kennung-SET steht nach Init() schon an 1-4, nur einfügen, wenn es dort fehlt
+            if (aL.Count < 2 || aL[0] != PräKennung[0] || aL[1] != PräKennung[1])
+                aL.InsertRange(0,arSetKennung);
         }
 
         public void WrVersKonfig8G(String KonfigVersionsString)
