@@ -323,8 +323,11 @@ namespace FileCreator.Sprache
                                     break;
                                 case eTextControlTyp.Menu:
                                     CUtilSearchFkt.SucheControl(GlobalVar.WndMain, Zeilen[textZeile].strCtrlTextObjekt, out pFoundedGlob);
-                                    ToolStripItem[] tsi = ((MenuStrip)pFoundedGlob).Items.Find(Zeilen[textZeile].TextOption, true);
-                                    tsi[0].Text = Zeilen[textZeile].Text;
+                                    ToolStripItem[] tsi = pFoundedGlob == null ? new ToolStripItem[0] : ((MenuStrip)pFoundedGlob).Items.Find(Zeilen[textZeile].TextOption, true);
+                                    if (tsi.Length == 0)
+                                        File.AppendAllText(Application.StartupPath + "\\Lng_Err.txt", Zeilen[textZeile].strCtrlTextObjekt + Environment.NewLine);
+                                    else
+                                        tsi[0].Text = Zeilen[textZeile].Text;
                                     break;
                                 case eTextControlTyp.Form:
                                     GlobalVar.WndMain.Text = Zeilen[textZeile].Text;
