@@ -199,6 +199,13 @@ namespace Konfigurator.Tests
             line1.Focus();
             line1.SelectedIndex = 1;        // 300 Baud: the line's participants are shown
             NEA300BAUDLeuchten lamps = nea.nea300assignment.nea300BAUDLeuchten;
+            // participant 20 set to the type NEA SKUE (its combo's entry 1) takes 20-23; choosing line 1 again shows them so
+            ((ComboBox)lamps.Controls.Find("cBox_20", true).Single()).SelectedIndex = 1;
+            TreeView tree = (TreeView)nea.Controls.Find("treeViewLamps", true).Single();
+            tree.SelectedNode = tree.Nodes[0];
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Line 1");
+            Assert.All(Enumerable.Range(20, 4), i => Assert.Equal((CNEAteilnehmer.eTyp.NEAskue, "NEA_SKUE", true),
+                (GlobalVar.AnlNEA.Leuchten[0][i - 1].Ltyp, lamps.Controls.Find("cBox_" + i, true).Single().Text, ((CheckBox)lamps.Controls.Find("chkBoxL_" + i, true).Single()).Checked)));
             ((CheckBox)lamps.Controls.Find("chkBoxL_7", true).Single()).Checked = true;
             ((Button)lamps.Controls.Find("btnL_7", true).Single()).PerformClick();
             Pump();

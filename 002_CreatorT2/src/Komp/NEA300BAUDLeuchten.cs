@@ -385,6 +385,7 @@ namespace CreatorT2.Komp
                     cBox.Items.Clear();
 
                     cBox.Items.Add(CTexte.Dict_Teilnehmer[GlobalVar.Sprache]);
+                    cBox.Items.Add("NEA_SKUE");
 
                     if (initializsing) cBox.SelectedIndex = 0;
                     else cBox.SelectedIndex = index;
