@@ -170,7 +170,7 @@ namespace FileCreator
             if (j < 0)
                 return "";
             else
-                return (this.lines[i].Substring(j + 1).Trim());
+                return (this.lines[i].Substring(j + 1).Split(this.CommentCharacters.ToCharArray())[0].Trim());
         }
 
         public bool setValue(string Caption, string Entry, string Value, bool CaseSensitive)
@@ -274,7 +274,7 @@ namespace FileCreator
                             ret[line] = "";
                         else
                             ret[line.Substring(0, ieq).Trim()]
-                              = line.Substring(ieq + 1).Trim();
+                              = line.Substring(ieq + 1).Split(this.CommentCharacters.ToCharArray())[0].Trim();
                     }
                 }
             }

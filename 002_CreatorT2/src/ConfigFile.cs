@@ -196,7 +196,7 @@ namespace CreatorT2
             int posEntry = lines[index].IndexOf("=");
             if (posEntry < 0)
                 return "";
-            return lines[index].Substring(posEntry + 1).Trim();
+            return lines[index].Substring(posEntry + 1).Split(CommentCharacters.ToCharArray())[0].Trim();
         }
 
         #endregion get
@@ -315,7 +315,7 @@ namespace CreatorT2
                     if (posEntry<0)
                         list[line] = "";
                     else
-                        list[line.Substring(0, posEntry).Trim()] = line.Substring(posEntry + 1).Trim();
+                        list[line.Substring(0, posEntry).Trim()] = line.Substring(posEntry + 1).Split(CommentCharacters.ToCharArray())[0].Trim();
                 }
             }
             return list;

@@ -229,7 +229,7 @@ namespace Selector {
             int pos = lines[l].IndexOf("=");
             if (pos < 0) return "";
 
-            return lines[l].Substring(pos + 1).Trim();
+            return lines[l].Substring(pos + 1).Split(CommentCharacters.ToCharArray())[0].Trim();
         }
 
 
@@ -328,7 +328,7 @@ namespace Selector {
                     continue;
                 }
 
-                captionValues[line.Substring(0, pos).Trim()] = line.Substring(pos + 1).Trim();
+                captionValues[line.Substring(0, pos).Trim()] = line.Substring(pos + 1).Split(CommentCharacters.ToCharArray())[0].Trim();
             }
 
             return captionValues;
